@@ -243,19 +243,19 @@ namespace TorbeRel
 
             switch (res_sdo)
             {
-                case (int)CanOpenVar.SDO_SUCCESS:
+                case CanOpenLib.SDO_RES_OK:
                     MessageBox.Show("  Success! " + st_rw + "Index 0x" + Utils.WordToHexString(index) + ":" + subi.ToString(), "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     break;
 
-                case (int)CanOpenVar.SDO_ABORT:
+                case CanOpenLib.SDO_RES_ABORT:
                     MessageBox.Show("Abort Code: " + st_rw + "Index 0x" + Utils.WordToHexString(index) + ":" + subi.ToString(), "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     break;
 
-                case (int)CanOpenVar.SDO_CONNECTION_LOST:
+                case CanOpenLib.SDO_RES_CAN_ERR:
                     MessageBox.Show("hardware Connection Error: " + st_rw + "Index 0x" + Utils.WordToHexString(index) + ":" + subi.ToString(), "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     break;
 
-                case (int)CanOpenVar.SDO_UNKNOWN:
+                case CanOpenLib.SDO_RES_UNK_ERR:
                     MessageBox.Show("Unknow Error: " + st_rw + "Index 0x" + Utils.WordToHexString(index) + ":" + subi.ToString(), "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     break;
             }
@@ -273,19 +273,19 @@ namespace TorbeRel
 
             switch (res_sdo)
             {
-                case (int)CanOpenVar.SDO_SUCCESS:
+                case CanOpenLib.SDO_RES_OK:
                     st_rw = "Success! " + st_rw + "Index 0x" + Utils.WordToHexString(index) + ":" + subi.ToString();
                     break;
 
-                case (int)CanOpenVar.SDO_ABORT:
+                case CanOpenLib.SDO_RES_ABORT:
                     st_rw = "Abort Code: " + st_rw + "Index 0x" + Utils.WordToHexString(index) + ":" + subi.ToString();
                     break;
 
-                case (int)CanOpenVar.SDO_CONNECTION_LOST:
+                case CanOpenLib.SDO_RES_CAN_ERR:
                     st_rw = "hardware Connection Lost: " + st_rw + "Index 0x" + Utils.WordToHexString(index) + ":" + subi.ToString();
                     break;
 
-                case (int)CanOpenVar.SDO_UNKNOWN:
+                case CanOpenLib.SDO_RES_UNK_ERR:
                     st_rw = "Unknow Error: " + st_rw + "Index 0x" + Utils.WordToHexString(index) + ":" + subi.ToString();
                     break;
             }

@@ -18,7 +18,7 @@ namespace TorbeRel
     /// therefore runs without creating or showing a Datasheet window, and callers reach it through
     /// the class name alone.
     /// </summary>
-    public class Datasheet : Form
+    public partial class Datasheet : Form
     {
         /// <summary>
         /// Takes no input and returns nothing, so the outcome shows only through the optional

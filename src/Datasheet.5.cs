@@ -11,6 +11,5 @@ namespace TorbeRel
         /// Signature for passing a control and its new text through Control.Invoke onto the UI
         /// thread.
         /// </summary>
-        private delegate void SetTextCallback(Control c, string text);
     }
 }

@@ -23,17 +23,14 @@ namespace TorbeRel
         /// replaced by a new instance on every run, so code that still holds an earlier reference
         /// keeps the values of that earlier run.
         /// </summary>
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_4_D;
         /// <summary>
         /// Same layout for block 5A, with keys "SolsanoVar.str_5A_Par_01" to "SolsanoVar.str_5A_Par_32",
         /// rebuilt by EXTRACT_DATA_BLOCK_5_A.
         /// </summary>
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_5_A;
         /// <summary>
         /// Same layout for block 5B, with keys ending _5B_Par_01 to _5B_Par_32, rebuilt by
         /// EXTRACT_DATA_BLOCK_5_B. No extractor clears or rebuilds another block's table.
         /// </summary>
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_5_B;
         #region DATA MODEL - DRIVE BLOCK - 4D
         /// <summary>
         /// Makes 32 calls to Utils.Set_BLOCK_Value, each given the running offset, the whole string

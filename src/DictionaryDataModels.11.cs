@@ -6,11 +6,7 @@ namespace TorbeRel
     {
 
         
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_5_C;
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_5_D;
 
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_6_A;
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_6_B;
 
         private static void EXTRACT_DATA_BLOCK_5_C(string data)
         {

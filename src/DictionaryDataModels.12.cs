@@ -9,7 +9,7 @@ namespace TorbeRel
     /// one raw block string. Every table is keyed by the literal text of the SolsanoVar member name, so
     /// the same value can be read here by name or directly from SolsanoVar.
     /// </summary>
-    class DictionaryDataModels
+    partial class DictionaryDataModels
     {
         #region PROPERTIE
 
@@ -17,8 +17,6 @@ namespace TorbeRel
         /// Each table stays null until its EXTRACT method has run once. Callers that display or
         /// export a block should expect null before the first block of that kind has been parsed.
         /// </summary>
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_6_C, DRIVE_DATA_BLOCK_6_D;
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_7_A, DRIVE_DATA_BLOCK_7_B;
 
         #endregion
 

@@ -4,11 +4,6 @@ namespace TorbeRel
 {
     internal partial class DictionaryDataModels
     {
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_7_C;
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_7_D;
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_8_A;
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_8_B;
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_8_C;
 
         private static void EXTRACT_DATA_BLOCK_7_C(string data)
         {

@@ -7,16 +7,12 @@ namespace TorbeRel
         #region Main decoded variables dictionaries
 
         // code for "data" in dictionary: 8D
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_8_D;
 
         // code for "data" in dictionary: 9A
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_9_A;
 
         // code for "data" in dictionary: 9B
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_9_B;
 
         // code for "data" in dictionary: 9C
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_9_C;
 
         #endregion
 

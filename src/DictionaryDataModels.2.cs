@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GestoreDrive;
 using System.Windows.Forms;
 using ZedGraph;
 
@@ -12,20 +11,13 @@ namespace TorbeRel
     /// field, written as a string key, to the value decoded for it. A table is null until its
     /// Extract method first runs, and each run replaces it with a new table.
     /// </summary>
-    class DictionaryDataModels
+    partial class DictionaryDataModels
     {
         /// <summary>
         /// Keys in this table do not always match the field that holds the value. The strPid_*
         /// fields are stored under strParam_* keys, and strPid_VPos is stored under strParam_SPos.
         /// Code that looks values up must use the key strings, not the field names.
         /// </summary>
-        static public Dictionary<string, string> DRIVE_DATA_BLOCK_2 = null;
-        static public Dictionary<string, string> DRIVE_DATA_BLOCK_3 = null;
-        static public Dictionary<string, string> DRIVE_DATA_BLOCK_PAR1 = null;
-        static public Dictionary<string, string> DRIVE_DATA_BLOCK_PAR2 = null;
-        static public Dictionary<string, string> DRIVE_DATA_BLOCK_FLAG_PARAM = null;
-        static public Dictionary<string, string> DRIVE_DATA_BLOCK_DISABLE_ALARM = null;
-        static public Dictionary<string, string> DRIVE_DATA_BLOCK_OFFSET = null;
         
         /// <summary>
         /// Decodes the first parameter block into strPar1..strPar32. The fields sit back to back,

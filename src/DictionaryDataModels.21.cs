@@ -7,7 +7,6 @@
  * which dictionary they fill. A dictionary field stays null until its extractor has run, and every
  * run replaces it with a new one.
  */
-using SmartrisApp.Classes;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
@@ -18,24 +17,21 @@ namespace TorbeRel
     /// recent extraction for that block. There is no instance data, and nothing has to be
     /// constructed before use.
     /// </summary>
-    class DictionaryDataModels
+    partial class DictionaryDataModels
     {
         /// <summary>
         /// Table for block 14_B, rebuilt by EXTRACT_DATA_BLOCK_14_B. Readers must handle null
         /// before the first extraction. A reference taken earlier keeps pointing at the older table
         /// after a new extraction swaps in a fresh one.
         /// </summary>
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_14_B = null;
         /// <summary>
         /// Same contract as the 14_B table, filled only by EXTRACT_DATA_BLOCK_14_C and keyed by the
         /// str_14C_Par_ names.
         /// </summary>
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_14_C = null;
         /// <summary>
         /// Same contract again, filled only by EXTRACT_DATA_BLOCK_14_D and keyed by the
         /// str_14D_Par_ names.
         /// </summary>
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_14_D = null;
 
         /// <summary>
         /// Reads parameters 01 to 32 of block 14_B from data. Parameter n is read at index 7 + 4 ×

@@ -7,13 +7,8 @@ namespace TorbeRel
     /// The tables below hold one block each. In every reply the first field starts at character
     /// index 7, and each field is 4 hex characters wide.
     /// </summary>
-    class DictionaryDataModels
+    partial class DictionaryDataModels
     {
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_PARGEN_0;
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_PARGEN_1;
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_PARGEN_2;
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_PARGEN_3;
-        public static Dictionary<string, string> DRIVE_DATA_TELL_PLC_IMG_IN;
 
 
         /// <summary>

@@ -6,24 +6,21 @@ namespace TorbeRel
     /// Holds one name-to-value table per group of block 4. All three groups use an identical
     /// fixed-width layout and differ only in the variables and table they fill.
     /// </summary>
-    internal class DictionaryDataModels
+    internal partial class DictionaryDataModels
     {
         /// <summary>
         /// The three tables are static and shared. Each extract method replaces its table with a
         /// new instance rather than clearing the old one, so any code still holding the previous
         /// reference keeps the older values.
         /// </summary>
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_4_A;
         /// <summary>
         /// Replaced on each call to EXTRACT_DATA_BLOCK_4_B. It is null until that method has run
         /// once.
         /// </summary>
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_4_B;
         /// <summary>
         /// Replaced on each call to EXTRACT_DATA_BLOCK_4_C. It is null until that method has run
         /// once.
         /// </summary>
-        public static Dictionary<string, string> DRIVE_DATA_BLOCK_4_C;
 
         /// <summary>
         /// Reads block 4A from data. It fills the str_4A_Par_01 to str_4A_Par_32 variables and the

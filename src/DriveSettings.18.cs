@@ -10,7 +10,6 @@ using System.Timers;
 using System.Windows.Forms.DataVisualization.Charting;
 using Peak.Can.Basic;
 using CsvHelper.Configuration;
-using RetailDataView;
 
 namespace TorbeRel
 {

@@ -14,7 +14,6 @@ using System.Media;
 using System.ComponentModel;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Text;
-using INIFileParser;
 using CsvHelper;
 
 namespace TorbeRel

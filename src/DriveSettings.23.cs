@@ -121,7 +121,6 @@ namespace TorbeRel
 
         //This delegate enables asynchronous calls for setting
         //the text property on a text box control.
-        private delegate void SetTextCallback(Control c, string text);
         #endregion
     }
 }

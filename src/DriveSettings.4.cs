@@ -6,7 +6,6 @@ using ZedGraph;
 using CsvHelper;
 using Peak.Can.Basic;
 using System.IO.Ports;
-using static TorbeRel.DriverProfileSetup;
 using System.Diagnostics.Eventing.Reader;
 using System.Runtime.InteropServices.ComTypes;
 

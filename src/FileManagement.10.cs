@@ -3,14 +3,12 @@ using System.IO;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-using Configuration;
 using CsvHelper;
-using Ini;
 using System.Windows;
 
 namespace TorbeRel
 {
-    class FileManagement
+    partial class FileManagement
     {
         /// <summary>
         /// Writes one group of settings to myLabelParametersName.INI in the program folder, chosen

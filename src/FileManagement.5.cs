@@ -7,7 +7,7 @@ namespace TorbeRel
     /// Writes the "ParGen" section of a parameter file from the values held in ParGen. Each value
     /// goes under a numeric key, written one key at a time in ascending key order.
     /// </summary>
-    class FileManagement
+    partial class FileManagement
     {
         /// <summary>
         /// Saves the general parameters to a .par file the user picks. Returns -1 only when at

@@ -3,7 +3,6 @@ using System.IO;
 using System.Globalization;
 using ZedGraph;
 
-using static TorbeRel.LogManagement;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;

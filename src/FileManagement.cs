@@ -7,7 +7,7 @@ namespace TorbeRel
 
   using System.Globalization;
 
-  internal class FileManagement
+  internal partial class FileManagement
   {
     private string filePath;
     private string fileName;

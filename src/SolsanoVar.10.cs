@@ -1,6 +1,6 @@
 namespace TorbeRel
 {
-    static class SolsanoVar
+    static partial class SolsanoVar
     {
         public static string strDisableAlarm4Temp { get; set; }
         // for user parameters

@@ -10,7 +10,7 @@ namespace TorbeRel
     /// process-wide and shared by every form. Nothing here locks, so reads and writes must stay on
     /// one thread, normally the UI thread.
     /// </summary>
-    static class SolsanoVar
+    static partial class SolsanoVar
     {
         /// <summary>
         /// Single-bit masks, BIT n = 1 &lt;&lt; n, for testing and setting flag words read from the

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace TorbeRel
 {
-    internal static class SolsanoVarCMP
+    internal static partial class SolsanoVarCMP
     {
         #region bit
         public static ushort BIT0 = 0x0001;

@@ -4,7 +4,6 @@ namespace TorbeRel.Forms
     using System.Drawing;
     using System.Windows.Forms;
 
-    using TorbeRel.Modules;
 
     /// <summary>
     /// The can obj converter_ controlword.

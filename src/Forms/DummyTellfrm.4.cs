@@ -11,8 +11,6 @@
 using System;
 using System.Windows.Forms;
 using System.Threading;
-using ColourModDialog;
-using ColourSettings;
 using ZedGraph;
 using System.Diagnostics;
 using System.Security;

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Runtime.ExceptionServices;
 using System.Security;
 using System.Security.Permissions;
-using SmartrisApp.Classes;
 using TorbeRel.Properties;
 namespace TorbeRel.Forms
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TorbeRel.Controls;
 using IniParser;
 using IniParser.Model;
 using System.IO;

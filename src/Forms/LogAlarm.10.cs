@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using TorbeRel.Data;
 
 namespace TorbeRel.Forms
 {

@@ -6,10 +6,6 @@ using System.ComponentModel;
 using System.Data.SqlTypes;
 using System.Drawing;
 using System.Windows.Forms;
-using TorbeRel.Classes;
-using TorbeRel.Classes.DatabaseClass;
-using TorbeRel.Classes.Logging;
-using TorbeRel.Classes.Models.Enums;
 
 namespace TorbeRel.Forms
 {

@@ -4,14 +4,7 @@
  */
 using System.Drawing;
 using System.Windows.Forms;
-using SmartrisApp.Classes;
 using TorbeRel.Forms;
-using SmartrisApp.ClsDeclaration;
-using SmartrisApp.ClsGlobal;
-using SmartrisApp.ClsIni;
-using SmartrisApp.ClsModbus;
-using Smartris.Classes;
-using SmartrisApp.Classes;
 
 namespace TorbeRel.Forms
 {

@@ -2,9 +2,6 @@
  * Positions and styles the field labels and read-only value boxes for logs 3 and 4.
  */
 using CsvHelper;
-using HELPER;
-using SmartrisApp.Models;
-using SmartrisApp.Models.AlarmModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

@@ -3,9 +3,7 @@ using CsvHelper;
 using IniParser;
 using IniParser.Model;
 using IniParser.Exceptions;
-using INIestAndWrite.Logger;
 using System.Drawing;
-using static INIestAndWrite.Logger.CANOpen_SDO;
 
 namespace TorbeRel.Forms
 {
@@ -17,8 +15,6 @@ namespace TorbeRel.Forms
             public string alType;
         } // alarm codes
 
-        delegate void ControlRefreshCallback(Control c);
-        delegate void EnabledCallback(Control c, bool value);
         struct MultiCyclePar
         {
             // MultiCycle Structure
@@ -83,9 +79,7 @@ namespace TorbeRel.Forms
         /// <summary>
         /// Each callback delegate takes the target control first and then the value to apply to it.
         /// </summary>
-        private delegate void SetBackColorCallback(Control c, System.Drawing.Color value);
 
-        delegate void SetTextCallback(Control c, string text);
 
         delegate void ToolStripItemEnabledCallback(ToolStripItem c, bool value);
     }

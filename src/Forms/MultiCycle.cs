@@ -7,7 +7,6 @@ using System;
 using System.Linq;
 using SmartrisAppNameSpace.Controls;
 using System.IO.Ports;
-using FormsAppNameSpace;
 using System.Threading;
 
 //______________________________________________________________________________________________________
@@ -119,12 +118,6 @@ namespace TorbeRel.Forms
         #region VARIABLES
 
         #region STRUCTS
-
-        private struct Allarmi
-        {
-            public string NumAllarme;
-            public string SpgAllarme;
-        }
 
         private Allarmi[] listaAllarmiSmartris = new Allarmi[1];
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using TorbeRel.Controls;
 using Peak.Can.Basic;
 using static Peak.Can.Basic.PCANBasic;
 
@@ -45,7 +44,6 @@ namespace TorbeRel.Forms
         public static UInt32 BIT28 = 0x10000000; //268435456
         public static UInt32 BIT29 = 0x20000000; //536870912
         public static UInt32 BIT30 = 0x40000000; //1073741824
-        public static UInt32 BIT31 = 0x80000000; //2147483648
 
         //////dizionario
         ///INDICI//////

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using SmartrisApp.Libraries;
 using System.Drawing;
 
 namespace TorbeRel.Forms

@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
-using TorbeRel.Helpers;
-using static TorbeRel.Helpers.CanOpenLib;
-using static TorbeRel.Helpers.CanOpenVar;
-using static TorbeRel.Helpers.ErrorLogProcedures;
-using static TorbeRel.Helpers.CanOpenLib_DriveScreen;
-using static TorbeRel.Helpers.CanOpenVar_DriveScreen;
-using static TorbeRel.Helpers.GlobalVar;
+using static TorbeRel.CanOpenLib;
+using static TorbeRel.CanOpenVar;
+using static TorbeRel.GlobalVar;
 using System.Drawing;
 using System.Threading;
 

@@ -7,35 +7,6 @@ namespace TorbeRel.Forms
 {
     public partial class PDOSettings : Form
     {
-        private SplitContainer splitContainer_Lev2;
-        private SplitContainer splitContainer_Lev3_DX;
-        private TextBox textBox_RPDO1_TimerEv;
-        private TextBox textBox_RPDO1_TransType;
-        private TextBox textBox_RPDO1_Map;
-        private TextBox textBox_RPDO1_COB;
-        private TextBox textBox_RPDO1_Enable;
-        private TextBox textBox_1400_0;
-        private TextBox textBox_1400_1;
-        private TextBox textBox_1400_3;
-        private TextBox textBox_1600_0;
-        private TextBox textBox_1400_4;
-        private TextBox textBox_1400_5;
-        private TextBox textBox_1600_1;
-        private TextBox textBox_1600_2;
-        private TextBox textBox_1600_3;
-        private TextBox textBox_1600_4;
-        private TextBox textBox_1600_5;
-        private TextBox textBox_1600_6;
-        private TextBox textBox_1600_7;
-        private TextBox textBox_1600_8;
-        private RichTextBox MessageBoxDisplay_CANmessage;
-        private RichTextBox MessageBoxDisplay;
-        private SplitContainer splitContainer_Lev3_SX;
-        #region GLOBAL colors 
-        private Color ColorMsgDescription;
-        private Color ColorMsgDriveTx;
-        private Color ColorMsgMasterTx;
-        #endregion
 
 
         /// <summary>

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Peak.Can.Basic;
 using System.IO;
-using System.Windows;
 
 namespace TorbeRel.Forms
 {

@@ -4,14 +4,11 @@ using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
 using ZedGraph;
-using TorbeRel.IniFileMng;
-using TorbeRel.CommandMng;
 using CsvHelper;
 using CsvHelper.Configuration.Attributes;
 using CsvHelper.Configuration;
 using TorbeRel.Forms;
 using System.Reflection.Emit;
-using static TorbeRel.Forms.frmSyncSavePopUp;
 
 namespace TorbeRel.Forms
 {

@@ -7,7 +7,6 @@ namespace TorbeRel.Forms
     using System.Threading;
     using System.Windows.Forms;
     using System.Windows.Forms.DataVisualization.Charting;
-    using Calography;
     public partial class frmTellGraph : Form
     {
         #region Methods

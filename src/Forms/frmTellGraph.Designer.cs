@@ -4,10 +4,10 @@ namespace TorbeRel.Forms
     {
         private void comboBox_GraphTellVar3_Unit()
         {
-            TorbeRel.Class.GlobalVar.ScaleGraph = 1;
+            TorbeRel.GlobalVar.ScaleGraph = 1;
             labelLegend_3.Text = comboBox_GraphTellVar3.Text;
-            TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[2] = comboBox_GraphTellVar3.Text;
-            switch (TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[2])
+            TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[2] = comboBox_GraphTellVar3.Text;
+            switch (TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[2])
             {
                 case "Disable":
                     lblUnit3.Text = "-";
@@ -16,7 +16,7 @@ namespace TorbeRel.Forms
                     lblUnit3.Text = "%";
                     break;
                 case "Drive Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit3.Text = "°C";
                     break;
                 case "Motor Speed":
@@ -32,11 +32,11 @@ namespace TorbeRel.Forms
                     lblUnit3.Text = "Inc";
                     break;
                 case "Board Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit3.Text = "°C";
                     break;
                 case "Motor Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit3.Text = "°C";
                     break;
                 case "Error Code (DTell4)":
@@ -65,15 +65,15 @@ namespace TorbeRel.Forms
                     break;
             }
             lblGUnit3.Text = lblUnit3.Text;
-            TorbeRel.Class.GlobalVar.GraphUnit3 = " " + lblUnit3.Text;
+            TorbeRel.GlobalVar.GraphUnit3 = " " + lblUnit3.Text;
         }
 
         private void comboBox_GraphTellVar4_SelectedChanged(object sender, System.EventArgs e)
         {
-            TorbeRel.Class.GlobalVar.ScaleGraph = 1;
+            TorbeRel.GlobalVar.ScaleGraph = 1;
             labelLegend_4.Text = comboBox_GraphTellVar4.Text;
-            TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[3] = comboBox_GraphTellVar4.Text;
-            switch (TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[3])
+            TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[3] = comboBox_GraphTellVar4.Text;
+            switch (TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[3])
             {
                 case "Disable":
                     lblUnit4.Text = "-";
@@ -82,7 +82,7 @@ namespace TorbeRel.Forms
                     lblUnit4.Text = "%";
                     break;
                 case "Drive Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit4.Text = "°C";
                     break;
                 case "Motor Speed":
@@ -98,11 +98,11 @@ namespace TorbeRel.Forms
                     lblUnit4.Text = "Inc";
                     break;
                 case "Board Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit4.Text = "°C";
                     break;
                 case "Motor Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit4.Text = "°C";
                     break;
                 case "Error Code (DTell4)":
@@ -131,15 +131,15 @@ namespace TorbeRel.Forms
                     break;
             }
             lblGUnit4.Text = lblUnit4.Text;
-            TorbeRel.Class.GlobalVar.GraphUnit4 = " " + lblUnit4.Text;
+            TorbeRel.GlobalVar.GraphUnit4 = " " + lblUnit4.Text;
         }
 
         private void comboBox_GraphTellVar4_Unit()
         {
-            TorbeRel.Class.GlobalVar.ScaleGraph = 1;
+            TorbeRel.GlobalVar.ScaleGraph = 1;
             labelLegend_4.Text = comboBox_GraphTellVar4.Text;
-            TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[3] = comboBox_GraphTellVar4.Text;
-            switch (TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[3])
+            TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[3] = comboBox_GraphTellVar4.Text;
+            switch (TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[3])
             {
                 case "Disable":
                     lblUnit4.Text = "-";
@@ -148,7 +148,7 @@ namespace TorbeRel.Forms
                     lblUnit4.Text = "%";
                     break;
                 case "Drive Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit4.Text = "°C";
                     break;
                 case "Motor Speed":
@@ -164,11 +164,11 @@ namespace TorbeRel.Forms
                     lblUnit4.Text = "Inc";
                     break;
                 case "Board Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit4.Text = "°C";
                     break;
                 case "Motor Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit4.Text = "°C";
                     break;
                 case "Error Code (DTell4)":
@@ -197,7 +197,7 @@ namespace TorbeRel.Forms
                     break;
             }
             lblGUnit4.Text = lblUnit4.Text;
-            TorbeRel.Class.GlobalVar.GraphUnit4 = " " + lblUnit4.Text;
+            TorbeRel.GlobalVar.GraphUnit4 = " " + lblUnit4.Text;
         }
 
         private void comboBoxScale1_SelectedChanged(object sender, System.EventArgs e)
@@ -222,12 +222,12 @@ namespace TorbeRel.Forms
             double s2 = System.Convert.ToDouble(granoscale);
             lblMax1.Text = (s1 / s2).ToString();
             lblMaxM1.Text = (-1 * (s1 / s2)).ToString();
-            TorbeRel.Class.GlobalVar.ComboScale1 = granoscale;
+            TorbeRel.GlobalVar.ComboScale1 = granoscale;
             s1 = System.Convert.ToDouble(comboBoxMaxY.Text) / 5;
-            s2 = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ComboScale1);
-            lblDiv1.Text = (s1 / s2).ToString() + TorbeRel.Class.GlobalVar.GraphUnit1 + "/Div";
-            TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[4] = granoscale;
-            TorbeRel.Class.GlobalVar.ArrayListTextboxScaleSelection[0] = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[4]);
+            s2 = System.Convert.ToDouble(TorbeRel.GlobalVar.ComboScale1);
+            lblDiv1.Text = (s1 / s2).ToString() + TorbeRel.GlobalVar.GraphUnit1 + "/Div";
+            TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[4] = granoscale;
+            TorbeRel.GlobalVar.ArrayListTextboxScaleSelection[0] = System.Convert.ToDouble(TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[4]);
         }
 
         private void comboBoxScale2_SelectedChanged(object sender, System.EventArgs e)
@@ -252,12 +252,12 @@ namespace TorbeRel.Forms
             double s2 = System.Convert.ToDouble(granoscale);
             lblMax2.Text = (s1 / s2).ToString();
             lblMaxM2.Text = (-1 * (s1 / s2)).ToString();
-            TorbeRel.Class.GlobalVar.ComboScale2 = granoscale;
+            TorbeRel.GlobalVar.ComboScale2 = granoscale;
             s1 = System.Convert.ToDouble(comboBoxMaxY.Text) / 5;
-            s2 = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ComboScale2);
-            lblDiv2.Text = (s1 / s2).ToString() + TorbeRel.Class.GlobalVar.GraphUnit2 + "/Div";
-            TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[5] = granoscale;
-            TorbeRel.Class.GlobalVar.ArrayListTextboxScaleSelection[1] = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[5]);
+            s2 = System.Convert.ToDouble(TorbeRel.GlobalVar.ComboScale2);
+            lblDiv2.Text = (s1 / s2).ToString() + TorbeRel.GlobalVar.GraphUnit2 + "/Div";
+            TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[5] = granoscale;
+            TorbeRel.GlobalVar.ArrayListTextboxScaleSelection[1] = System.Convert.ToDouble(TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[5]);
         }
 
         private void comboBoxScale3_SelectedChanged(object sender, System.EventArgs e)
@@ -282,12 +282,12 @@ namespace TorbeRel.Forms
             double s2 = System.Convert.ToDouble(granoscale);
             lblMax3.Text = (s1 / s2).ToString();
             lblMaxM3.Text = (-1 * (s1 / s2)).ToString();
-            TorbeRel.Class.GlobalVar.ComboScale3 = granoscale;
+            TorbeRel.GlobalVar.ComboScale3 = granoscale;
             s1 = System.Convert.ToDouble(comboBoxMaxY.Text) / 5;
-            s2 = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ComboScale3);
-            lblDiv3.Text = (s1 / s2).ToString() + TorbeRel.Class.GlobalVar.GraphUnit3 + "/Div";
-            TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[6] = granoscale;
-            TorbeRel.Class.GlobalVar.ArrayListTextboxScaleSelection[2] = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[6]);
+            s2 = System.Convert.ToDouble(TorbeRel.GlobalVar.ComboScale3);
+            lblDiv3.Text = (s1 / s2).ToString() + TorbeRel.GlobalVar.GraphUnit3 + "/Div";
+            TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[6] = granoscale;
+            TorbeRel.GlobalVar.ArrayListTextboxScaleSelection[2] = System.Convert.ToDouble(TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[6]);
         }
 
         private void comboBoxScale4_SelectedChanged(object sender, System.EventArgs e)
@@ -312,12 +312,12 @@ namespace TorbeRel.Forms
             double s2 = System.Convert.ToDouble(granoscale);
             lblMax4.Text = (s1 / s2).ToString();
             lblMaxM4.Text = (-1 * (s1 / s2)).ToString();
-            TorbeRel.Class.GlobalVar.ComboScale4 = granoscale;
+            TorbeRel.GlobalVar.ComboScale4 = granoscale;
             s1 = System.Convert.ToDouble(comboBoxMaxY.Text) / 5;
-            s2 = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ComboScale4);
-            lblDiv4.Text = (s1 / s2).ToString() + TorbeRel.Class.GlobalVar.GraphUnit4 + "/Div";
-            TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[7] = granoscale;
-            TorbeRel.Class.GlobalVar.ArrayListTextboxScaleSelection[3] = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[7]);
+            s2 = System.Convert.ToDouble(TorbeRel.GlobalVar.ComboScale4);
+            lblDiv4.Text = (s1 / s2).ToString() + TorbeRel.GlobalVar.GraphUnit4 + "/Div";
+            TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[7] = granoscale;
+            TorbeRel.GlobalVar.ArrayListTextboxScaleSelection[3] = System.Convert.ToDouble(TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[7]);
         }
 
 
@@ -369,19 +369,19 @@ namespace TorbeRel.Forms
                     resultado = resultado * 2;
                     break;
             }
-            TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[8] = resultado.ToString();
-            TorbeRel.Class.GlobalVar.GRAPHPOINT = TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[8];
+            TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[8] = resultado.ToString();
+            TorbeRel.GlobalVar.GRAPHPOINT = TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[8];
         }
 
         private void cpuChart_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             System.Drawing.Point oDrawingPointInPixel = new System.Drawing.Point(e.X, e.Y);
             double th1, th2, th3, th4, valY0, valY1, valY2, valY3, valY4, valrealx, GraphieResolution;
-            try { GraphieResolution = System.Convert.ToInt16(TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[8]); }
+            try { GraphieResolution = System.Convert.ToInt16(TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[8]); }
             catch { GraphieResolution = 100; }
             int valrealxint = 0;
-            th1 = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ComboScale1); th2 = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ComboScale2);
-            th3 = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ComboScale3); th4 = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ComboScale4);
+            th1 = System.Convert.ToDouble(TorbeRel.GlobalVar.ComboScale1); th2 = System.Convert.ToDouble(TorbeRel.GlobalVar.ComboScale2);
+            th3 = System.Convert.ToDouble(TorbeRel.GlobalVar.ComboScale3); th4 = System.Convert.ToDouble(TorbeRel.GlobalVar.ComboScale4);
             valrealx = (this.cpuChart.ChartAreas[0]).CursorX.Position;
             lCursorX.Text = ((this.cpuChart.ChartAreas[0]).CursorX.Position.ToString());
             try { valrealxint = System.Convert.ToInt16(valrealx); }
@@ -413,14 +413,14 @@ namespace TorbeRel.Forms
             (this.cpuChart.ChartAreas[0]).AxisY.Minimum = -1 * eMaxY;
             (this.cpuChart.ChartAreas[0]).AxisY.Maximum = eMaxY;
             double s1 = System.Convert.ToDouble(comboBoxMaxY.Text) / 5;
-            double s2 = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ComboScale1);
-            lblDiv1.Text = (s1 / s2).ToString() + TorbeRel.Class.GlobalVar.GraphUnit1 + "/Div";
-            s2 = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ComboScale2);
-            lblDiv2.Text = (s1 / s2).ToString() + TorbeRel.Class.GlobalVar.GraphUnit2 + "/Div";
-            s2 = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ComboScale3);
-            lblDiv3.Text = (s1 / s2).ToString() + TorbeRel.Class.GlobalVar.GraphUnit3 + "/Div";
-            s2 = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ComboScale4);
-            lblDiv4.Text = (s1 / s2).ToString() + TorbeRel.Class.GlobalVar.GraphUnit4 + "/Div";
+            double s2 = System.Convert.ToDouble(TorbeRel.GlobalVar.ComboScale1);
+            lblDiv1.Text = (s1 / s2).ToString() + TorbeRel.GlobalVar.GraphUnit1 + "/Div";
+            s2 = System.Convert.ToDouble(TorbeRel.GlobalVar.ComboScale2);
+            lblDiv2.Text = (s1 / s2).ToString() + TorbeRel.GlobalVar.GraphUnit2 + "/Div";
+            s2 = System.Convert.ToDouble(TorbeRel.GlobalVar.ComboScale3);
+            lblDiv3.Text = (s1 / s2).ToString() + TorbeRel.GlobalVar.GraphUnit3 + "/Div";
+            s2 = System.Convert.ToDouble(TorbeRel.GlobalVar.ComboScale4);
+            lblDiv4.Text = (s1 / s2).ToString() + TorbeRel.GlobalVar.GraphUnit4 + "/Div";
             switch (comboBoxMaxY.Text)
             {
                 case "100":
@@ -449,24 +449,24 @@ namespace TorbeRel.Forms
                     break;
             }
             s1 = System.Convert.ToDouble(comboBoxMaxY.Text);
-            s2 = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ComboScale1);
+            s2 = System.Convert.ToDouble(TorbeRel.GlobalVar.ComboScale1);
             lblMax1.Text = (s1 * s2).ToString();
             lblMaxM1.Text = (-1 * (s1 * s2)).ToString();
-            s2 = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ComboScale2);
+            s2 = System.Convert.ToDouble(TorbeRel.GlobalVar.ComboScale2);
             lblMax2.Text = (s1 * s2).ToString();
             lblMaxM2.Text = (-1 * (s1 * s2)).ToString();
-            s2 = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ComboScale3);
+            s2 = System.Convert.ToDouble(TorbeRel.GlobalVar.ComboScale3);
             lblMax3.Text = (s1 * s2).ToString();
             lblMaxM3.Text = (-1 * (s1 * s2)).ToString();
-            s2 = System.Convert.ToDouble(TorbeRel.Class.GlobalVar.ComboScale4);
+            s2 = System.Convert.ToDouble(TorbeRel.GlobalVar.ComboScale4);
             lblMax4.Text = (s1 * s2).ToString();
             lblMaxM4.Text = (-1 * (s1 * s2)).ToString();
         }
 
         public void Upgrade_Div()
         {
-            TorbeRel.Class.GlobalVar.ScaleGraph = 1;
-            switch (TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[0])
+            TorbeRel.GlobalVar.ScaleGraph = 1;
+            switch (TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[0])
             {
                 case "Disable":
                     lblUnit1.Text = "-";
@@ -475,7 +475,7 @@ namespace TorbeRel.Forms
                     lblUnit1.Text = "%";
                     break;
                 case "Drive Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit1.Text = "°C";
                     break;
                 case "Motor Speed":
@@ -512,8 +512,8 @@ namespace TorbeRel.Forms
                     lblUnit1.Text = "V";
                     break;
             }
-            TorbeRel.Class.GlobalVar.ScaleGraph = 1;
-            switch (TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[1])
+            TorbeRel.GlobalVar.ScaleGraph = 1;
+            switch (TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[1])
             {
                 case "Disable":
                     lblUnit2.Text = "-";
@@ -522,7 +522,7 @@ namespace TorbeRel.Forms
                     lblUnit2.Text = "%";
                     break;
                 case "Drive Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit2.Text = "°C";
                     break;
                 case "Motor Speed":
@@ -538,11 +538,11 @@ namespace TorbeRel.Forms
                     lblUnit2.Text = "Inc";
                     break;
                 case "Board Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit2.Text = "°C";
                     break;
                 case "Motor Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit2.Text = "°C";
                     break;
                 case "Error Code (DTell4)":
@@ -561,8 +561,8 @@ namespace TorbeRel.Forms
                     lblUnit2.Text = "V";
                     break;
             }
-            TorbeRel.Class.GlobalVar.ScaleGraph = 1;
-            switch (TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[2])
+            TorbeRel.GlobalVar.ScaleGraph = 1;
+            switch (TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[2])
             {
                 case "Disable":
                     lblUnit3.Text = "-";
@@ -571,7 +571,7 @@ namespace TorbeRel.Forms
                     lblUnit3.Text = "%";
                     break;
                 case "Drive Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit3.Text = "°C";
                     break;
                 case "Motor Speed":
@@ -587,11 +587,11 @@ namespace TorbeRel.Forms
                     lblUnit3.Text = "Inc";
                     break;
                 case "Board Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit3.Text = "°C";
                     break;
                 case "Motor Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit3.Text = "°C";
                     break;
                 case "Error Code (DTell4)":
@@ -610,8 +610,8 @@ namespace TorbeRel.Forms
                     lblUnit3.Text = "V";
                     break;
             }
-            TorbeRel.Class.GlobalVar.ScaleGraph = 1;
-            switch (TorbeRel.Class.GlobalVar.ArrayListGraphTellVarSelection[3])
+            TorbeRel.GlobalVar.ScaleGraph = 1;
+            switch (TorbeRel.GlobalVar.ArrayListGraphTellVarSelection[3])
             {
                 case "Disable":
                     lblUnit4.Text = "-";
@@ -620,7 +620,7 @@ namespace TorbeRel.Forms
                     lblUnit4.Text = "%";
                     break;
                 case "Drive Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit4.Text = "°C";
                     break;
                 case "Motor Speed":
@@ -636,11 +636,11 @@ namespace TorbeRel.Forms
                     lblUnit4.Text = "Inc";
                     break;
                 case "Board Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit4.Text = "°C";
                     break;
                 case "Motor Temperature":
-                    TorbeRel.Class.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
+                    TorbeRel.GlobalVar.ScaleGraph = frmTellGraph.BUTTON_SINCOS;
                     lblUnit4.Text = "°C";
                     break;
                 case "Error Code (DTell4)":
@@ -659,10 +659,10 @@ namespace TorbeRel.Forms
                     lblUnit4.Text = "V";
                     break;
             }
-            TorbeRel.Class.GlobalVar.GraphUnit1 = " " + lblUnit1.Text;
-            TorbeRel.Class.GlobalVar.GraphUnit2 = " " + lblUnit2.Text;
-            TorbeRel.Class.GlobalVar.GraphUnit3 = " " + lblUnit3.Text;
-            TorbeRel.Class.GlobalVar.GraphUnit4 = " " + lblUnit4.Text;
+            TorbeRel.GlobalVar.GraphUnit1 = " " + lblUnit1.Text;
+            TorbeRel.GlobalVar.GraphUnit2 = " " + lblUnit2.Text;
+            TorbeRel.GlobalVar.GraphUnit3 = " " + lblUnit3.Text;
+            TorbeRel.GlobalVar.GraphUnit4 = " " + lblUnit4.Text;
         }
     }
 }

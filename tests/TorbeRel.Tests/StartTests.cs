@@ -1,0 +1,32 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TorbeRel.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void MainOpensTheMainWindowNamedForm1()
+        {
+            Form found = null;
+            Thread ui = new Thread(() =>
+            {
+                System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 200 };
+                t.Tick += (s, e) =>
+                {
+                    found = Application.OpenForms["Form1"];
+                    if (found != null) { t.Stop(); found.Close(); }
+                };
+                t.Start();
+                typeof(Form1).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            Assert.True(ui.Join(TimeSpan.FromSeconds(30)));
+            Assert.IsType<Form1>(found);
+        }
+    }
+}
