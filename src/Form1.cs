@@ -32,6 +32,7 @@ namespace TorbeRel
         public Form1()
         {
             InitializeComponent();
+            InitializeAutoPhasePage();
         }
 
         /// <summary>
