@@ -99,6 +99,30 @@ namespace TorbeRel
         }
 
         /// <summary>
+        /// Splits the two 16-bit digital input words into four byte-sized inputs. For example,
+        /// 0x1234 gives input 1 = 0x34 and input 2 = 0x12. The results are kept in GlobalVar.digIn1Bit
+        /// to digIn4Bit.
+        /// </summary>
+        public void GetRS232Inputs()
+        {
+            #region low port
+            //input 1
+            GlobalVar.digIn1Bit = GlobalVar.digInLowPar81Value & 0x00FF;
+
+            //input 2
+            GlobalVar.digIn2Bit = ((GlobalVar.digInLowPar81Value & 0xFF00) >> 8);
+            #endregion
+
+            #region high port
+            //input 3
+            GlobalVar.digIn3Bit = GlobalVar.digInHighPar82Value & 0x00FF;
+
+            //input 4
+            GlobalVar.digIn4Bit = ((GlobalVar.digInHighPar82Value & 0xFF00) >> 8);
+            #endregion
+        }
+
+        /// <summary>
         /// Adds the entry "item" under the top menu "menu", creating the top menu on first use.
         /// </summary>
         private void AddMenu(string menu, string item, EventHandler click)

@@ -1036,29 +1036,12 @@ namespace TorbeRel.Forms
 
         #region miscelaneous
         /// <summary>
-        /// Splits the two 16-bit digital input words into four byte-sized inputs. For example,
-        /// 0x1234 gives input 1 = 0x34 and input 2 = 0x12. The results are kept only in locals and
-        /// are not stored anywhere.
+        /// Splits the two 16-bit digital input words into the four input functions, with the main
+        /// window's code.
         /// </summary>
         public void GetRS232Inputs()
         {
-            int naIn1, naIn2, naIn3, naIn4;
-
-            #region low port
-            //input 1
-            naIn1 = GlobalVar.digInLowPar81Value & 0x00FF;
-
-            //input 2
-            naIn2 = ((GlobalVar.digInLowPar81Value & 0xFF00) >> 8);
-            #endregion
-
-            #region high port
-            //input 3
-            naIn3 = GlobalVar.digInHighPar82Value & 0x00FF;
-
-            //input 4
-            naIn4 = ((GlobalVar.digInHighPar82Value & 0xFF00) >> 8);
-            #endregion
+            ((Form1)Application.OpenForms["Form1"]).GetRS232Inputs();
         }
 
         /// <summary>
