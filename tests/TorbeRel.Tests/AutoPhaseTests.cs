@@ -26,8 +26,8 @@ namespace TorbeRel.Tests
             string port = drive.StandardOutput.ReadLine();
 
             GlobalVar.comValue = port;
-            GlobalVar.baudValue = "9600";
-            GlobalVar.timeoutValue = "500";
+            GlobalVar.baudValue = 9600;
+            GlobalVar.timeoutValue = 500;
             Communication.serialPort1.PortName = port;
             Communication.serialPort1.DataBits = 7;
             Communication.serialPort1.Parity = Parity.Even;
@@ -65,6 +65,13 @@ namespace TorbeRel.Tests
             Assert.Equal("10.0 Arms", Text(f1.ratCurrDescLbl));
             Assert.Equal("Encoder", Text(f1.transTypeDescLbl));
             Assert.Equal("4096", Text(f1.resDescLbl));
+        }
+
+        [Fact]
+        public void RestoreWritesTheSavedRegistersBack()
+        {
+            Assert.Equal(0, AutoPhase.InitAutophase());
+            Assert.Equal(0, AutoPhase.RestoreParameter());
         }
 
         [Fact]
