@@ -52,8 +52,8 @@ namespace TorbeRel
             SolsanoVar.str_5C_Par_13 = Utils.Set_BLOCK_Value(num, data, 4);
             DictionaryDataModels.DRIVE_DATA_BLOCK_5_C.Add("SolsanoVar.str_5C_Par_13", SolsanoVar.str_5C_Par_13);
             num += 4;
-            SolsanoVar.str_4C_Par_14 = Utils.Set_BLOCK_Value(num, data, 4);
-            DictionaryDataModels.DRIVE_DATA_BLOCK_5_C.Add("SolsanoVar.str_5C_Par_14", SolsanoVar.str_4C_Par_14);
+            SolsanoVar.str_5C_Par_14 = Utils.Set_BLOCK_Value(num, data, 4);
+            DictionaryDataModels.DRIVE_DATA_BLOCK_5_C.Add("SolsanoVar.str_5C_Par_14", SolsanoVar.str_5C_Par_14);
             num += 4;
             SolsanoVar.str_5C_Par_15 = Utils.Set_BLOCK_Value(num, data, 4);
             DictionaryDataModels.DRIVE_DATA_BLOCK_5_C.Add("SolsanoVar.str_5C_Par_15", SolsanoVar.str_5C_Par_15);
@@ -154,8 +154,8 @@ namespace TorbeRel
             SolsanoVar.str_5D_Par_13 = Utils.Set_BLOCK_Value(num, data, 4);
             DictionaryDataModels.DRIVE_DATA_BLOCK_5_D.Add("SolsanoVar.str_5D_Par_13", SolsanoVar.str_5D_Par_13);
             num += 4;
-            SolsanoVar.str_4B_Par_14 = Utils.Set_BLOCK_Value(num, data, 4);
-            DictionaryDataModels.DRIVE_DATA_BLOCK_5_D.Add("SolsanoVar.str_4D_Par_14", SolsanoVar.str_4B_Par_14);
+            SolsanoVar.str_5D_Par_14 = Utils.Set_BLOCK_Value(num, data, 4);
+            DictionaryDataModels.DRIVE_DATA_BLOCK_5_D.Add("SolsanoVar.str_5D_Par_14", SolsanoVar.str_5D_Par_14);
             num += 4;
             SolsanoVar.str_5D_Par_15 = Utils.Set_BLOCK_Value(num, data, 4);
             DictionaryDataModels.DRIVE_DATA_BLOCK_5_D.Add("SolsanoVar.str_5D_Par_15", SolsanoVar.str_5D_Par_15);

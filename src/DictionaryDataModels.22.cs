@@ -1,11 +1,11 @@
 /*
  * Reads thirty-two consecutive four-character parameter fields from a message string for each of
- * three blocks, and stores every field in two places: a matching shared SolsanoVar string variable and
- * a new dictionary for that block. All three methods use the same layout. They start at offset 7
+ * four blocks, and stores every field in two places: a matching shared SolsanoVar string variable and
+ * a new dictionary for that block. All four methods use the same layout. They start at offset 7
  * and step by 4, so the field offsets run 7, 11, 15 and so on up to 131 for the thirty-second
  * field. Each method writes only its own block's SolsanoVar variables and its own DRIVE_DATA_BLOCK
- * table. The three can therefore be called in any order, and a call for one block leaves the other
- * two blocks' results as they were.
+ * table. The four can therefore be called in any order, and a call for one block leaves the other
+ * blocks' results as they were.
  */
 using System.Collections.Generic;
 
@@ -374,6 +374,111 @@ namespace TorbeRel
             // The block C table ends with 32 entries whose values match the str_15C variables as
             // assigned during this call.
             DRIVE_DATA_BLOCK_15_C.Add("SolsanoVar.str_15C_Par_32", SolsanoVar.str_15C_Par_32);
+        }
+
+        /// <summary>
+        /// Fills block D with the same offset-7, width-4 walk and writes only the str_15D variables
+        /// and the DRIVE_DATA_BLOCK_15_D table.
+        /// </summary>
+        private static void EXTRACT_DATA_BLOCK_15_D(string data)
+        {
+            var start = 7;
+            DRIVE_DATA_BLOCK_15_D = new Dictionary<string, string>();
+            SolsanoVar.str_15D_Par_01 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_01", SolsanoVar.str_15D_Par_01);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_02 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_02", SolsanoVar.str_15D_Par_02);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_03 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_03", SolsanoVar.str_15D_Par_03);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_04 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_04", SolsanoVar.str_15D_Par_04);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_05 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_05", SolsanoVar.str_15D_Par_05);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_06 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_06", SolsanoVar.str_15D_Par_06);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_07 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_07", SolsanoVar.str_15D_Par_07);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_08 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_08", SolsanoVar.str_15D_Par_08);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_09 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_09", SolsanoVar.str_15D_Par_09);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_10 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_10", SolsanoVar.str_15D_Par_10);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_11 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_11", SolsanoVar.str_15D_Par_11);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_12 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_12", SolsanoVar.str_15D_Par_12);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_13 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_13", SolsanoVar.str_15D_Par_13);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_14 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_14", SolsanoVar.str_15D_Par_14);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_15 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_15", SolsanoVar.str_15D_Par_15);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_16 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_16", SolsanoVar.str_15D_Par_16);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_17 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_17", SolsanoVar.str_15D_Par_17);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_18 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_18", SolsanoVar.str_15D_Par_18);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_19 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_19", SolsanoVar.str_15D_Par_19);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_20 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_20", SolsanoVar.str_15D_Par_20);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_21 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_21", SolsanoVar.str_15D_Par_21);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_22 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_22", SolsanoVar.str_15D_Par_22);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_23 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_23", SolsanoVar.str_15D_Par_23);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_24 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_24", SolsanoVar.str_15D_Par_24);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_25 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_25", SolsanoVar.str_15D_Par_25);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_26 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_26", SolsanoVar.str_15D_Par_26);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_27 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_27", SolsanoVar.str_15D_Par_27);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_28 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_28", SolsanoVar.str_15D_Par_28);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_29 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_29", SolsanoVar.str_15D_Par_29);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_30 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_30", SolsanoVar.str_15D_Par_30);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_31 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_31", SolsanoVar.str_15D_Par_31);
+            start = start + 4;
+            SolsanoVar.str_15D_Par_32 = Utils.Set_BLOCK_Value(start, data, 4);
+            DRIVE_DATA_BLOCK_15_D.Add("SolsanoVar.str_15D_Par_32", SolsanoVar.str_15D_Par_32);
         }
     }
 }

@@ -2,278 +2,278 @@ namespace TorbeRel
 {
     static partial class SolsanoVar
     {
-        public static string strDisableAlarm4Temp { get; set; }
+        public static string strDisableAlarm4Temp { get => p_strDisableAlarm4Temp; set => p_strDisableAlarm4Temp = value; }
         // for user parameters
-        public static string[] Param1_10Temp { get; set; }
-        public static string[] Par1_64Temp { get; set; }
-        public static string[] Param1_10 { get; set; }
-        public static string[] Par1_64 { get; set; }
-        public static string[] Par65_128 { get; set; }
-        public static string[] Par129_192 { get; set; }
-        public static string[] ParLong1 { get; set; }
-        public static string[] ParLong2 { get; set; }
-        public static string strTollPosTemp{ get; set; }
-        public static string strRotaryTemp { get; set; }
-        public static string strFcsTemp { get; set; }
-        public static string strFillerTemp { get; set; }
-        public static string strMotInMaxTemp { get; set; }
-        public static string strMotIpMaxTemp { get; set; }
-        public static string strMotI2tMaxTemp { get; set; }
-        public static string strMotFSCTemp { get; set; }
-        public static string strMotFSCVelTemp { get; set; }
+        public static string[] Param1_10Temp { get => p_Param1_10Temp; set => p_Param1_10Temp = value; }
+        public static string[] Par1_64Temp { get => p_Par1_64Temp; set => p_Par1_64Temp = value; }
+        public static string[] Param1_10 { get => p_Param1_10; set => p_Param1_10 = value; }
+        public static string[] Par1_64 { get => p_Par1_64; set => p_Par1_64 = value; }
+        public static string[] Par65_128 { get => p_Par65_128; set => p_Par65_128 = value; }
+        public static string[] Par129_192 { get => p_Par129_192; set => p_Par129_192 = value; }
+        public static string[] ParLong1 { get => p_ParLong1; set => p_ParLong1 = value; }
+        public static string[] ParLong2 { get => p_ParLong2; set => p_ParLong2 = value; }
+        public static string strTollPosTemp { get => p_strTollPosTemp; set => p_strTollPosTemp = value; }
+        public static string strRotaryTemp { get => p_strRotaryTemp; set => p_strRotaryTemp = value; }
+        public static string strFcsTemp { get => p_strFcsTemp; set => p_strFcsTemp = value; }
+        public static string strFillerTemp { get => p_strFillerTemp; set => p_strFillerTemp = value; }
+        public static string strMotInMaxTemp { get => p_strMotInMaxTemp; set => p_strMotInMaxTemp = value; }
+        public static string strMotIpMaxTemp { get => p_strMotIpMaxTemp; set => p_strMotIpMaxTemp = value; }
+        public static string strMotI2tMaxTemp { get => p_strMotI2tMaxTemp; set => p_strMotI2tMaxTemp = value; }
+        public static string strMotFSCTemp { get => p_strMotFSCTemp; set => p_strMotFSCTemp = value; }
+        public static string strMotFSCVelTemp { get => p_strMotFSCVelTemp; set => p_strMotFSCVelTemp = value; }
 
-        public static string strPar1 { get; set; }
-        public static string strPar2 { get; set; }
-        public static string strPar3 { get; set; }
-        public static string strPar4 { get; set; }
-        public static string strPar5 { get; set; }
-        public static string strPar6 { get; set; }
-        public static string strPar7 { get; set; }
-        public static string strPar8 { get; set; }
-        public static string strPar9 { get; set; }
-        public static string strPar10 { get; set; }
-        public static string strPar11 { get; set; }
-        public static string strPar12 { get; set; }
-        public static string strPar13 { get; set; }
-        public static string strPar14 { get; set; }
-        public static string strPar15 { get; set; }
-        public static string strPar16 { get; set; }
-        public static string strPar17 { get; set; }
-        public static string strPar18 { get; set; }
-        public static string strPar19 { get; set; }
-        public static string strPar20 { get; set; }
-        public static string strPar21 { get; set; }
-        public static string strPar22 { get; set; }
-        public static string strPar23 { get; set; }
-        public static string strPar24 { get; set; }
-        public static string strPar25 { get; set; }
-        public static string strPar26 { get; set; }
-        public static string strPar27 { get; set; }
-        public static string strPar28 { get; set; }
-        public static string strPar29 { get; set; }
-        public static string strPar30 { get; set; }
-        public static string strPar31 { get; set; }
-        public static string strPar32 { get; set; }
-        public static string strPar33 { get; set; }
-        public static string strPar34 { get; set; }
-        public static string strPar35 { get; set; }
-        public static string strPar36 { get; set; }
-        public static string strPar37 { get; set; }
-        public static string strPar38 { get; set; }
-        public static string strPar39 { get; set; }
-        public static string strPar40 { get; set; }
-        public static string strPar41 { get; set; }
-        public static string strPar42 { get; set; }
-        public static string strPar43 { get; set; }
-        public static string strPar44 { get; set; }
-        public static string strPar45 { get; set; }
-        public static string strPar46 { get; set; }
-        public static string strPar47 { get; set; }
-        public static string strPar48 { get; set; }
-        public static string strPar49 { get; set; }
-        public static string strPar50 { get; set; }
-        public static string strPar51 { get; set; }
-        public static string strPar52 { get; set; }
-        public static string strPar53 { get; set; }
-        public static string strPar54 { get; set; }
-        public static string strPar55 { get; set; }
-        public static string strPar56 { get; set; }
-        public static string strPar57 { get; set; }
-        public static string strPar58 { get; set; }
-        public static string strPar59 { get; set; }
-        public static string strPar60 { get; set; }
-        public static string strPar61 { get; set; }
-        public static string strPar62 { get; set; }
-        public static string strPar63 { get; set; }
-        public static string strPar64 { get; set; }
-        public static string strPar65 { get; set; }
-        public static string strPar66 { get; set; }
-        public static string strPar67 { get; set; }
-        public static string strPar68 { get; set; }
-        public static string strPar69 { get; set; }
-        public static string strPar70 { get; set; }
-        public static string strPar71 { get; set; }
-        public static string strPar72 { get; set; }
-        public static string strPar73 { get; set; }
-        public static string strPar74 { get; set; }
-        public static string strPar75 { get; set; }
-        public static string strPar76 { get; set; }
-        public static string strPar77 { get; set; }
-        public static string strPar78 { get; set; }
-        public static string strPar79 { get; set; }
-        public static string strPar80 { get; set; }
+        public static string strPar1 { get => p_strPar1; set => p_strPar1 = value; }
+        public static string strPar2 { get => p_strPar2; set => p_strPar2 = value; }
+        public static string strPar3 { get => p_strPar3; set => p_strPar3 = value; }
+        public static string strPar4 { get => p_strPar4; set => p_strPar4 = value; }
+        public static string strPar5 { get => p_strPar5; set => p_strPar5 = value; }
+        public static string strPar6 { get => p_strPar6; set => p_strPar6 = value; }
+        public static string strPar7 { get => p_strPar7; set => p_strPar7 = value; }
+        public static string strPar8 { get => p_strPar8; set => p_strPar8 = value; }
+        public static string strPar9 { get => p_strPar9; set => p_strPar9 = value; }
+        public static string strPar10 { get => p_strPar10; set => p_strPar10 = value; }
+        public static string strPar11 { get => p_strPar11; set => p_strPar11 = value; }
+        public static string strPar12 { get => p_strPar12; set => p_strPar12 = value; }
+        public static string strPar13 { get => p_strPar13; set => p_strPar13 = value; }
+        public static string strPar14 { get => p_strPar14; set => p_strPar14 = value; }
+        public static string strPar15 { get => p_strPar15; set => p_strPar15 = value; }
+        public static string strPar16 { get => p_strPar16; set => p_strPar16 = value; }
+        public static string strPar17 { get => p_strPar17; set => p_strPar17 = value; }
+        public static string strPar18 { get => p_strPar18; set => p_strPar18 = value; }
+        public static string strPar19 { get => p_strPar19; set => p_strPar19 = value; }
+        public static string strPar20 { get => p_strPar20; set => p_strPar20 = value; }
+        public static string strPar21 { get => p_strPar21; set => p_strPar21 = value; }
+        public static string strPar22 { get => p_strPar22; set => p_strPar22 = value; }
+        public static string strPar23 { get => p_strPar23; set => p_strPar23 = value; }
+        public static string strPar24 { get => p_strPar24; set => p_strPar24 = value; }
+        public static string strPar25 { get => p_strPar25; set => p_strPar25 = value; }
+        public static string strPar26 { get => p_strPar26; set => p_strPar26 = value; }
+        public static string strPar27 { get => p_strPar27; set => p_strPar27 = value; }
+        public static string strPar28 { get => p_strPar28; set => p_strPar28 = value; }
+        public static string strPar29 { get => p_strPar29; set => p_strPar29 = value; }
+        public static string strPar30 { get => p_strPar30; set => p_strPar30 = value; }
+        public static string strPar31 { get => p_strPar31; set => p_strPar31 = value; }
+        public static string strPar32 { get => p_strPar32; set => p_strPar32 = value; }
+        public static string strPar33 { get => p_strPar33; set => p_strPar33 = value; }
+        public static string strPar34 { get => p_strPar34; set => p_strPar34 = value; }
+        public static string strPar35 { get => p_strPar35; set => p_strPar35 = value; }
+        public static string strPar36 { get => p_strPar36; set => p_strPar36 = value; }
+        public static string strPar37 { get => p_strPar37; set => p_strPar37 = value; }
+        public static string strPar38 { get => p_strPar38; set => p_strPar38 = value; }
+        public static string strPar39 { get => p_strPar39; set => p_strPar39 = value; }
+        public static string strPar40 { get => p_strPar40; set => p_strPar40 = value; }
+        public static string strPar41 { get => p_strPar41; set => p_strPar41 = value; }
+        public static string strPar42 { get => p_strPar42; set => p_strPar42 = value; }
+        public static string strPar43 { get => p_strPar43; set => p_strPar43 = value; }
+        public static string strPar44 { get => p_strPar44; set => p_strPar44 = value; }
+        public static string strPar45 { get => p_strPar45; set => p_strPar45 = value; }
+        public static string strPar46 { get => p_strPar46; set => p_strPar46 = value; }
+        public static string strPar47 { get => p_strPar47; set => p_strPar47 = value; }
+        public static string strPar48 { get => p_strPar48; set => p_strPar48 = value; }
+        public static string strPar49 { get => p_strPar49; set => p_strPar49 = value; }
+        public static string strPar50 { get => p_strPar50; set => p_strPar50 = value; }
+        public static string strPar51 { get => p_strPar51; set => p_strPar51 = value; }
+        public static string strPar52 { get => p_strPar52; set => p_strPar52 = value; }
+        public static string strPar53 { get => p_strPar53; set => p_strPar53 = value; }
+        public static string strPar54 { get => p_strPar54; set => p_strPar54 = value; }
+        public static string strPar55 { get => p_strPar55; set => p_strPar55 = value; }
+        public static string strPar56 { get => p_strPar56; set => p_strPar56 = value; }
+        public static string strPar57 { get => p_strPar57; set => p_strPar57 = value; }
+        public static string strPar58 { get => p_strPar58; set => p_strPar58 = value; }
+        public static string strPar59 { get => p_strPar59; set => p_strPar59 = value; }
+        public static string strPar60 { get => p_strPar60; set => p_strPar60 = value; }
+        public static string strPar61 { get => p_strPar61; set => p_strPar61 = value; }
+        public static string strPar62 { get => p_strPar62; set => p_strPar62 = value; }
+        public static string strPar63 { get => p_strPar63; set => p_strPar63 = value; }
+        public static string strPar64 { get => p_strPar64; set => p_strPar64 = value; }
+        public static string strPar65 { get => p_strPar65; set => p_strPar65 = value; }
+        public static string strPar66 { get => p_strPar66; set => p_strPar66 = value; }
+        public static string strPar67 { get => p_strPar67; set => p_strPar67 = value; }
+        public static string strPar68 { get => p_strPar68; set => p_strPar68 = value; }
+        public static string strPar69 { get => p_strPar69; set => p_strPar69 = value; }
+        public static string strPar70 { get => p_strPar70; set => p_strPar70 = value; }
+        public static string strPar71 { get => p_strPar71; set => p_strPar71 = value; }
+        public static string strPar72 { get => p_strPar72; set => p_strPar72 = value; }
+        public static string strPar73 { get => p_strPar73; set => p_strPar73 = value; }
+        public static string strPar74 { get => p_strPar74; set => p_strPar74 = value; }
+        public static string strPar75 { get => p_strPar75; set => p_strPar75 = value; }
+        public static string strPar76 { get => p_strPar76; set => p_strPar76 = value; }
+        public static string strPar77 { get => p_strPar77; set => p_strPar77 = value; }
+        public static string strPar78 { get => p_strPar78; set => p_strPar78 = value; }
+        public static string strPar79 { get => p_strPar79; set => p_strPar79 = value; }
+        public static string strPar80 { get => p_strPar80; set => p_strPar80 = value; }
 
-        public static string strPar81 { get; set; }
-        public static string strPar82 { get; set; }
-        public static string strPar83 { get; set; }
-        public static string strPar84 { get; set; }
-        public static string strPar85 { get; set; }
-        public static string strPar86 { get; set; }
-        public static string strPar87 { get; set; }
-        public static string strPar88 { get; set; }
-        public static string strPar89 { get; set; }
-        public static string strPar90 { get; set; }
-        public static string strPar91 { get; set; }
-        public static string strPar92 { get; set; }
-        public static string strPar93 { get; set; }
-        public static string strPar94 { get; set; }
-        public static string strPar95 { get; set; }
-        public static string strPar96 { get; set; }
-        public static string strPar97 { get; set; }
-        public static string strPar98 { get; set; }
-        public static string strPar99 { get; set; }
-        public static string strPar100 { get; set; }
+        public static string strPar81 { get => p_strPar81; set => p_strPar81 = value; }
+        public static string strPar82 { get => p_strPar82; set => p_strPar82 = value; }
+        public static string strPar83 { get => p_strPar83; set => p_strPar83 = value; }
+        public static string strPar84 { get => p_strPar84; set => p_strPar84 = value; }
+        public static string strPar85 { get => p_strPar85; set => p_strPar85 = value; }
+        public static string strPar86 { get => p_strPar86; set => p_strPar86 = value; }
+        public static string strPar87 { get => p_strPar87; set => p_strPar87 = value; }
+        public static string strPar88 { get => p_strPar88; set => p_strPar88 = value; }
+        public static string strPar89 { get => p_strPar89; set => p_strPar89 = value; }
+        public static string strPar90 { get => p_strPar90; set => p_strPar90 = value; }
+        public static string strPar91 { get => p_strPar91; set => p_strPar91 = value; }
+        public static string strPar92 { get => p_strPar92; set => p_strPar92 = value; }
+        public static string strPar93 { get => p_strPar93; set => p_strPar93 = value; }
+        public static string strPar94 { get => p_strPar94; set => p_strPar94 = value; }
+        public static string strPar95 { get => p_strPar95; set => p_strPar95 = value; }
+        public static string strPar96 { get => p_strPar96; set => p_strPar96 = value; }
+        public static string strPar97 { get => p_strPar97; set => p_strPar97 = value; }
+        public static string strPar98 { get => p_strPar98; set => p_strPar98 = value; }
+        public static string strPar99 { get => p_strPar99; set => p_strPar99 = value; }
+        public static string strPar100 { get => p_strPar100; set => p_strPar100 = value; }
 
-        public static string strPar101 { get; set; }
-        public static string strPar102 { get; set; }
-        public static string strPar103 { get; set; }
-        public static string strPar104 { get; set; }
-        public static string strPar105 { get; set; }
-        public static string strPar106 { get; set; }
-        public static string strPar107 { get; set; }
-        public static string strPar108 { get; set; }
-        public static string strPar109 { get; set; }
-        public static string strPar110 { get; set; }
-        public static string strPar111 { get; set; }
-        public static string strPar112 { get; set; }
-        public static string strPar113 { get; set; }
-        public static string strPar114 { get; set; }
-        public static string strPar115 { get; set; }
-        public static string strPar116 { get; set; }
-        public static string strPar117 { get; set; }
-        public static string strPar118 { get; set; }
-        public static string strPar119 { get; set; }
-        public static string strPar120 { get; set; }
+        public static string strPar101 { get => p_strPar101; set => p_strPar101 = value; }
+        public static string strPar102 { get => p_strPar102; set => p_strPar102 = value; }
+        public static string strPar103 { get => p_strPar103; set => p_strPar103 = value; }
+        public static string strPar104 { get => p_strPar104; set => p_strPar104 = value; }
+        public static string strPar105 { get => p_strPar105; set => p_strPar105 = value; }
+        public static string strPar106 { get => p_strPar106; set => p_strPar106 = value; }
+        public static string strPar107 { get => p_strPar107; set => p_strPar107 = value; }
+        public static string strPar108 { get => p_strPar108; set => p_strPar108 = value; }
+        public static string strPar109 { get => p_strPar109; set => p_strPar109 = value; }
+        public static string strPar110 { get => p_strPar110; set => p_strPar110 = value; }
+        public static string strPar111 { get => p_strPar111; set => p_strPar111 = value; }
+        public static string strPar112 { get => p_strPar112; set => p_strPar112 = value; }
+        public static string strPar113 { get => p_strPar113; set => p_strPar113 = value; }
+        public static string strPar114 { get => p_strPar114; set => p_strPar114 = value; }
+        public static string strPar115 { get => p_strPar115; set => p_strPar115 = value; }
+        public static string strPar116 { get => p_strPar116; set => p_strPar116 = value; }
+        public static string strPar117 { get => p_strPar117; set => p_strPar117 = value; }
+        public static string strPar118 { get => p_strPar118; set => p_strPar118 = value; }
+        public static string strPar119 { get => p_strPar119; set => p_strPar119 = value; }
+        public static string strPar120 { get => p_strPar120; set => p_strPar120 = value; }
 
-        public static string strPar121 { get; set; }
-        public static string strPar122 { get; set; }
-        public static string strPar123 { get; set; }
-        public static string strPar124 { get; set; }
-        public static string strPar125 { get; set; }
-        public static string strPar126 { get; set; }
-        public static string strPar127 { get; set; }
-        public static string strPar128 { get; set; }
-        public static string strPar129 { get; set; }
-        public static string strPar130 { get; set; }
-        public static string strPar131 { get; set; }
-        public static string strPar132 { get; set; }
-        public static string strPar133 { get; set; }
-        public static string strPar134 { get; set; }
-        public static string strPar135 { get; set; }
-        public static string strPar136 { get; set; }
-        public static string strPar137 { get; set; }
-        public static string strPar138 { get; set; }
-        public static string strPar139 { get; set; }
-        public static string strPar140 { get; set; }
+        public static string strPar121 { get => p_strPar121; set => p_strPar121 = value; }
+        public static string strPar122 { get => p_strPar122; set => p_strPar122 = value; }
+        public static string strPar123 { get => p_strPar123; set => p_strPar123 = value; }
+        public static string strPar124 { get => p_strPar124; set => p_strPar124 = value; }
+        public static string strPar125 { get => p_strPar125; set => p_strPar125 = value; }
+        public static string strPar126 { get => p_strPar126; set => p_strPar126 = value; }
+        public static string strPar127 { get => p_strPar127; set => p_strPar127 = value; }
+        public static string strPar128 { get => p_strPar128; set => p_strPar128 = value; }
+        public static string strPar129 { get => p_strPar129; set => p_strPar129 = value; }
+        public static string strPar130 { get => p_strPar130; set => p_strPar130 = value; }
+        public static string strPar131 { get => p_strPar131; set => p_strPar131 = value; }
+        public static string strPar132 { get => p_strPar132; set => p_strPar132 = value; }
+        public static string strPar133 { get => p_strPar133; set => p_strPar133 = value; }
+        public static string strPar134 { get => p_strPar134; set => p_strPar134 = value; }
+        public static string strPar135 { get => p_strPar135; set => p_strPar135 = value; }
+        public static string strPar136 { get => p_strPar136; set => p_strPar136 = value; }
+        public static string strPar137 { get => p_strPar137; set => p_strPar137 = value; }
+        public static string strPar138 { get => p_strPar138; set => p_strPar138 = value; }
+        public static string strPar139 { get => p_strPar139; set => p_strPar139 = value; }
+        public static string strPar140 { get => p_strPar140; set => p_strPar140 = value; }
 
-        public static string strPar141 { get; set; }
-        public static string strPar142 { get; set; }
-        public static string strPar143 { get; set; }
-        public static string strPar144 { get; set; }
-        public static string strPar145 { get; set; }
-        public static string strPar146 { get; set; }
-        public static string strPar147 { get; set; }
-        public static string strPar148 { get; set; }
-        public static string strPar149 { get; set; }
-        public static string strPar150 { get; set; }
-        public static string strPar151 { get; set; }
-        public static string strPar152 { get; set; }
-        public static string strPar153 { get; set; }
-        public static string strPar154 { get; set; }
-        public static string strPar155 { get; set; }
-        public static string strPar156 { get; set; }
-        public static string strPar157 { get; set; }
-        public static string strPar158 { get; set; }
-        public static string strPar159 { get; set; }
-        public static string strPar160 { get; set; }
+        public static string strPar141 { get => p_strPar141; set => p_strPar141 = value; }
+        public static string strPar142 { get => p_strPar142; set => p_strPar142 = value; }
+        public static string strPar143 { get => p_strPar143; set => p_strPar143 = value; }
+        public static string strPar144 { get => p_strPar144; set => p_strPar144 = value; }
+        public static string strPar145 { get => p_strPar145; set => p_strPar145 = value; }
+        public static string strPar146 { get => p_strPar146; set => p_strPar146 = value; }
+        public static string strPar147 { get => p_strPar147; set => p_strPar147 = value; }
+        public static string strPar148 { get => p_strPar148; set => p_strPar148 = value; }
+        public static string strPar149 { get => p_strPar149; set => p_strPar149 = value; }
+        public static string strPar150 { get => p_strPar150; set => p_strPar150 = value; }
+        public static string strPar151 { get => p_strPar151; set => p_strPar151 = value; }
+        public static string strPar152 { get => p_strPar152; set => p_strPar152 = value; }
+        public static string strPar153 { get => p_strPar153; set => p_strPar153 = value; }
+        public static string strPar154 { get => p_strPar154; set => p_strPar154 = value; }
+        public static string strPar155 { get => p_strPar155; set => p_strPar155 = value; }
+        public static string strPar156 { get => p_strPar156; set => p_strPar156 = value; }
+        public static string strPar157 { get => p_strPar157; set => p_strPar157 = value; }
+        public static string strPar158 { get => p_strPar158; set => p_strPar158 = value; }
+        public static string strPar159 { get => p_strPar159; set => p_strPar159 = value; }
+        public static string strPar160 { get => p_strPar160; set => p_strPar160 = value; }
 
-        public static string strPar161 { get; set; }
-        public static string strPar162 { get; set; }
-        public static string strPar163 { get; set; }
-        public static string strPar164 { get; set; }
-        public static string strPar165 { get; set; }
-        public static string strPar166 { get; set; }
-        public static string strPar167 { get; set; }
-        public static string strPar168 { get; set; }
-        public static string strPar169 { get; set; }
-        public static string strPar170 { get; set; }
-        public static string strPar171 { get; set; }
-        public static string strPar172 { get; set; }
-        public static string strPar173 { get; set; }
-        public static string strPar174 { get; set; }
-        public static string strPar175 { get; set; }
-        public static string strPar176 { get; set; }
-        public static string strPar177 { get; set; }
-        public static string strPar178 { get; set; }
-        public static string strPar179 { get; set; }
-        public static string strPar180 { get; set; }
+        public static string strPar161 { get => p_strPar161; set => p_strPar161 = value; }
+        public static string strPar162 { get => p_strPar162; set => p_strPar162 = value; }
+        public static string strPar163 { get => p_strPar163; set => p_strPar163 = value; }
+        public static string strPar164 { get => p_strPar164; set => p_strPar164 = value; }
+        public static string strPar165 { get => p_strPar165; set => p_strPar165 = value; }
+        public static string strPar166 { get => p_strPar166; set => p_strPar166 = value; }
+        public static string strPar167 { get => p_strPar167; set => p_strPar167 = value; }
+        public static string strPar168 { get => p_strPar168; set => p_strPar168 = value; }
+        public static string strPar169 { get => p_strPar169; set => p_strPar169 = value; }
+        public static string strPar170 { get => p_strPar170; set => p_strPar170 = value; }
+        public static string strPar171 { get => p_strPar171; set => p_strPar171 = value; }
+        public static string strPar172 { get => p_strPar172; set => p_strPar172 = value; }
+        public static string strPar173 { get => p_strPar173; set => p_strPar173 = value; }
+        public static string strPar174 { get => p_strPar174; set => p_strPar174 = value; }
+        public static string strPar175 { get => p_strPar175; set => p_strPar175 = value; }
+        public static string strPar176 { get => p_strPar176; set => p_strPar176 = value; }
+        public static string strPar177 { get => p_strPar177; set => p_strPar177 = value; }
+        public static string strPar178 { get => p_strPar178; set => p_strPar178 = value; }
+        public static string strPar179 { get => p_strPar179; set => p_strPar179 = value; }
+        public static string strPar180 { get => p_strPar180; set => p_strPar180 = value; }
 
-        public static string strPar181 { get; set; }
-        public static string strPar182 { get; set; }
-        public static string strPar183 { get; set; }
-        public static string strPar184 { get; set; }
-        public static string strPar185 { get; set; }
-        public static string strPar186 { get; set; }
-        public static string strPar187 { get; set; }
-        public static string strPar188 { get; set; }
-        public static string strPar189 { get; set; }
-        public static string strPar190 { get; set; }
-        public static string strPar191 { get; set; }
-        public static string strPar192 { get; set; }
-        public static string strPar193 { get; set; }
-        public static string strPar194 { get; set; }
-        public static string strPar195 { get; set; }
-        public static string strPar196 { get; set; }
-        public static string strPar197 { get; set; }
-        public static string strPar198 { get; set; }
-        public static string strPar199 { get; set; }
+        public static string strPar181 { get => p_strPar181; set => p_strPar181 = value; }
+        public static string strPar182 { get => p_strPar182; set => p_strPar182 = value; }
+        public static string strPar183 { get => p_strPar183; set => p_strPar183 = value; }
+        public static string strPar184 { get => p_strPar184; set => p_strPar184 = value; }
+        public static string strPar185 { get => p_strPar185; set => p_strPar185 = value; }
+        public static string strPar186 { get => p_strPar186; set => p_strPar186 = value; }
+        public static string strPar187 { get => p_strPar187; set => p_strPar187 = value; }
+        public static string strPar188 { get => p_strPar188; set => p_strPar188 = value; }
+        public static string strPar189 { get => p_strPar189; set => p_strPar189 = value; }
+        public static string strPar190 { get => p_strPar190; set => p_strPar190 = value; }
+        public static string strPar191 { get => p_strPar191; set => p_strPar191 = value; }
+        public static string strPar192 { get => p_strPar192; set => p_strPar192 = value; }
+        public static string strPar193 { get => p_strPar193; set => p_strPar193 = value; }
+        public static string strPar194 { get => p_strPar194; set => p_strPar194 = value; }
+        public static string strPar195 { get => p_strPar195; set => p_strPar195 = value; }
+        public static string strPar196 { get => p_strPar196; set => p_strPar196 = value; }
+        public static string strPar197 { get => p_strPar197; set => p_strPar197 = value; }
+        public static string strPar198 { get => p_strPar198; set => p_strPar198 = value; }
+        public static string strPar199 { get => p_strPar199; set => p_strPar199 = value; }
 
         // for user Long parameters
-        public static string strParL1 { get; set; }
-        public static string strParL2 { get; set; }
-        public static string strParL3 { get; set; }
-        public static string strParL4 { get; set; }
-        public static string strParL5 { get; set; }
-        public static string strParL6 { get; set; }
-        public static string strParL7 { get; set; }
-        public static string strParL8 { get; set; }
-        public static string strParL9 { get; set; }
-        public static string strParL10 { get; set; }
-        public static string strParL11 { get; set; }
-        public static string strParL12 { get; set; }
-        public static string strParL13 { get; set; }
-        public static string strParL14 { get; set; }
-        public static string strParL15 { get; set; }
-        public static string strParL16 { get; set; }
-        public static string strParL17 { get; set; }
-        public static string strParL18 { get; set; }
+        public static string strParL1 { get => p_strParL1; set => p_strParL1 = value; }
+        public static string strParL2 { get => p_strParL2; set => p_strParL2 = value; }
+        public static string strParL3 { get => p_strParL3; set => p_strParL3 = value; }
+        public static string strParL4 { get => p_strParL4; set => p_strParL4 = value; }
+        public static string strParL5 { get => p_strParL5; set => p_strParL5 = value; }
+        public static string strParL6 { get => p_strParL6; set => p_strParL6 = value; }
+        public static string strParL7 { get => p_strParL7; set => p_strParL7 = value; }
+        public static string strParL8 { get => p_strParL8; set => p_strParL8 = value; }
+        public static string strParL9 { get => p_strParL9; set => p_strParL9 = value; }
+        public static string strParL10 { get => p_strParL10; set => p_strParL10 = value; }
+        public static string strParL11 { get => p_strParL11; set => p_strParL11 = value; }
+        public static string strParL12 { get => p_strParL12; set => p_strParL12 = value; }
+        public static string strParL13 { get => p_strParL13; set => p_strParL13 = value; }
+        public static string strParL14 { get => p_strParL14; set => p_strParL14 = value; }
+        public static string strParL15 { get => p_strParL15; set => p_strParL15 = value; }
+        public static string strParL16 { get => p_strParL16; set => p_strParL16 = value; }
+        public static string strParL17 { get => p_strParL17; set => p_strParL17 = value; }
+        public static string strParL18 { get => p_strParL18; set => p_strParL18 = value; }
 
-        public static string strParL19 { get; set; }
-        public static string strParL20 { get; set; }
-        public static string strParL21 { get; set; }
-        public static string strParL22 { get; set; }
-        public static string strParL23 { get; set; }
-        public static string strParL24 { get; set; }
-        public static string strParL25 { get; set; }
-        public static string strParL26 { get; set; }
-        public static string strParL27 { get; set; }
-        public static string strParL28 { get; set; }
-        public static string strParL29 { get; set; }
-        public static string strParL30 { get; set; }
-        public static string strParL31 { get; set; }
-        public static string strParL32 { get; set; }
-        public static string strParL33 { get; set; }
-        public static string strParL34 { get; set; }
-        public static string strParL35 { get; set; }
-        public static string strParL36 { get; set; }
-        public static string strParL37 { get; set; }
-        public static string strParL38 { get; set; }
-        public static string strParL39 { get; set; }
-        public static string strParL40 { get; set; }
+        public static string strParL19 { get => p_strParL19; set => p_strParL19 = value; }
+        public static string strParL20 { get => p_strParL20; set => p_strParL20 = value; }
+        public static string strParL21 { get => p_strParL21; set => p_strParL21 = value; }
+        public static string strParL22 { get => p_strParL22; set => p_strParL22 = value; }
+        public static string strParL23 { get => p_strParL23; set => p_strParL23 = value; }
+        public static string strParL24 { get => p_strParL24; set => p_strParL24 = value; }
+        public static string strParL25 { get => p_strParL25; set => p_strParL25 = value; }
+        public static string strParL26 { get => p_strParL26; set => p_strParL26 = value; }
+        public static string strParL27 { get => p_strParL27; set => p_strParL27 = value; }
+        public static string strParL28 { get => p_strParL28; set => p_strParL28 = value; }
+        public static string strParL29 { get => p_strParL29; set => p_strParL29 = value; }
+        public static string strParL30 { get => p_strParL30; set => p_strParL30 = value; }
+        public static string strParL31 { get => p_strParL31; set => p_strParL31 = value; }
+        public static string strParL32 { get => p_strParL32; set => p_strParL32 = value; }
+        public static string strParL33 { get => p_strParL33; set => p_strParL33 = value; }
+        public static string strParL34 { get => p_strParL34; set => p_strParL34 = value; }
+        public static string strParL35 { get => p_strParL35; set => p_strParL35 = value; }
+        public static string strParL36 { get => p_strParL36; set => p_strParL36 = value; }
+        public static string strParL37 { get => p_strParL37; set => p_strParL37 = value; }
+        public static string strParL38 { get => p_strParL38; set => p_strParL38 = value; }
+        public static string strParL39 { get => p_strParL39; set => p_strParL39 = value; }
+        public static string strParL40 { get => p_strParL40; set => p_strParL40 = value; }
 
-        public static string strParL41 { get; set; }
-        public static string strParL42 { get; set; }
-        public static string strParL43 { get; set; }
-        public static string strParL44 { get; set; }
+        public static string strParL41 { get => p_strParL41; set => p_strParL41 = value; }
+        public static string strParL42 { get => p_strParL42; set => p_strParL42 = value; }
+        public static string strParL43 { get => p_strParL43; set => p_strParL43 = value; }
+        public static string strParL44 { get => p_strParL44; set => p_strParL44 = value; }
     }
 }
