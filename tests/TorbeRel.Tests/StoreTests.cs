@@ -10,14 +10,7 @@ namespace TorbeRel.Tests
     public class StoreTests
     {
         static readonly Assembly App = typeof(Form1).Assembly;
-        static readonly Type Models = App.GetType("TorbeRel.DictionaryDataModels");
         const BindingFlags Any = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-
-        static void Extract(string reply, string header, int kind)
-        {
-            try { Models.GetMethod("ExtractData", Any).Invoke(null, new object[] { reply, 0, 7, header, kind }); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
-        }
 
         static object Read(string className, string member)
         {
@@ -27,7 +20,7 @@ namespace TorbeRel.Tests
         }
 
         static Dictionary<string, object> Tables() =>
-            Models.GetFields(Any).Where(f => f.Name.StartsWith("DRIVE_DATA_")).ToDictionary(f => f.Name, f => f.GetValue(null));
+            typeof(DictionaryDataModels).GetFields(Any).Where(f => f.Name.StartsWith("DRIVE_DATA_")).ToDictionary(f => f.Name, f => f.GetValue(null));
 
         [Fact]
         public void ExtractDataDecodesEveryBlockKindIntoItsTableAndFields()
@@ -41,7 +34,7 @@ namespace TorbeRel.Tests
                     reply.Append((kind * 0x80 + w + 1).ToString("X4"));
 
                 Dictionary<string, object> before = Tables();
-                Extract(reply.ToString(), header, kind);
+                DictionaryDataModels.ExtractData(reply.ToString(), 0, 7, header, kind);
                 List<Dictionary<string, string>> changed = Tables()
                     .Where(t => !ReferenceEquals(t.Value, before[t.Key]))
                     .Select(t => (Dictionary<string, string>)t.Value).ToList();
@@ -51,7 +44,7 @@ namespace TorbeRel.Tests
                     // The two watch-variable kinds fill no table, only GlobalVar.tmpVarTELL.
                     string expected = kind == 14 ? (kind * 0x80 + 1).ToString() : ((kind * 0x80 + 2) * 0x10000 + kind * 0x80 + 1).ToString();
                     Assert.Empty(changed);
-                    Assert.Equal(expected, Read("GlobalVar", "tmpVarTELL"));
+                    Assert.Equal(expected, GlobalVar.tmpVarTELL);
                     continue;
                 }
 
@@ -75,7 +68,7 @@ namespace TorbeRel.Tests
         public void ExtractDataRejectsAReplyWhoseHeaderDoesNotMatch()
         {
             string reply = "E01BLK_" + new string('0', 200);
-            Assert.Throws<InvalidOperationException>(() => Extract(reply, "R00BLK_", 0));
+            Assert.Throws<InvalidOperationException>(() => DictionaryDataModels.ExtractData(reply, 0, 7, "R00BLK_", 0));
         }
     }
 }
