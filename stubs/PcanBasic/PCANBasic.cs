@@ -16,8 +16,14 @@
 //     length in 4..7; then each segment request 60/70 gets [toggle as requested | unused count << 1 | last, 7 bytes].
 //   download 2F/2B/27/23 (or 22): stores the value and answers 60 iL iH ss. An existing number keeps its size; an object
 //     that isn't there is created with the size the command byte gives.
-//   abort 80 iL iH ss + code: 06020000 object does not exist, 05030000 toggle bit not alternated, 05040001 command not valid.
-// NMT frames (ID 0) are accepted without answer; a frame for another id gets no answer. Only the answer to the latest
+//   abort 80 iL iH ss + code: 06020000 object does not exist, 05030000 toggle bit not alternated, 05040001 command not valid,
+//     08000020 wrong signature for 1010:1 / 1011:1.
+// Store and restore (CiA 301): "save" (65766173) written to 1010:1 makes the current table the one the drive comes up with
+//   at its next reset; "load" (64616F6C) written to 1011:1 makes that the seed table (the factory values). Neither is kept
+//   as an object. The reset is an NMT reset application (all objects) or reset communication (objects 1000-1FFF only);
+//   Initialize starts over from the seed.
+// NMT frames (ID 0, [command, node id or 0 for all]) get no answer: 02 stops the node (it then answers no SDO), 01 and 80
+// start it again, 81 and 82 reset it as above. A frame for another id gets no answer. Only the answer to the latest
 // frame waits to be read: Write drops any unread one.
 using System;
 using System.Collections.Generic;
@@ -72,6 +78,9 @@ namespace Peak.Can.Basic
     {
         static readonly object sync = new object();
         static readonly Dictionary<uint, byte[]> objects = new Dictionary<uint, byte[]>();   // key: index << 8 | sub
+        static Dictionary<uint, byte[]> stored;     // the table the drive comes up with at its next reset
+        static Dictionary<uint, byte[]> defaults;   // the seed table: factory values
+        static bool stopped;
         static uint nodeId;
         static byte[] pending;          // the unread answer, or null
         static byte[] upload;           // text of the segmented upload under way, or null
@@ -113,7 +122,9 @@ namespace Peak.Can.Basic
             lock (sync)
             {
                 pending = null;
-                if (msg.ID == 0x600 + nodeId)
+                if (msg.ID == 0)
+                    Nmt(msg.DATA[0], msg.DATA[1]);
+                else if (msg.ID == 0x600 + nodeId && !stopped)
                     pending = Sdo(msg.DATA);
             }
             return TPCANStatus.PCAN_ERROR_OK;
@@ -142,9 +153,16 @@ namespace Peak.Can.Basic
             objects.Clear();
             pending = null;
             upload = null;
+            stopped = false;
             string seed = Environment.GetEnvironmentVariable("PCAN_STANDIN_SEED");
-            if (string.IsNullOrEmpty(seed))
-                return;
+            if (!string.IsNullOrEmpty(seed))
+                Parse(seed);
+            defaults = new Dictionary<uint, byte[]>(objects);
+            stored = new Dictionary<uint, byte[]>(objects);
+        }
+
+        static void Parse(string seed)
+        {
             foreach (string raw in File.ReadAllLines(seed))
             {
                 string line = raw.Trim();
@@ -164,6 +182,23 @@ namespace Peak.Can.Basic
                     objects[key] = Bytes(uint.Parse(sizeHex[1], NumberStyles.HexNumber), int.Parse(sizeHex[0], CultureInfo.InvariantCulture));
                 }
             }
+        }
+
+        static void Nmt(byte command, byte node)
+        {
+            if (node != 0 && node != nodeId)
+                return;
+            upload = null;
+            stopped = command == 0x02;
+            if (command != 0x81 && command != 0x82)
+                return;
+            // reset: application (81) all objects, communication (82) only 1000-1FFF, from the stored table
+            foreach (uint key in new List<uint>(objects.Keys))
+                if (command == 0x81 || key >> 20 == 1)
+                    objects.Remove(key);
+            foreach (KeyValuePair<uint, byte[]> o in stored)
+                if (command == 0x81 || o.Key >> 20 == 1)
+                    objects[o.Key] = o.Value;
         }
 
         // Answer of the node to one SDO request, or null for none.
@@ -226,6 +261,18 @@ namespace Peak.Can.Basic
             {
                 // expedited download; without the size bit all 4 bytes count
                 int size = (cs & 0x01) != 0 ? 4 - ((cs >> 2) & 3) : 4;
+                if (key == 0x101001 || key == 0x101101)
+                {
+                    uint signature = BitConverter.ToUInt32(req, 4);
+                    if (key == 0x101001 && signature == 0x65766173)
+                        stored = new Dictionary<uint, byte[]>(objects);
+                    else if (key == 0x101101 && signature == 0x64616F6C)
+                        stored = new Dictionary<uint, byte[]>(defaults);
+                    else
+                        return Abort(req, 0x08000020);
+                    reply[0] = 0x60;
+                    return reply;
+                }
                 if (objects.TryGetValue(key, out value) && value.Length >= 1 && value.Length <= 4)
                     size = value.Length;
                 objects[key] = Bytes(BitConverter.ToUInt32(req, 4), size);
