@@ -349,10 +349,8 @@ namespace TorbeRel
             res = Read_SDO_1008_0();
             res = Read_SDO_1009_0();
             res = Read_SDO_100A_0();
-            res = Read_SDO_100C_0();
 
-            // res here only holds the result of the last read before this check, the 0x100C read;
-            // the earlier results in this block are overwritten.
+            // res here holds the result of the 0x100A read, the software version parsed below.
             if (res == 0)
             {
                 // Only the first three characters of the software version string are used; the

@@ -771,9 +771,7 @@ namespace TorbeRel
         public static int ReadSDO_Id(UInt32 Value, UInt16 Index, Byte SubIndex, Byte cmd, Byte cmdResp, out UInt32 sdoValueRx, String Id)
 
         {
-            // Starts as SDO_RES_OK, so a reply from the node that is neither cmdResp nor an abort
-            // is reported as success with sdoValueRx 0.
-            int respFunction = SDO_RES_OK;
+            int respFunction = SDO_RES_UNK_ERR;
 
             sdoValueRx = 0;
 
@@ -886,7 +884,6 @@ namespace TorbeRel
 
             res = (int)CANOPENSendPacketMultipli(Cobid, TPCANMessageType.PCAN_MESSAGE_STANDARD, txbuffer, 8, out rx_data, 8, reCobId);
 
-            // On a transport failure the result stays SDO_RES_UNK_ERR, not SDO_RES_CAN_ERR.
             if (res == 0)
             {
                 // Any first byte other than SDO_ABORT counts as success here, whatever cmdResp is.
@@ -901,6 +898,8 @@ namespace TorbeRel
                 else
                     respFunction = SDO_RES_CAN_ERR;
             }
+            else
+                respFunction = SDO_RES_CAN_ERR;
 
             return respFunction;
         }

@@ -13,15 +13,20 @@ namespace TorbeRel.Tests
     {
         // Sets up the link as the connection window does: drive (stand-in) seeded from CanSeed.txt at node 1, channel,
         // bit rate and node id in CanOpenVar, then Initialize.
-        static void Connect(string seed = null, [CallerFilePath] string here = "")
+        static void Connect(string seed = null)
         {
             Environment.SetEnvironmentVariable("PCAN_STANDIN_NODE", "1");
-            Environment.SetEnvironmentVariable("PCAN_STANDIN_SEED", seed ?? Path.Combine(Path.GetDirectoryName(here), "CanSeed.txt"));
+            Environment.SetEnvironmentVariable("PCAN_STANDIN_SEED", seed ?? Seed());
             CanOpenVar.m_PcanHandle = 0x51;
             CanOpenVar.m_BaudrateInterface = TPCANBaudrate.PCAN_BAUD_1M;
             CanOpenVar.m_BaudrateApplication = 1000;
             CanOpenVar.m_IdnodeApplication = "1";
             PCANBasic.Initialize(CanOpenVar.m_PcanHandle, CanOpenVar.m_BaudrateInterface, CanOpenVar.m_HwType, CanOpenVar.m_PcanPort, CanOpenVar.m_PcanInterrupt);
+        }
+
+        static string Seed([CallerFilePath] string here = "")
+        {
+            return Path.Combine(Path.GetDirectoryName(here), "CanSeed.txt");
         }
 
         [Fact]
@@ -102,10 +107,10 @@ namespace TorbeRel.Tests
 
         // The firmware version comes from 100A, whatever happens to the guard time (100C, an optional object).
         [Fact]
-        public void FirmwareVersionIsTakenWhenTheDriveHasNoGuardTime([CallerFilePath] string here = "")
+        public void FirmwareVersionIsTakenWhenTheDriveHasNoGuardTime()
         {
             string seed = Path.GetTempFileName();
-            File.WriteAllLines(seed, File.ReadAllLines(Path.Combine(Path.GetDirectoryName(here), "CanSeed.txt")).Where(l => !l.StartsWith("100C")));
+            File.WriteAllLines(seed, File.ReadAllLines(Seed()).Where(l => !l.StartsWith("100C")));
             Connect(seed);
             GlobalVar.m_fwVersNum = 0;
 
