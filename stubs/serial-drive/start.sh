@@ -9,7 +9,7 @@ dir=$(cd "$(dirname "$0")" && pwd)
 seed=${1:-$dir/seed.txt}
 a=${TORBEREL_TTY:-/tmp/torberel-ttyA}
 b=${TORBEREL_DRIVE_TTY:-/tmp/torberel-ttyB}
-[ -f "$dir/ptyshim.so" ] || gcc -shared -fPIC -o "$dir/ptyshim.so" "$dir/ptyshim.c" -ldl || exit 1
+[ "$dir/ptyshim.so" -nt "$dir/ptyshim.c" ] || gcc -shared -fPIC -o "$dir/ptyshim.so" "$dir/ptyshim.c" -ldl || exit 1
 [ -r "$seed" ] || { echo "no seed file $seed" >&2; exit 1; }
 
 python3 "$dir/drive.py" "$seed" "$b" &
