@@ -84,5 +84,14 @@ namespace TorbeRel.Tests
             Assert.Equal("3840", Text(f1.PhsValDescLbl));
             Assert.Equal(f1.aPhaseProgressBar.Maximum, (int)f1.Invoke(new Func<int>(() => f1.aPhaseProgressBar.Value)));
         }
+
+        [Fact]
+        public void SaveWritesThePhaseAndStoresIt()
+        {
+            Assert.Equal(0, AutoPhase.InitAutophase());
+            Assert.True(AutoPhase.SavePhaseToEEprom(0x0F00));
+            Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
+            Assert.Equal("@00RD000F00", Communication.ReadBlockFromRAM("3ED7", "0001").Substring(0, 11));
+        }
     }
 }
