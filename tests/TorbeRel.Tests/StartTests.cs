@@ -4,6 +4,9 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
+// The program keeps its state in statics (one serial port, one CAN channel, the open forms): tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TorbeRel.Tests
 {
     public class StartTests
