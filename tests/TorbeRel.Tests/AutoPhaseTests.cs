@@ -1,55 +1,34 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.IO.Ports;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
 namespace TorbeRel.Tests
 {
-    [Collection("serial")]
     public class AutoPhaseTests : IDisposable
     {
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
-        readonly Process drive;
+        readonly SerialDrive drive = new SerialDrive("autophase-seed.txt", "ap");
+        readonly MainWindow main = new MainWindow();
         readonly Form1 f1;
-        readonly Thread ui;
 
         public AutoPhaseTests()
         {
-            ProcessStartInfo psi = new ProcessStartInfo("setsid", Path.Combine(Root, "stubs/serial-drive/start.sh") + " " + Path.Combine(Root, "tests/TorbeRel.Tests/autophase-seed.txt"))
-            { UseShellExecute = false, RedirectStandardOutput = true };
-            psi.EnvironmentVariables["TORBEREL_TTY"] = "/tmp/torberel-ap-A";
-            psi.EnvironmentVariables["TORBEREL_DRIVE_TTY"] = "/tmp/torberel-ap-B";
-            drive = Process.Start(psi);
-            string port = drive.StandardOutput.ReadLine();
-
-            GlobalVar.comValue = port;
+            GlobalVar.comValue = drive.Port;
             GlobalVar.baudValue = 9600;
             GlobalVar.timeoutValue = 500;
-            Communication.serialPort1.PortName = port;
+            Communication.serialPort1.PortName = drive.Port;
             Communication.serialPort1.DataBits = 7;
             Communication.serialPort1.Parity = Parity.Even;
             Communication.serialPort1.StopBits = StopBits.Two;
             Communication.serialPort1.ReadTimeout = 500;
             AutoPhase.DELAY_VECTOR = 0;
-
-            Form1 created = null;
-            ManualResetEvent shown = new ManualResetEvent(false);
-            ui = new Thread(() => { created = new Form1(); created.Shown += (s, e) => shown.Set(); Application.Run(created); });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            shown.WaitOne(TimeSpan.FromSeconds(20));
-            f1 = created;
+            f1 = main.Form;
         }
 
         public void Dispose()
         {
-            if (Communication.serialPort1.IsOpen) Communication.serialPort1.Close();
-            f1.Invoke(new MethodInvoker(f1.Close));
-            ui.Join();
-            Process.Start("pkill", "-f torberel-ap-").WaitForExit();
+            main.Dispose();
+            drive.Dispose();
         }
 
         string Text(Label l)

@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace TorbeRel.Tests
+{
+    /// <summary>
+    /// The serial stand-in drive (stubs/serial-drive) on its own pty pair, seeded from a file beside the tests.
+    /// </summary>
+    public sealed class SerialDrive : IDisposable
+    {
+        public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
+        readonly string name;
+        public readonly string Port;
+
+        public SerialDrive(string seedFile, string name)
+        {
+            this.name = "/tmp/torberel-" + name + "-";
+            ProcessStartInfo psi = new ProcessStartInfo("setsid", Path.Combine(Root, "stubs/serial-drive/start.sh") + " " + Path.Combine(Root, "tests/TorbeRel.Tests", seedFile))
+            { UseShellExecute = false, RedirectStandardOutput = true };
+            psi.EnvironmentVariables["TORBEREL_TTY"] = this.name + "A";
+            psi.EnvironmentVariables["TORBEREL_DRIVE_TTY"] = this.name + "B";
+            Port = Process.Start(psi).StandardOutput.ReadLine();
+        }
+
+        public void Dispose()
+        {
+            if (Communication.serialPort1.IsOpen) Communication.serialPort1.Close();
+            Process.Start("pkill", "-f " + name).WaitForExit();
+        }
+    }
+
+    /// <summary>
+    /// The main window running on its own UI thread, as the program runs it, so that the screens find it by name.
+    /// </summary>
+    public sealed class MainWindow : IDisposable
+    {
+        public readonly Form1 Form;
+        /// <summary>An exception that a screen let through to the UI thread's message loop.</summary>
+        public Exception Failure;
+        readonly Thread ui;
+
+        public MainWindow()
+        {
+            Form1 created = null;
+            ManualResetEvent shown = new ManualResetEvent(false);
+            ui = new Thread(() =>
+            {
+                Application.ThreadException += (s, e) => Failure = e.Exception;
+                created = new Form1();
+                created.Shown += (s, e) => shown.Set();
+                Application.Run(created);
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            shown.WaitOne(TimeSpan.FromSeconds(20));
+            Form = created;
+        }
+
+        /// <summary>Runs f on the UI thread and returns its result.</summary>
+        public T Ui<T>(Func<T> f)
+        {
+            if (Failure != null) throw new Exception("UI thread", Failure);
+            return (T)Form.Invoke(f);
+        }
+
+        public void Dispose()
+        {
+            Form.Invoke(new MethodInvoker(Form.Close));
+            ui.Join();
+        }
+    }
+
+    /// <summary>
+    /// Answers the program's modal message boxes with their default button and keeps their texts.
+    /// </summary>
+    public sealed class DialogCloser : IDisposable
+    {
+        public readonly List<string> Texts = new List<string>();
+        readonly System.Threading.Timer timer;
+
+        public DialogCloser()
+        {
+            timer = new System.Threading.Timer(_ => CloseDialogs(), null, 100, 100);
+        }
+
+        void CloseDialogs()
+        {
+            foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+            {
+                if (f.GetType().Name != "MessageBoxForm") continue;
+                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                lock (Texts) Texts.Add(text != null ? (string)text.GetValue(f) : f.Text);
+                f.BeginInvoke(new MethodInvoker(() => f.DialogResult = DialogResult.OK));
+            }
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
+    }
+
+    static class FormCollectionExtensions
+    {
+        /// <summary>A window's own control or field, by its name.</summary>
+        public static T Field<T>(this object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        }
+
+        public static IEnumerable<Form> Cast(this FormCollection forms)
+        {
+            foreach (Form f in forms) yield return f;
+        }
+    }
+}
