@@ -14,23 +14,25 @@ namespace TorbeRel.Tests
     public sealed class SerialDrive : IDisposable
     {
         public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
-        readonly string name;
+        readonly Process process;
         public readonly string Port;
 
         public SerialDrive(string seedFile, string name)
         {
-            this.name = "/tmp/torberel-" + name + "-";
+            string ptys = "/tmp/torberel-" + name + "-";
             ProcessStartInfo psi = new ProcessStartInfo("setsid", Path.Combine(Root, "stubs/serial-drive/start.sh") + " " + Path.Combine(Root, "tests/TorbeRel.Tests", seedFile))
             { UseShellExecute = false, RedirectStandardOutput = true };
-            psi.EnvironmentVariables["TORBEREL_TTY"] = this.name + "A";
-            psi.EnvironmentVariables["TORBEREL_DRIVE_TTY"] = this.name + "B";
-            Port = Process.Start(psi).StandardOutput.ReadLine();
+            psi.EnvironmentVariables["TORBEREL_TTY"] = ptys + "A";
+            psi.EnvironmentVariables["TORBEREL_DRIVE_TTY"] = ptys + "B";
+            process = Process.Start(psi);
+            Port = process.StandardOutput.ReadLine();
         }
 
         public void Dispose()
         {
             if (Communication.serialPort1.IsOpen) Communication.serialPort1.Close();
-            Process.Start("pkill", "-f " + name).WaitForExit();
+            // setsid made the start script the leader of its own process group: the group is the stand-in.
+            Process.Start("kill", "-TERM -- -" + process.Id).WaitForExit();
         }
     }
 
