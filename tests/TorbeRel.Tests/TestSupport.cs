@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -78,26 +79,50 @@ namespace TorbeRel.Tests
     }
 
     /// <summary>
-    /// Answers the program's modal message boxes with their default button and keeps their texts.
+    /// Answers the program's modal dialogs: a message box with Yes where it has one, else OK, keeping its text; a file
+    /// dialog with FileName.
     /// </summary>
     public sealed class DialogCloser : IDisposable
     {
         public readonly List<string> Texts = new List<string>();
+        public string FileName;
+        readonly HashSet<Form> answered = new HashSet<Form>();
         readonly System.Threading.Timer timer;
 
         public DialogCloser()
         {
-            timer = new System.Threading.Timer(_ => CloseDialogs(), null, 100, 100);
+            timer = new System.Threading.Timer(_ => AnswerDialogs(), null, 100, 100);
         }
 
-        void CloseDialogs()
+        void AnswerDialogs()
         {
             foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
             {
-                if (f.GetType().Name != "MessageBoxForm") continue;
-                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                lock (Texts) Texts.Add(text != null ? (string)text.GetValue(f) : f.Text);
-                f.BeginInvoke(new MethodInvoker(() => f.DialogResult = DialogResult.OK));
+                if (f.Modal && f.IsHandleCreated && answered.Add(f)) f.BeginInvoke(new MethodInvoker(() => Answer(f)));
+            }
+        }
+
+        void Answer(Form f)
+        {
+            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (text != null)
+            {
+                lock (Texts) Texts.Add((string)text.GetValue(f));
+                f.DialogResult = All(f).OfType<Button>().Any(b => b.Text == "Yes") ? DialogResult.Yes : DialogResult.OK;
+            }
+            else
+            {
+                All(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileName;
+                All(f).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            }
+        }
+
+        static IEnumerable<Control> All(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (Control d in All(child)) yield return d;
             }
         }
 
