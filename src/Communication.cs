@@ -2979,6 +2979,56 @@ namespace TorbeRel
             return blocco;
         }
 
+        /// <summary>
+        /// Writes the parameter set held in SolsanoVar and ParGen (read from the drive or loaded
+        /// from a file) into the drive's RAM, each block at the address the full read takes it
+        /// from, then saves RAM to EEPROM. Returns false, with the port closed, when the port does
+        /// not open or a block or the save gets no reply.
+        /// </summary>
+        public static bool WriteDataRamAll()
+        {
+            string[,] blocks =
+            {
+                { ConstClass.START_ADDRESS_RAM_BLOCCO_1, WriteDataRamBLOCCO1() },
+                { ConstClass.START_ADDRESS_RAM_PARAM, WriteDataRamPARAM() },
+                { ConstClass.START_ADDRESS_RAM_PAR_1, WriteDataRamPAR_1() },
+                { ConstClass.START_ADDRESS_RAM_PAR_2, WriteDataRamPAR_2() },
+                { ConstClass.START_ADDRESS_RAM_BLOCCO_2, WriteDataRamBLOCCO2() },
+                { ConstClass.START_ADDRESS_RAM_BLOCCO_3, WriteDataRamBLOCCO3() },
+                { ConstClass.START_ADDRESS_RAM_FLAG_PARAM, WriteDataRamBLOCCO_FLAG_PARAM() },
+                { ConstClass.START_ADDRESS_RAM_DISABLE_ALARM, WriteDataRamBLOCCO_DISABLE_ALARM() },
+                { ConstClass.START_ADDRESS_RAM_OFFSET, WriteDataRamBLOCCO_OFFSET() },
+                { ConstClass.START_ADDRESS_PAR_GEN_0, WriteDataRamBLOCCO_PARGEN_0() },
+                { ConstClass.START_ADDRESS_PAR_GEN_1, WriteDataRamBLOCCO_PARGEN_1() },
+                { ConstClass.START_ADDRESS_PAR_GEN_2, WriteDataRamBLOCCO_PARGEN_2() },
+                { ConstClass.START_ADDRESS_PAR_GEN_3, WriteDataRamBLOCCO_PARGEN_3() },
+                { ConstClass.START_ADDRESS_PARAMETRI_GEN_3_4_SMARTRIS, WriteDataRamBLOCCO_PAR_GEN_3_4_SMARTRIS() },
+                { ConstClass.START_ADDRESS_PARAMETRI_GEN_5_6_SMARTRIS, WriteDataRamBLOCCO_PAR_GEN_5_6_SMARTRIS() },
+                { ConstClass.START_ADDRESS_PAR_LONG_1_SMARTRIS, WriteDataRamBLOCCO_PARLONG_1_SMARTRIS() },
+                { ConstClass.START_ADDRESS_PAR_LONG_2_SMARTRIS, WriteDataRamBLOCCO_PARLONG_2_SMARTRIS() },
+                { ConstClass.START_ADDRESS_DISABLE_ALARM_2, WriteDataRamBLOCCO_DISABLE_ALARM_2() },
+            };
+
+            if (serialPort1.IsOpen) serialPort1.Close();
+            serialPort1.PortName = GlobalVar.comValue;
+            serialPort1.BaudRate = GlobalVar.baudValue;
+            serialPort1.StopBits = StopBits.Two;
+            serialPort1.DataBits = 7;
+            serialPort1.Parity = Parity.Even;
+            serialPort1.ReadTimeout = GlobalVar.timeoutValue;
+            serialPort1.DtrEnable = false;
+            try { serialPort1.Open(); }
+            catch { return false; }
+
+            bool ok = true;
+            for (int i = 0; ok && i < blocks.GetLength(0); i++)
+                ok = WriteBlocktoRam(blocks[i, 0], (blocks[i, 1].Length / 4).ToString("X4"), blocks[i, 1]) != "";
+            if (ok)
+                ok = TxSaveToEEpromCmd() != "";
+            serialPort1.Close();
+            return ok;
+        }
+
         #endregion
 
         #region comandi
@@ -3739,6 +3789,8 @@ namespace TorbeRel
                     int magnum = Int16.Parse(tempost);
                     GlobalVar.fwVerStr = tempost;
                     GlobalVar.fwVerInt = magnum;
+                    // The feature gates read the first three digits, e.g. 241 for "2.4.10".
+                    GlobalVar.m_fwVersNum = magnum / 10;
                 }
             }
             else
@@ -3863,8 +3915,8 @@ namespace TorbeRel
         }
 
         /// <summary>
-        /// Returns the text between the 7-character header and the checksum plus '*'. It returns
-        /// the string "-1", not a number, when the reply is too short.
+        /// Returns the text between the 7-character header and the checksum plus '*', or "" when
+        /// the reply is too short (the callers test for "").
         /// </summary>
         public static string ExtractDataString(string data)
         {
@@ -3876,7 +3928,7 @@ namespace TorbeRel
             }
             catch
             {
-                curr = "-1";
+                curr = "";
                 return (curr);
             }
             return (curr);

@@ -32,6 +32,14 @@ namespace TorbeRel
         public Form1()
         {
             InitializeComponent();
+            FileManagement.LoadAlarmAndDrivesList();
+            AddMenu("File", "Save drive parameters (.solsano)...", (s, e) => { SolsanoVar.ReadParam_Rs232_Implement(); FileManagement.CreateFileSOLSANO(); });
+            AddMenu("File", "Load parameters (.solsano)...", (s, e) => FileManagement.LoadFileSOLSANO());
+            AddMenu("File", "Compare loaded .solsano with drive...", (s, e) => FileManagement.CompareFile(true));
+            AddMenu("File", "Save general parameters (.par)...", (s, e) => { SolsanoVar.ReadParam_Rs232_Implement(); FileManagement.CreateFilePARGEN(); });
+            AddMenu("File", "Load general parameters (.par)...", (s, e) => FileManagement.LoadFilePARGEN());
+            AddMenu("File", "Compare loaded .par with drive...", (s, e) => FileManagement.CompareFile(false));
+            AddMenu("File", "Write loaded parameters to drive", (s, e) => { if (Communication.WriteDataRamAll()) MessageList.MsgBoxSuccess(MessageList.SUCCESS_PAR_CHANGED); else MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT); });
         }
 
         /// <summary>

@@ -752,113 +752,14 @@ namespace TorbeRel.Forms
             }
 
 
-            tmp = System.Windows.Forms.Application.StartupPath;
-            tmpName = tmp + @"\Alarm_List.ini";
-
-            listIni = new ManagementINI(tmpName);
-
-            TellListAllSection = listIni.ReadAllSection();
-
-            // Resized to the number of sections in the alarm file. An empty file gives a
-            // zero-length array, and both loops are skipped.
-            Array.Resize(ref TellGraphSelSection, TellListAllSection.Count);
-
-            try
+            FileManagement.LoadAlarmAndDrivesList();
+            // The graph's own alarm table, looked up by code, from the lists just loaded.
+            Array.Resize(ref listaAllarmiSmartris, GlobalVar.m_listaAllarmiSmartris_ErrorCode.Count);
+            for (ii = 0; ii < listaAllarmiSmartris.Length; ii++)
             {
-                for (ii = 0; ii < (TellListAllSection.Count); ii++)
-                {
-                    TellGraphSelSection[ii] = (string)TellListAllSection[ii];
-                }
-
-                // One alarm entry per section, in the order the sections appear in the file.
-                Array.Resize(ref listaAllarmiSmartris, Enumerable.Count(TellGraphSelSection));
-
-                for (ii = 0; ii < Enumerable.Count(TellGraphSelSection); ii++)
-                {
-                    TellListSection = listIni.ReadSection(TellGraphSelSection[ii]);
-
-                    // A section is used only if its name matches its position. For example, the
-                    // third section must be named "Smartris2". Any section that does not match
-                    // leaves its alarm entry at the default value.
-                    if (TellGraphSelSection[ii] == "Smartris" + ii)
-                    {
-                        for (jj = 0; jj < TellListSection.Count; jj++)
-                        {
-                            tmp = TellListSection[jj].ToString();
-                            // Keeps the text after the first '='. If a line has no '=', IndexOf
-                            // returns -1, so the whole line is kept.
-                            tmp = tmp.Substring(tmp.IndexOf('=') + 1);
-
-                            // Key order matters: the first key is the alarm code and the second is
-                            // its name. Any further keys are ignored.
-                            switch (jj)
-                            {
-                                case 0:
-                                    // The code is parsed as hex, so "1A" becomes 26. Only
-                                    // NullReferenceException is caught around this loop, so
-                                    // invalid hex stops the load with an exception.
-                                    listaAllarmiSmartris[ii].alCode = Convert.ToInt32(tmp, 16);
-                                    // The global code and name lists are appended to on every load
-                                    // and are not cleared here, so loading again adds the same
-                                    // entries again.
-                                    GlobalVar.m_listaAllarmiSmartris_ErrorCode.Add(listaAllarmiSmartris[ii].alCode);
-                                    break;
-                                case 1:
-                                    listaAllarmiSmartris[ii].alType = tmp;
-                                    GlobalVar.m_listaAllarmiSmartris_ErrorName.Add(listaAllarmiSmartris[ii].alType);
-                                    break;
-                            }
-                        }
-
-                    }
-                }
+                listaAllarmiSmartris[ii].alCode = GlobalVar.m_listaAllarmiSmartris_ErrorCode[ii];
+                listaAllarmiSmartris[ii].alType = GlobalVar.m_listaAllarmiSmartris_ErrorName[ii];
             }
-            catch (NullReferenceException)
-            { }
-
-
-
-            tmp = System.Windows.Forms.Application.StartupPath;
-            tmpName = tmp + @"\Drives_List.ini";
-
-            listIni = new ManagementINI(tmpName);
-
-            TellListAllSection = listIni.ReadAllSection();
-
-            // Reuses the section-name buffer, resized to the number of sections in the drives
-            // file.
-            Array.Resize(ref TellGraphSelSection, TellListAllSection.Count);
-
-
-            try
-            {
-                for (ii = 0; ii < (TellListAllSection.Count); ii++)
-                {
-                    TellGraphSelSection[ii] = (string)TellListAllSection[ii];
-                }
-
-                for (ii = 0; ii < Enumerable.Count(TellGraphSelSection); ii++)
-                {
-                    TellListSection = listIni.ReadSection(TellGraphSelSection[ii]);
-
-                    // Array.Resize keeps the existing elements up to the new length, and every
-                    // section is written starting from index 0. With several sections, the entries
-                    // from the last section end up in front, and any longer tail left by an
-                    // earlier section is cut off.
-                    Array.Resize(ref GlobalVar.listaDrives, TellListSection.Count);
-
-                    for (jj = 0; jj < TellListSection.Count; jj++)
-                    {
-                        tmp = TellListSection[jj].ToString();
-                        // The key before '=' is the drive name and the text after it is the
-                        // description.
-                        GlobalVar.listaDrives[jj].drive = tmp.Substring(0, tmp.IndexOf('='));
-                        GlobalVar.listaDrives[jj].description = tmp.Substring(tmp.IndexOf('=') + 1);
-                    }
-                }
-            }
-            catch (NullReferenceException)
-            { }
 
             try
             {
