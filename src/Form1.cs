@@ -40,6 +40,7 @@ namespace TorbeRel
             AddMenu("File", "Load general parameters (.par)...", (s, e) => FileManagement.LoadFilePARGEN());
             AddMenu("File", "Compare loaded .par with drive...", (s, e) => FileManagement.CompareFile(false));
             AddMenu("File", "Write loaded parameters to drive", (s, e) => { if (Communication.WriteDataRamAll()) MessageList.MsgBoxSuccess(MessageList.SUCCESS_PAR_CHANGED); else MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT); });
+            InitializeAutoPhasePage();
         }
 
         /// <summary>
@@ -104,6 +105,30 @@ namespace TorbeRel
             Panel p = new Panel { Size = new Size(200, 24), Visible = false };
             p.Controls.Add(HomeLabel(text));
             return p;
+        }
+
+        /// <summary>
+        /// Splits the two 16-bit digital input words into four byte-sized inputs. For example,
+        /// 0x1234 gives input 1 = 0x34 and input 2 = 0x12. The results are kept in GlobalVar.digIn1Bit
+        /// to digIn4Bit.
+        /// </summary>
+        public void GetRS232Inputs()
+        {
+            #region low port
+            //input 1
+            GlobalVar.digIn1Bit = GlobalVar.digInLowPar81Value & 0x00FF;
+
+            //input 2
+            GlobalVar.digIn2Bit = ((GlobalVar.digInLowPar81Value & 0xFF00) >> 8);
+            #endregion
+
+            #region high port
+            //input 3
+            GlobalVar.digIn3Bit = GlobalVar.digInHighPar82Value & 0x00FF;
+
+            //input 4
+            GlobalVar.digIn4Bit = ((GlobalVar.digInHighPar82Value & 0xFF00) >> 8);
+            #endregion
         }
 
         /// <summary>
