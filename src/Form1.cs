@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using TorbeRel.Forms;
 
 namespace TorbeRel
 {
@@ -33,6 +34,7 @@ namespace TorbeRel
         {
             InitializeComponent();
             InitializeAutoPhasePage();
+            AddMenu("Diagnostic", "Error logger...", (s, e) => new LogAlarm().Show());
         }
 
         /// <summary>
@@ -121,6 +123,31 @@ namespace TorbeRel
             //input 4
             GlobalVar.digIn4Bit = ((GlobalVar.digInHighPar82Value & 0xFF00) >> 8);
             #endregion
+        }
+
+        /// <summary>
+        /// Resets the drive's software over the active link, showing the progress of the reset in
+        /// label_warning.
+        /// </summary>
+        public void ResetSoftware()
+        {
+            bool done;
+            label_warning.Text = MessageList.LBL_OPERATION_RESET_PROGRESS;
+            if (GlobalVar.protocolValue == "Modbus")
+            {
+                done = Modbus.WriteSingleRegister((byte)GlobalVar.Modbus_addressValue, SerialLib.MB_06_RESET_DRIVE_0xA5A5, 1)[1] == 0x06;
+            }
+            else if (GlobalVar.protocolValue == "CANopen")
+            {
+                done = CanOpenLib.NMT_ApplicationReset_Node() == 0;
+            }
+            else
+            {
+                if (!Communication.serialPort1.IsOpen) Communication.serialPort1.Open();
+                done = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00") != "";
+                Communication.serialPort1.Close();
+            }
+            label_warning.Text = done ? MessageList.LBL_OPERATION_RESET_SUCCESS : MessageList.MSGBOX_GEN_OPERATION_FAILED;
         }
 
         /// <summary>
