@@ -98,7 +98,7 @@ namespace TorbeRel.Forms
         /// name is of another type.
         /// </summary>
         CommunicationForm fComm = (CommunicationForm)Application.OpenForms["CommunicationForm"];
-        DriveSettings fCanSett = (DriveSettings)Application.OpenForms["CanOpenSettings"];
+        DriveSettings fCanSett = (DriveSettings)Application.OpenForms["DriveSettings"];
 
         /// <summary>
         /// The stopwatch is created but not started. startmc keeps DateTime's default value until
