@@ -1026,12 +1026,6 @@ namespace TorbeRel
             set { m_NegRampTimeVal = value; }
         }
 
-        private static int m_StopTimeVal { get; set; }
-        public static int stopTimeVal
-        {
-            get { return m_StopTimeVal; }
-            set { m_StopTimeVal = value; }
-        }
         private static int m_CycleTimeSP1Val { get; set; }
         public static int cycleTimeSP1Val
         {

@@ -537,7 +537,7 @@ namespace TorbeRel.Forms
                                         }
                                         Thread.Sleep(20);
                                     }
-                                    while ((DateTime.Now - startmc).TotalMilliseconds < GlobalVar.stopTimeVal);
+                                    while ((DateTime.Now - startmc).TotalMilliseconds < GlobalVar.mcycleStop);
                                 }
                                 //+++Delay+++
                                 startmc = DateTime.Now;

@@ -137,7 +137,6 @@ namespace TorbeRel.Forms
         /// this one is built.
         /// </summary>
         CommunicationForm fComm = (CommunicationForm)Application.OpenForms["CommunicationForm"];
-        DriveSettings fCanSett = (DriveSettings)Application.OpenForms["CanOpenSettings"];     /// Oggetto utile per richiamare il FORM CanSett
 
         Stopwatch sw = new Stopwatch();
         #endregion
@@ -411,6 +410,20 @@ namespace TorbeRel.Forms
         private void openCycleBtn_Click(object sender, EventArgs e)
         {
 
+        }
+        /// <summary>
+        /// Opens the step-table editor; the table is read again when the editor closes, so the
+        /// next Start runs the saved steps.
+        /// </summary>
+        private void cycleSettBtn_Click(object sender, EventArgs e)
+        {
+            ListMulticycleModbus list = new ListMulticycleModbus();
+            list.FormClosed += (s, a) =>
+            {
+                listMultiCyclePar = readDataSetXML("\\tablemulticycle_ModelsTable.xml");
+                listcount = 0;
+            };
+            list.Show();
         }
 
         #endregion
