@@ -32,6 +32,7 @@ namespace TorbeRel
         public Form1()
         {
             InitializeComponent();
+            AddMenu("Diagnostic", "Multi-cycle bench...", (s, e) => new TorbeRel.Forms.MultiCycle().Show());
         }
 
         /// <summary>

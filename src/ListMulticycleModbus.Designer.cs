@@ -323,6 +323,8 @@ namespace TorbeRel
             this.multiStop.Size = new System.Drawing.Size(71, 22);
             this.multiStop.TabIndex = 65;
             this.multiStop.Text = "0";
+            this.multiStop.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.multiStop_KeyPress);
+            this.multiStop.Leave += new System.EventHandler(this.multiStop_Leave);
             // 
             // LimCurr1Lbl
             // 
@@ -442,6 +444,8 @@ namespace TorbeRel
             this.fileNameTB.Size = new System.Drawing.Size(71, 22);
             this.fileNameTB.TabIndex = 66;
             this.fileNameTB.Text = "0";
+            this.fileNameTB.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.multiRepeat_KeyPress);
+            this.fileNameTB.Leave += new System.EventHandler(this.multiRepeat_Leave);
             // 
             // StopLbl
             // 
@@ -551,7 +555,7 @@ namespace TorbeRel
             this.MinimumSize = new System.Drawing.Size(650, 726);
             this.Name = "ListMulticycleModbus";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "TorbeRel - Info - Datasheet";
+            this.Text = "TorbeRel - Diagnostic - Multi-cycle table";
             this.Load += new System.EventHandler(this.MultiCyclePar_Load);
             this.splitContainer_BASE.Panel1.ResumeLayout(false);
             this.splitContainer_BASE.Panel2.ResumeLayout(false);

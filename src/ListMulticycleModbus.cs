@@ -254,7 +254,7 @@ namespace TorbeRel
         /// <summary>
         /// Range checks run on Tab or Enter and again on Leave, so an out of range value is
         /// replaced by a default before the field can be used. Speed is allowed from -4500 to 4500
-        /// and resets to 1000.
+        /// and resets to 1000. Text that is not a number is left for addRowBtn_Click to refuse.
         /// </summary>
         private void multiSpeed1_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -270,9 +270,7 @@ namespace TorbeRel
                     // Case where user inputs value and hits Enter or Tab      
                     // grab text from textbox
                     str = multiSpeed1.Text;
-                    // Convert.ToDecimal throws on empty or non-numeric text, and this handler has
-                    // no catch.
-                    if ((Convert.ToDecimal(str) > 4500) || (Convert.ToDecimal(str) < -4500))
+                    if (decimal.TryParse(str, out decimal v) && (v > 4500 || v < -4500))
                     {
 
                         multiSpeed1.Text = "1000";
@@ -289,7 +287,7 @@ namespace TorbeRel
             string str;
 
             str = multiSpeed1.Text;
-            if ((Convert.ToDecimal(str) > 4500) || (Convert.ToDecimal(str) < -4500))
+            if (decimal.TryParse(str, out decimal v) && (v > 4500 || v < -4500))
             {
 
                 multiSpeed1.Text = "1000";
@@ -311,7 +309,7 @@ namespace TorbeRel
                     // Case where user inputs value and hits Enter or Tab      
                     // grab text from textbox
                     str = multiSpeed2.Text;
-                    if ((Convert.ToDecimal(str) > 4500) || (Convert.ToDecimal(str) < -4500))
+                    if (decimal.TryParse(str, out decimal v) && (v > 4500 || v < -4500))
                     {
 
                         multiSpeed2.Text = "1000";
@@ -326,7 +324,7 @@ namespace TorbeRel
             string str;
 
             str = multiSpeed2.Text;
-            if ((Convert.ToDecimal(str) > 4500) || (Convert.ToDecimal(str) < -4500))
+            if (decimal.TryParse(str, out decimal v) && (v > 4500 || v < -4500))
             {
 
                 multiSpeed2.Text = "1000";
@@ -340,7 +338,7 @@ namespace TorbeRel
 
             str = multiLC1.Text;
             // Current limits are percentages from 0 to 100; an out of range value resets to 100.
-            if ((Convert.ToDecimal(str) > 100) || (Convert.ToDecimal(str) < 0))
+            if (decimal.TryParse(str, out decimal v) && (v > 100 || v < 0))
             {
 
                 multiLC1.Text = "100";
@@ -361,7 +359,7 @@ namespace TorbeRel
                     // Case where user inputs value and hits Enter or Tab      
                     // grab text from textbox
                     str = multiLC1.Text;
-                    if ((Convert.ToDecimal(str) > 100) || (Convert.ToDecimal(str) < 0))
+                    if (decimal.TryParse(str, out decimal v) && (v > 100 || v < 0))
                     {
 
                         multiLC1.Text = "100";
@@ -377,7 +375,7 @@ namespace TorbeRel
             string str;
 
             str = multiLC2.Text;
-            if ((Convert.ToDecimal(str) > 100) || (Convert.ToDecimal(str) < 0))
+            if (decimal.TryParse(str, out decimal v) && (v > 100 || v < 0))
             {
 
                 multiLC2.Text = "100";
@@ -398,7 +396,7 @@ namespace TorbeRel
                     // Case where user inputs value and hits Enter or Tab      
                     // grab text from textbox
                     str = multiLC2.Text;
-                    if ((Convert.ToDecimal(str) > 100) || (Convert.ToDecimal(str) < 0))
+                    if (decimal.TryParse(str, out decimal v) && (v > 100 || v < 0))
                     {
 
                         multiLC2.Text = "100";
@@ -415,7 +413,7 @@ namespace TorbeRel
 
             str = multiTime1.Text;
             // Time is from 0 to 3600 and resets to 100 when out of range.
-            if ((Convert.ToDecimal(str) > 3600) || (Convert.ToDecimal(str) < 0))
+            if (decimal.TryParse(str, out decimal v) && (v > 3600 || v < 0))
             {
 
                 multiTime1.Text = "100";
@@ -436,7 +434,7 @@ namespace TorbeRel
                     // Case where user inputs value and hits Enter or Tab      
                     // grab text from textbox
                     str = multiTime1.Text;
-                    if ((Convert.ToDecimal(str) > 3600) || (Convert.ToDecimal(str) < 0))
+                    if (decimal.TryParse(str, out decimal v) && (v > 3600 || v < 0))
                     {
 
                         multiTime1.Text = "100";
@@ -453,7 +451,7 @@ namespace TorbeRel
 
             str = multiRampAcc.Text;
             // The acceleration ramp allows 0 to 32767 and resets to 1000 on Leave.
-            if ((Convert.ToDecimal(str) > 32767) || (Convert.ToDecimal(str) < 0))
+            if (decimal.TryParse(str, out decimal v) && (v > 32767 || v < 0))
             {
 
                 multiRampAcc.Text = "1000";
@@ -474,7 +472,7 @@ namespace TorbeRel
                     // Case where user inputs value and hits Enter or Tab      
                     // grab text from textbox
                     str = multiRampAcc.Text;
-                    if ((Convert.ToDecimal(str) > 32767) || (Convert.ToDecimal(str) < 0))
+                    if (decimal.TryParse(str, out decimal v) && (v > 32767 || v < 0))
                     {
 
                         // The Enter or Tab path resets the acceleration ramp to 100, not the 1000
@@ -494,7 +492,7 @@ namespace TorbeRel
             str = multiRampDec.Text;
             // The deceleration ramp allows 0 to 3600, a narrower range than the acceleration ramp,
             // and resets to 1000.
-            if ((Convert.ToDecimal(str) > 3600) || (Convert.ToDecimal(str) < 0))
+            if (decimal.TryParse(str, out decimal v) && (v > 3600 || v < 0))
             {
 
                 multiRampDec.Text = "1000";
@@ -514,7 +512,7 @@ namespace TorbeRel
                     // Case where user inputs value and hits Enter or Tab      
                     // grab text from textbox
                     str = multiRampDec.Text;
-                    if ((Convert.ToDecimal(str) > 3600) || (Convert.ToDecimal(str) < 0))
+                    if (decimal.TryParse(str, out decimal v) && (v > 3600 || v < 0))
                     {
 
                         multiRampDec.Text = "1000";
@@ -531,7 +529,7 @@ namespace TorbeRel
 
             str = multiStop.Text;
             // Stop time allows 0 to 3600 and resets to 0.
-            if ((Convert.ToDecimal(str) > 3600) || (Convert.ToDecimal(str) < 0))
+            if (decimal.TryParse(str, out decimal v) && (v > 3600 || v < 0))
             {
 
                 multiStop.Text = "0";
@@ -551,7 +549,7 @@ namespace TorbeRel
                     // Case where user inputs value and hits Enter or Tab      
                     // grab text from textbox
                     str = multiStop.Text;
-                    if ((Convert.ToDecimal(str) > 3600) || (Convert.ToDecimal(str) < 0))
+                    if (decimal.TryParse(str, out decimal v) && (v > 3600 || v < 0))
                     {
 
                         multiStop.Text = "0";
@@ -577,7 +575,7 @@ namespace TorbeRel
                     // grab text from textbox
                     str = fileNameTB.Text;
                     // Decimal comparison lets fractions such as 0.5 pass this check.
-                    if ((Convert.ToDecimal(str) > 1) || (Convert.ToDecimal(str) < 0))
+                    if (decimal.TryParse(str, out decimal v) && (v > 1 || v < 0))
                     {
 
                         fileNameTB.Text = "0";
@@ -593,7 +591,7 @@ namespace TorbeRel
             string str;
 
             str = fileNameTB.Text;
-            if ((Convert.ToDecimal(str) > 1) || (Convert.ToDecimal(str) < 0))
+            if (decimal.TryParse(str, out decimal v) && (v > 1 || v < 0))
             {
 
                 fileNameTB.Text = "0";

@@ -342,8 +342,9 @@ namespace TorbeRel.Forms
                                 }
 
                                 //------Run Motor----
-                                commandValue = commandValue & RESETCOMMAND;
-                                commandValue = commandValue + RUN; 
+                                // The run word is the command alone: commandValue still holds the torque
+                                // limit just sent, which is no part of the control word.
+                                commandValue = RUN;
                                 byte[] mBus2MotorRunSP = Modbus.WriteSingleRegister((byte)GlobalVar.Modbus_addressValue, SerialLib.MB_06_SET_CONTROL_WORD_0x0001, (ushort)commandValue);
                                 if (mBus2MotorRunSP[0] == 0 || mBus2MotorRunSP[0] == 0 && mBus2MotorRunSP[1] == 0 && mBus2MotorRunSP[2] == 0)
                                 {
@@ -479,8 +480,9 @@ namespace TorbeRel.Forms
                                     }
 
                                     //+++Stop Motor+++
-                                    commandValue = commandValue & RESETCOMMAND;
-                                    commandValue = commandValue + STANDBY;
+                                    // commandValue still holds the 1 rpm set point just sent, so
+                                    // the standby word is the command alone.
+                                    commandValue = STANDBY;
                                     byte[] mBus2MotorStop = Modbus.WriteSingleRegister((byte)GlobalVar.Modbus_addressValue, SerialLib.MB_06_SET_CONTROL_WORD_0x0001, (ushort)commandValue);
                                     if (mBus2MotorStop[0] == 0 || mBus2MotorStop[0] == 0 && mBus2MotorStop[1] == 0 && mBus2MotorStop[2] == 0)
                                     {
