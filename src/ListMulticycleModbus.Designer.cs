@@ -172,6 +172,7 @@ namespace TorbeRel
             // 
             // btnOKList
             // 
+            this.btnOKList.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOKList.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(164)))), ((int)(((byte)(210)))));
             this.btnOKList.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.btnOKList.FlatAppearance.BorderSize = 0;

@@ -97,9 +97,9 @@ namespace TorbeRel.Forms
             this.motTempLbl = new System.Windows.Forms.Label();
             this.c2Lbl = new System.Windows.Forms.Label();
             this.boardTempBlackPnl = new System.Windows.Forms.Panel();
+            this.boardTempWhiteDataPnl = new System.Windows.Forms.Panel();
             this.boardTempDescPnl = new System.Windows.Forms.Panel();
             this.boardTempDescLbl = new System.Windows.Forms.Label();
-            this.boardTempWhiteDataPnl = new System.Windows.Forms.Panel();
             this.boardTempDataLbl = new System.Windows.Forms.Label();
             this.boardTempCelsiusLbl = new System.Windows.Forms.Label();
             this.panel25 = new System.Windows.Forms.Panel();
@@ -107,9 +107,9 @@ namespace TorbeRel.Forms
             this.vpAnaLbl = new System.Windows.Forms.Label();
             this.voltLbl = new System.Windows.Forms.Label();
             this.absPosBlackPnl = new System.Windows.Forms.Panel();
+            this.absPosDataPnl = new System.Windows.Forms.Panel();
             this.abdPosDescPnl = new System.Windows.Forms.Panel();
             this.absPosDescLbl = new System.Windows.Forms.Label();
-            this.absPosDataPnl = new System.Windows.Forms.Panel();
             this.absPosDataLbl = new System.Windows.Forms.Label();
             this.impulsesLbl2 = new System.Windows.Forms.Label();
             this.impulsesLbl = new System.Windows.Forms.Label();
@@ -156,15 +156,15 @@ namespace TorbeRel.Forms
             this.motTemp2Lbl = new System.Windows.Forms.Label();
             this.cm2Lbl = new System.Windows.Forms.Label();
             this.panel5 = new System.Windows.Forms.Panel();
+            this.panel6 = new System.Windows.Forms.Panel();
             this.panel7 = new System.Windows.Forms.Panel();
             this.board2TempDescLbl = new System.Windows.Forms.Label();
-            this.panel6 = new System.Windows.Forms.Panel();
             this.board2TempDataLbl = new System.Windows.Forms.Label();
             this.board2TempCelsiusLbl = new System.Windows.Forms.Label();
             this.panel19 = new System.Windows.Forms.Panel();
+            this.panel21 = new System.Windows.Forms.Panel();
             this.panel23 = new System.Windows.Forms.Panel();
             this.absPosDesc2Lbl = new System.Windows.Forms.Label();
-            this.panel21 = new System.Windows.Forms.Panel();
             this.absPosData2Lbl = new System.Windows.Forms.Label();
             this.label26 = new System.Windows.Forms.Label();
             this.impulses2Lbl = new System.Windows.Forms.Label();
@@ -184,12 +184,12 @@ namespace TorbeRel.Forms
             this.panel22.SuspendLayout();
             this.panel17.SuspendLayout();
             this.boardTempBlackPnl.SuspendLayout();
-            this.boardTempDescPnl.SuspendLayout();
             this.boardTempWhiteDataPnl.SuspendLayout();
+            this.boardTempDescPnl.SuspendLayout();
             this.panel25.SuspendLayout();
             this.absPosBlackPnl.SuspendLayout();
-            this.abdPosDescPnl.SuspendLayout();
             this.absPosDataPnl.SuspendLayout();
+            this.abdPosDescPnl.SuspendLayout();
             this.digINPnl.SuspendLayout();
             this.panel9.SuspendLayout();
             this.panel14.SuspendLayout();
@@ -200,11 +200,11 @@ namespace TorbeRel.Forms
             this.panel2.SuspendLayout();
             this.panel3.SuspendLayout();
             this.panel5.SuspendLayout();
-            this.panel7.SuspendLayout();
             this.panel6.SuspendLayout();
+            this.panel7.SuspendLayout();
             this.panel19.SuspendLayout();
-            this.panel23.SuspendLayout();
             this.panel21.SuspendLayout();
+            this.panel23.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.Modbus1_mBusAddressNumericUpDown)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Modbus2_mBusAddressNumericUpDown)).BeginInit();
             this.SuspendLayout();
@@ -771,7 +771,7 @@ namespace TorbeRel.Forms
             this.label10.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label10.Location = new System.Drawing.Point(150, 170);
             this.label10.AutoSize = false;
-            this.label10.Size = new System.Drawing.Size(74, 18);
+            this.label10.Size = new System.Drawing.Size(70, 18);
             this.label10.Text = "Full scale:";
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label10.Name = "label10";
@@ -974,7 +974,7 @@ namespace TorbeRel.Forms
             this.label11.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label11.Location = new System.Drawing.Point(150, 170);
             this.label11.AutoSize = false;
-            this.label11.Size = new System.Drawing.Size(74, 18);
+            this.label11.Size = new System.Drawing.Size(70, 18);
             this.label11.Text = "Full scale:";
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label11.Name = "label11";
@@ -1268,34 +1268,14 @@ namespace TorbeRel.Forms
             // 
             // boardTempBlackPnl
             // 
-            this.boardTempBlackPnl.Controls.Add(this.boardTempDescPnl);
             this.boardTempBlackPnl.Controls.Add(this.boardTempWhiteDataPnl);
+            this.boardTempBlackPnl.Controls.Add(this.boardTempDescPnl);
             this.boardTempBlackPnl.Location = new System.Drawing.Point(612, 152);
             this.boardTempBlackPnl.Size = new System.Drawing.Size(174, 48);
             this.boardTempBlackPnl.BackColor = System.Drawing.Color.Black;
             this.boardTempBlackPnl.Padding = new System.Windows.Forms.Padding(1);
             this.boardTempBlackPnl.Name = "boardTempBlackPnl";
             this.boardTempBlackPnl.TabIndex = 6;
-            // 
-            // boardTempDescPnl
-            // 
-            this.boardTempDescPnl.Controls.Add(this.boardTempDescLbl);
-            this.boardTempDescPnl.Location = new System.Drawing.Point(1, 1);
-            this.boardTempDescPnl.Size = new System.Drawing.Size(172, 18);
-            this.boardTempDescPnl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(157)))), ((int)(((byte)(194)))));
-            this.boardTempDescPnl.Dock = System.Windows.Forms.DockStyle.Top;
-            this.boardTempDescPnl.Name = "boardTempDescPnl";
-            this.boardTempDescPnl.TabIndex = 0;
-            // 
-            // boardTempDescLbl
-            // 
-            this.boardTempDescLbl.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.boardTempDescLbl.Location = new System.Drawing.Point(3, 1);
-            this.boardTempDescLbl.AutoSize = true;
-            this.boardTempDescLbl.Text = "Board temperature";
-            this.boardTempDescLbl.ForeColor = System.Drawing.Color.White;
-            this.boardTempDescLbl.Name = "boardTempDescLbl";
-            this.boardTempDescLbl.TabIndex = 0;
             // 
             // boardTempWhiteDataPnl
             // 
@@ -1306,7 +1286,27 @@ namespace TorbeRel.Forms
             this.boardTempWhiteDataPnl.BackColor = System.Drawing.Color.White;
             this.boardTempWhiteDataPnl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.boardTempWhiteDataPnl.Name = "boardTempWhiteDataPnl";
-            this.boardTempWhiteDataPnl.TabIndex = 1;
+            this.boardTempWhiteDataPnl.TabIndex = 0;
+            // 
+            // boardTempDescPnl
+            // 
+            this.boardTempDescPnl.Controls.Add(this.boardTempDescLbl);
+            this.boardTempDescPnl.Location = new System.Drawing.Point(1, 1);
+            this.boardTempDescPnl.Size = new System.Drawing.Size(172, 18);
+            this.boardTempDescPnl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(157)))), ((int)(((byte)(194)))));
+            this.boardTempDescPnl.Dock = System.Windows.Forms.DockStyle.Top;
+            this.boardTempDescPnl.Name = "boardTempDescPnl";
+            this.boardTempDescPnl.TabIndex = 1;
+            // 
+            // boardTempDescLbl
+            // 
+            this.boardTempDescLbl.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.boardTempDescLbl.Location = new System.Drawing.Point(3, 1);
+            this.boardTempDescLbl.AutoSize = true;
+            this.boardTempDescLbl.Text = "Board temperature";
+            this.boardTempDescLbl.ForeColor = System.Drawing.Color.White;
+            this.boardTempDescLbl.Name = "boardTempDescLbl";
+            this.boardTempDescLbl.TabIndex = 0;
             // 
             // boardTempDataLbl
             // 
@@ -1369,34 +1369,14 @@ namespace TorbeRel.Forms
             // 
             // absPosBlackPnl
             // 
-            this.absPosBlackPnl.Controls.Add(this.abdPosDescPnl);
             this.absPosBlackPnl.Controls.Add(this.absPosDataPnl);
+            this.absPosBlackPnl.Controls.Add(this.abdPosDescPnl);
             this.absPosBlackPnl.Location = new System.Drawing.Point(612, 206);
             this.absPosBlackPnl.Size = new System.Drawing.Size(352, 48);
             this.absPosBlackPnl.BackColor = System.Drawing.Color.Black;
             this.absPosBlackPnl.Padding = new System.Windows.Forms.Padding(1);
             this.absPosBlackPnl.Name = "absPosBlackPnl";
             this.absPosBlackPnl.TabIndex = 8;
-            // 
-            // abdPosDescPnl
-            // 
-            this.abdPosDescPnl.Controls.Add(this.absPosDescLbl);
-            this.abdPosDescPnl.Location = new System.Drawing.Point(1, 1);
-            this.abdPosDescPnl.Size = new System.Drawing.Size(350, 18);
-            this.abdPosDescPnl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(157)))), ((int)(((byte)(194)))));
-            this.abdPosDescPnl.Dock = System.Windows.Forms.DockStyle.Top;
-            this.abdPosDescPnl.Name = "abdPosDescPnl";
-            this.abdPosDescPnl.TabIndex = 0;
-            // 
-            // absPosDescLbl
-            // 
-            this.absPosDescLbl.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.absPosDescLbl.Location = new System.Drawing.Point(3, 1);
-            this.absPosDescLbl.AutoSize = true;
-            this.absPosDescLbl.Text = "Absolute position";
-            this.absPosDescLbl.ForeColor = System.Drawing.Color.White;
-            this.absPosDescLbl.Name = "absPosDescLbl";
-            this.absPosDescLbl.TabIndex = 0;
             // 
             // absPosDataPnl
             // 
@@ -1408,7 +1388,27 @@ namespace TorbeRel.Forms
             this.absPosDataPnl.BackColor = System.Drawing.Color.White;
             this.absPosDataPnl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.absPosDataPnl.Name = "absPosDataPnl";
-            this.absPosDataPnl.TabIndex = 1;
+            this.absPosDataPnl.TabIndex = 0;
+            // 
+            // abdPosDescPnl
+            // 
+            this.abdPosDescPnl.Controls.Add(this.absPosDescLbl);
+            this.abdPosDescPnl.Location = new System.Drawing.Point(1, 1);
+            this.abdPosDescPnl.Size = new System.Drawing.Size(350, 18);
+            this.abdPosDescPnl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(157)))), ((int)(((byte)(194)))));
+            this.abdPosDescPnl.Dock = System.Windows.Forms.DockStyle.Top;
+            this.abdPosDescPnl.Name = "abdPosDescPnl";
+            this.abdPosDescPnl.TabIndex = 1;
+            // 
+            // absPosDescLbl
+            // 
+            this.absPosDescLbl.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.absPosDescLbl.Location = new System.Drawing.Point(3, 1);
+            this.absPosDescLbl.AutoSize = true;
+            this.absPosDescLbl.Text = "Absolute position";
+            this.absPosDescLbl.ForeColor = System.Drawing.Color.White;
+            this.absPosDescLbl.Name = "absPosDescLbl";
+            this.absPosDescLbl.TabIndex = 0;
             // 
             // absPosDataLbl
             // 
@@ -1835,34 +1835,14 @@ namespace TorbeRel.Forms
             // 
             // panel5
             // 
-            this.panel5.Controls.Add(this.panel7);
             this.panel5.Controls.Add(this.panel6);
+            this.panel5.Controls.Add(this.panel7);
             this.panel5.Location = new System.Drawing.Point(612, 152);
             this.panel5.Size = new System.Drawing.Size(174, 48);
             this.panel5.BackColor = System.Drawing.Color.Black;
             this.panel5.Padding = new System.Windows.Forms.Padding(1);
             this.panel5.Name = "panel5";
             this.panel5.TabIndex = 5;
-            // 
-            // panel7
-            // 
-            this.panel7.Controls.Add(this.board2TempDescLbl);
-            this.panel7.Location = new System.Drawing.Point(1, 1);
-            this.panel7.Size = new System.Drawing.Size(172, 18);
-            this.panel7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(157)))), ((int)(((byte)(194)))));
-            this.panel7.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel7.Name = "panel7";
-            this.panel7.TabIndex = 0;
-            // 
-            // board2TempDescLbl
-            // 
-            this.board2TempDescLbl.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.board2TempDescLbl.Location = new System.Drawing.Point(3, 1);
-            this.board2TempDescLbl.AutoSize = true;
-            this.board2TempDescLbl.Text = "Board temperature";
-            this.board2TempDescLbl.ForeColor = System.Drawing.Color.White;
-            this.board2TempDescLbl.Name = "board2TempDescLbl";
-            this.board2TempDescLbl.TabIndex = 0;
             // 
             // panel6
             // 
@@ -1873,7 +1853,27 @@ namespace TorbeRel.Forms
             this.panel6.BackColor = System.Drawing.Color.White;
             this.panel6.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel6.Name = "panel6";
-            this.panel6.TabIndex = 1;
+            this.panel6.TabIndex = 0;
+            // 
+            // panel7
+            // 
+            this.panel7.Controls.Add(this.board2TempDescLbl);
+            this.panel7.Location = new System.Drawing.Point(1, 1);
+            this.panel7.Size = new System.Drawing.Size(172, 18);
+            this.panel7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(157)))), ((int)(((byte)(194)))));
+            this.panel7.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel7.Name = "panel7";
+            this.panel7.TabIndex = 1;
+            // 
+            // board2TempDescLbl
+            // 
+            this.board2TempDescLbl.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.board2TempDescLbl.Location = new System.Drawing.Point(3, 1);
+            this.board2TempDescLbl.AutoSize = true;
+            this.board2TempDescLbl.Text = "Board temperature";
+            this.board2TempDescLbl.ForeColor = System.Drawing.Color.White;
+            this.board2TempDescLbl.Name = "board2TempDescLbl";
+            this.board2TempDescLbl.TabIndex = 0;
             // 
             // board2TempDataLbl
             // 
@@ -1897,34 +1897,14 @@ namespace TorbeRel.Forms
             // 
             // panel19
             // 
-            this.panel19.Controls.Add(this.panel23);
             this.panel19.Controls.Add(this.panel21);
+            this.panel19.Controls.Add(this.panel23);
             this.panel19.Location = new System.Drawing.Point(612, 206);
             this.panel19.Size = new System.Drawing.Size(352, 48);
             this.panel19.BackColor = System.Drawing.Color.Black;
             this.panel19.Padding = new System.Windows.Forms.Padding(1);
             this.panel19.Name = "panel19";
             this.panel19.TabIndex = 6;
-            // 
-            // panel23
-            // 
-            this.panel23.Controls.Add(this.absPosDesc2Lbl);
-            this.panel23.Location = new System.Drawing.Point(1, 1);
-            this.panel23.Size = new System.Drawing.Size(350, 18);
-            this.panel23.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(157)))), ((int)(((byte)(194)))));
-            this.panel23.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel23.Name = "panel23";
-            this.panel23.TabIndex = 0;
-            // 
-            // absPosDesc2Lbl
-            // 
-            this.absPosDesc2Lbl.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.absPosDesc2Lbl.Location = new System.Drawing.Point(3, 1);
-            this.absPosDesc2Lbl.AutoSize = true;
-            this.absPosDesc2Lbl.Text = "Absolute position";
-            this.absPosDesc2Lbl.ForeColor = System.Drawing.Color.White;
-            this.absPosDesc2Lbl.Name = "absPosDesc2Lbl";
-            this.absPosDesc2Lbl.TabIndex = 0;
             // 
             // panel21
             // 
@@ -1936,7 +1916,27 @@ namespace TorbeRel.Forms
             this.panel21.BackColor = System.Drawing.Color.White;
             this.panel21.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel21.Name = "panel21";
-            this.panel21.TabIndex = 1;
+            this.panel21.TabIndex = 0;
+            // 
+            // panel23
+            // 
+            this.panel23.Controls.Add(this.absPosDesc2Lbl);
+            this.panel23.Location = new System.Drawing.Point(1, 1);
+            this.panel23.Size = new System.Drawing.Size(350, 18);
+            this.panel23.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(157)))), ((int)(((byte)(194)))));
+            this.panel23.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel23.Name = "panel23";
+            this.panel23.TabIndex = 1;
+            // 
+            // absPosDesc2Lbl
+            // 
+            this.absPosDesc2Lbl.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.absPosDesc2Lbl.Location = new System.Drawing.Point(3, 1);
+            this.absPosDesc2Lbl.AutoSize = true;
+            this.absPosDesc2Lbl.Text = "Absolute position";
+            this.absPosDesc2Lbl.ForeColor = System.Drawing.Color.White;
+            this.absPosDesc2Lbl.Name = "absPosDesc2Lbl";
+            this.absPosDesc2Lbl.TabIndex = 0;
             // 
             // absPosData2Lbl
             // 
@@ -1970,7 +1970,7 @@ namespace TorbeRel.Forms
             // MultiCycle
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(1250, 820);
             this.Controls.Add(this.menuStrip1);
@@ -2015,18 +2015,18 @@ namespace TorbeRel.Forms
             this.panel17.PerformLayout();
             this.boardTempBlackPnl.ResumeLayout(false);
             this.boardTempBlackPnl.PerformLayout();
-            this.boardTempDescPnl.ResumeLayout(false);
-            this.boardTempDescPnl.PerformLayout();
             this.boardTempWhiteDataPnl.ResumeLayout(false);
             this.boardTempWhiteDataPnl.PerformLayout();
+            this.boardTempDescPnl.ResumeLayout(false);
+            this.boardTempDescPnl.PerformLayout();
             this.panel25.ResumeLayout(false);
             this.panel25.PerformLayout();
             this.absPosBlackPnl.ResumeLayout(false);
             this.absPosBlackPnl.PerformLayout();
-            this.abdPosDescPnl.ResumeLayout(false);
-            this.abdPosDescPnl.PerformLayout();
             this.absPosDataPnl.ResumeLayout(false);
             this.absPosDataPnl.PerformLayout();
+            this.abdPosDescPnl.ResumeLayout(false);
+            this.abdPosDescPnl.PerformLayout();
             this.digINPnl.ResumeLayout(false);
             this.digINPnl.PerformLayout();
             this.panel9.ResumeLayout(false);
@@ -2047,16 +2047,16 @@ namespace TorbeRel.Forms
             this.panel3.PerformLayout();
             this.panel5.ResumeLayout(false);
             this.panel5.PerformLayout();
-            this.panel7.ResumeLayout(false);
-            this.panel7.PerformLayout();
             this.panel6.ResumeLayout(false);
             this.panel6.PerformLayout();
+            this.panel7.ResumeLayout(false);
+            this.panel7.PerformLayout();
             this.panel19.ResumeLayout(false);
             this.panel19.PerformLayout();
-            this.panel23.ResumeLayout(false);
-            this.panel23.PerformLayout();
             this.panel21.ResumeLayout(false);
             this.panel21.PerformLayout();
+            this.panel23.ResumeLayout(false);
+            this.panel23.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

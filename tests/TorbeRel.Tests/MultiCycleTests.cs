@@ -1,0 +1,249 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TorbeRel.Tests
+{
+    /// <summary>
+    /// The multi-cycle bench and its step-table editor, opened from Form1's menu as the program does, against two
+    /// Modbus drives of the serial stand-in (stubs/serial-drive) on a pty pair of this class. Needs the test host
+    /// under LD_PRELOAD of stubs/serial-drive/ptyshim.so. Every message box is answered OK and its text kept.
+    /// </summary>
+    [Collection("serial")]
+    public class MultiCycleTests : IDisposable
+    {
+        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
+        static readonly string Ini = Path.Combine(Application.StartupPath, "Communication_Settings.ini");
+        static readonly string Table = Path.Combine(Application.StartupPath, "tablemulticycle_ModelsTable.xml");
+        readonly byte[] shippedIni = File.Exists(Ini) ? File.ReadAllBytes(Ini) : null;
+        readonly byte[] shippedTable = File.ReadAllBytes(Table);
+        readonly Process drive;
+        readonly List<string> messages = new List<string>();
+        readonly Thread ui;
+        Form1 f1;
+        Form bench;
+
+        public MultiCycleTests()
+        {
+            // Drive 1: full scale 3000 rpm, peak 10 A, running at 1490 rpm and 2.50 A; drive 2: 2500 rpm, 12 A,
+            // 1190 rpm and 4.00 A. Both in Modbus protocol (0x0206 = 2) and speed mode (0x0207 = 2).
+            string seed = Path.GetTempFileName();
+            File.WriteAllText(seed, "slaves=01,02\n"
+                + "hr:01:0206=0002\nhr:01:0207=0002\nhr:01:0003=0BB8\nhr:01:0141=000A\nhr:01:01FF=00F1\n"
+                + "hr:02:0206=0002\nhr:02:0207=0002\nhr:02:0003=09C4\nhr:02:0141=000C\nhr:02:01FF=00F1\n"
+                + "ir:01:0060=0001\nir:01:0068=05D2\nir:01:0069=00FA\nir:02:0060=0001\nir:02:0068=04A6\nir:02:0069=0190\n");
+            ProcessStartInfo psi = new ProcessStartInfo("setsid", Path.Combine(Root, "stubs/serial-drive/start.sh") + " " + seed)
+            { UseShellExecute = false, RedirectStandardOutput = true };
+            psi.EnvironmentVariables["TORBEREL_TTY"] = "/tmp/torberel-mc-A";
+            psi.EnvironmentVariables["TORBEREL_DRIVE_TTY"] = "/tmp/torberel-mc-B";
+            drive = Process.Start(psi);
+            string port = drive.StandardOutput.ReadLine();
+            File.WriteAllText(Ini, "[Communication]\nProtocol=Modbus\n[RS232]\nPort=" + port + "\nBaud=9600\nTimeoutMsec=300\nRetry=3\n"
+                + "[Modbus]\nPort=" + port + "\nBaud=19200\nTimeoutMsec=300\nRetry=3\nStopBits=1\nDataBits=8\nParity=Even\nAddress=1\n");
+
+            ManualResetEvent shown = new ManualResetEvent(false);
+            ui = new Thread(() =>
+            {
+                HashSet<Form> answered = new HashSet<Form>();
+                System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm" && answered.Add(x)).ToList())
+                    {
+                        lock (messages) messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                        box.DialogResult = DialogResult.OK;
+                    }
+                };
+                t.Start();
+                f1 = new Form1();
+                f1.Shown += (s, e) => shown.Set();
+                Application.Run(f1);
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            shown.WaitOne(TimeSpan.FromSeconds(20));
+        }
+
+        public void Dispose()
+        {
+            Do(() => f1.Close());
+            ui.Join();
+            if (Communication.serialPort1.IsOpen) Communication.serialPort1.Close();
+            Process.Start("kill", "-TERM " + drive.Id).WaitForExit();
+            drive.WaitForExit();
+            if (shippedIni != null) File.WriteAllBytes(Ini, shippedIni); else File.Delete(Ini);
+            File.WriteAllBytes(Table, shippedTable);
+        }
+
+        void Do(Action a) { f1.Invoke(a); }
+        T Get<T>(Func<T> f) { return (T)f1.Invoke(f); }
+        T C<T>(Form f, string name) where T : Control { return Get(() => (T)f.Controls.Find(name, true)[0]); }
+        string Text(Form f, string name) { return Get(() => f.Controls.Find(name, true)[0].Text); }
+        void Click(Form f, string button) { Do(() => ((Button)f.Controls.Find(button, true)[0]).PerformClick()); }
+
+        /// <summary>Waits until a message box with this beginning has been answered, and returns its text.</summary>
+        string WaitMessage(string start, int seconds)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (sw.Elapsed.TotalSeconds < seconds)
+            {
+                lock (messages)
+                {
+                    string m = messages.FirstOrDefault(x => x.StartsWith(start));
+                    if (m != null) return m;
+                }
+                Thread.Sleep(50);
+            }
+            lock (messages) throw new Exception("no message \"" + start + "\"; seen: " + string.Join(" | ", messages));
+        }
+
+        void OpenBench()
+        {
+            Do(() =>
+            {
+                foreach (ToolStripMenuItem m in f1.MainMenuStrip.Items)
+                    foreach (ToolStripItem i in m.DropDownItems)
+                        if (m.Text == "Diagnostic" && i.Text == "Multi-cycle bench...") i.PerformClick();
+            });
+            bench = Get(() => Application.OpenForms.Cast<Form>().Last(x => x.Name == "MultiCycle" && !x.InvokeRequired));
+        }
+
+        static void WriteTable(string rows)
+        {
+            File.WriteAllText(Table, "<?xml version=\"1.0\" standalone=\"yes\"?>\n<NewDataSet>\n" + rows + "</NewDataSet>\n");
+        }
+
+        static string Row(int id, int speed1, int lc1, int speed2, int lc2, int time, int stop, int repeat)
+        {
+            return "<Table><id>" + id + "</id><Speed1>" + speed1 + "</Speed1><LimCurr1>" + lc1 + "</LimCurr1><Speed2>" + speed2
+                + "</Speed2><LimCurr2>" + lc2 + "</LimCurr2><Time1>" + time + "</Time1><RampAcc>700</RampAcc><Stop>" + stop
+                + "</Stop><Repeat>" + repeat + "</Repeat><RampDec>900</RampDec><fileRev>1</fileRev></Table>\n";
+        }
+
+        /// <summary>A holding register of a drive, read through the program's Modbus master once the bench let the port go.</summary>
+        static int Register(byte slave, ushort address)
+        {
+            Communication.serialPort1.Open();
+            try { return Modbus.SplitParamsModbus(Modbus.ReadSingleHoldingRegister(slave, address), 1)[0]; }
+            finally { Communication.serialPort1.Close(); }
+        }
+
+        void WaitPortFree()
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (Communication.serialPort1.IsOpen && sw.Elapsed.TotalSeconds < 10) Thread.Sleep(50);
+            Thread.Sleep(300);
+        }
+
+        [Fact]
+        public void OpeningTheBenchAppliesTheLinkChecksBothDrivesAndScalesTheGauges()
+        {
+            OpenBench();
+            Assert.Equal("Modbus", GlobalVar.protocolValue);
+            Assert.Equal("3000 RPM", Text(bench, "maxSpdLbl"));
+            Assert.Equal("2500 RPM", Text(bench, "maxSpd2Lbl"));
+            Assert.Equal(100, C<CircularProgressBar>(bench, "circularProgressBar2").Maximum);
+            Assert.Equal(120, C<CircularProgressBar>(bench, "circularProgressBar4").Maximum);
+            Assert.False(Communication.serialPort1.IsOpen);
+            lock (messages) Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void TheCycleWritesTheStepToBothDrivesShowsTheirValuesAndHoldsTheStopTime()
+        {
+            WriteTable(Row(1, 1500, 80, -1200, 60, 1, 2, 0));
+            OpenBench();
+            Stopwatch sw = Stopwatch.StartNew();
+            Click(bench, "mcycleStartBtn");
+            WaitMessage("Averange Current rms", 30);
+            // Run phase (Time1 - 0.8 s), then the 2 s stop phase, then 0.2 s before the table wraps and Repeat = 0 stops.
+            Assert.True(sw.Elapsed.TotalSeconds >= 2.4, sw.Elapsed.ToString());
+            Assert.Equal("1490", Text(bench, "speed1Lbl").Trim());
+            Assert.Equal("1190", Text(bench, "speed2Lbl").Trim());
+            Assert.Equal("2.50", Text(bench, "currCoppia1Lbl").Trim());
+            Assert.Equal("4.00", Text(bench, "currCoppia2Lbl").Trim());
+            Assert.Equal("Run", Text(bench, "statusLbl"));
+            WaitPortFree();
+            Assert.Equal(new[] { 700, 900, 80, 80 }, new ushort[] { 0x40, 0x41, 0x44, 0x45 }.Select(a => Register(1, a)));
+            Assert.Equal(new[] { 700, 900, 60, 60 }, new ushort[] { 0x40, 0x41, 0x44, 0x45 }.Select(a => Register(2, a)));
+        }
+
+        [Fact]
+        public void StoppingTheCycleSetsBothDrivesToStandbyAndShowsTheRmsCurrent()
+        {
+            WriteTable(Row(1, 1500, 100, 1500, 100, 60, 0, 1));
+            OpenBench();
+            Click(bench, "mcycleStartBtn");
+            Thread.Sleep(1500);
+            Click(bench, "stopCycleButton");
+            Assert.Equal("Averange Current rms: 4.00 Arms", WaitMessage("Averange Current rms", 20));
+            Assert.Equal("4.00 Arms", Text(bench, "rmsResultLbl"));
+            WaitPortFree();
+            Assert.Equal(new[] { 0, 0, 0, 0 }, new[] { Register(1, 0x42), Register(2, 0x42), Register(1, 0x01), Register(2, 0x01) });
+        }
+
+        [Fact]
+        public void ResetGoesToDriveOne()
+        {
+            OpenBench();
+            Do(() => ((ToolStripMenuItem)bench.MainMenuStrip.Items.Find("resetToolStripMenuItem", true)[0]).PerformClick());
+            Assert.Equal("Reset Sent to Drive!", WaitMessage("Reset", 10));
+            WaitPortFree();
+            Assert.Equal(1, Register(1, 0xA5A5));
+            Assert.Equal(0, Register(2, 0xA5A5));
+        }
+
+        [Fact]
+        public void TheEditorAddsRefusesEmptyDeletesSavesAndTheBenchRunsTheSavedTable()
+        {
+            WriteTable(Row(1, 1000, 100, 1000, 100, 5, 2, 1) + Row(2, -1000, 100, -1000, 100, 5, 2, 1));
+            OpenBench();
+            Click(bench, "cycleSettBtn");
+            Form list = Get(() => Application.OpenForms.Cast<Form>().Last(x => x.Name == "ListMulticycleModbus"));
+            DataGridView grid = C<DataGridView>(list, "dataGridView1");
+            Stopwatch sw = Stopwatch.StartNew();
+            while (Get(() => grid.Rows.Count) != 2 && sw.Elapsed.TotalSeconds < 10) Thread.Sleep(50);
+
+            Do(() =>
+            {
+                list.Controls.Find("multiSpeed1", true)[0].Text = "1200";
+                list.Controls.Find("multiLC1", true)[0].Text = "70";
+                list.Controls.Find("multiSpeed2", true)[0].Text = "-800";
+                list.Controls.Find("multiLC2", true)[0].Text = "50";
+                list.Controls.Find("multiTime1", true)[0].Text = "1";
+                list.Controls.Find("multiStop", true)[0].Text = "";
+                list.Controls.Find("fileNameTB", true)[0].Text = "0";
+            });
+            Click(list, "addRowBtn");
+            Assert.StartsWith("Is not possible add a new field.", WaitMessage("Is not possible add", 5));
+            Assert.Equal(2, Get(() => grid.Rows.Count));
+
+            Do(() => list.Controls.Find("multiStop", true)[0].Text = "1");
+            Click(list, "addRowBtn");
+            Assert.Equal(3, Get(() => grid.Rows.Count));
+            Do(() =>
+            {
+                grid.ClearSelection();
+                grid.Rows[0].Selected = true;
+                grid.Rows[1].Selected = true;
+            });
+            Click(list, "deleteRowsBtn");
+            Assert.Equal(1, Get(() => grid.Rows.Count));
+            Click(list, "dbSaveBtn");
+            WaitMessage("Database Saved", 5);
+            Click(list, "btnOKList");
+            Assert.False(Get(() => Application.OpenForms.Cast<Form>().Any(x => x.Name == "ListMulticycleModbus")));
+
+            Click(bench, "mcycleStartBtn");
+            WaitMessage("Averange Current rms", 30);
+            WaitPortFree();
+            Assert.Equal(new[] { 70, 50 }, new[] { Register(1, 0x44), Register(2, 0x44) });
+        }
+    }
+}
