@@ -761,8 +761,8 @@ namespace TorbeRel.Forms
                         }));
                     }
 
-                    // This second read asks for 5 registers but is split as 16. The result
-                    // replaces the first drive's values and is not shown in this poll.
+                    // This second read asks for 5 registers. The result replaces the first drive's
+                    // values and is not shown in this poll.
                     ReadAnalogInputs = Modbus.ReadMultipleInputRegister((byte)GlobalVar.Modbus_addressValue, SerialLib.MB_04_VEL_USER_FEEDBACK_SPEED_0x006E, out err, 5);
 
                     if ((ReadAnalogInputs[0] == 0x00 & ReadAnalogInputs[1] == 0x00 & ReadAnalogInputs[2] == 0x00 | ReadAnalogInputs[1] == 0xFF) || ReadAnalogInputs[1] == 254)
@@ -772,7 +772,7 @@ namespace TorbeRel.Forms
                         break;
                     }
 
-                    ParamVect = SplitParamsMCModbus(ReadAnalogInputs, 16);
+                    ParamVect = SplitParamsMCModbus(ReadAnalogInputs, 5);
 
                     break;
 

@@ -447,6 +447,18 @@ namespace TorbeRel.Forms
                 }
                 else if (GlobalVar.protocolValue == "Modbus")
                 {
+                    // The bench closes the port after loading and after a stop, so it is opened
+                    // here; a failed open shows as the timeout below.
+                    if (!Communication.serialPort1.IsOpen)
+                    {
+                        try
+                        {
+                            Communication.serialPort1.Open();
+                        }
+                        catch
+                        {
+                        }
+                    }
                     // Writing 1 to the reset register asks the drive to reset. The same exception
                     // codes are checked as in the stop sequence.
                     byte[] ret = Modbus.WriteSingleRegister((byte)(GlobalVar.Modbus_addressValue), SerialLib.MB_06_RESET_DRIVE_0xA5A5, (UInt16)1);

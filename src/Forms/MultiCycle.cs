@@ -639,6 +639,10 @@ namespace TorbeRel.Forms
                     Communication.serialPort1.DataBits = (7);
                     break;
                 case "Modbus":
+                    // Drive 1 is at the file's address and drive 2 at its box's; Start takes both
+                    // from the boxes again.
+                    Modbus1_mBusAddressNumericUpDown.Value = GlobalVar.Modbus_addressValue;
+                    GlobalVar.Modbus2_addressValue = (ushort)Modbus2_mBusAddressNumericUpDown.Value;
                     Communication.serialPort1.BaudRate = (GlobalVar.Modbus_baudValue);
                     Communication.serialPort1.PortName = (GlobalVar.Modbus_comValue);
                     // For Modbus, an unrecognised stop bit, parity or data bit text leaves the

@@ -19,10 +19,11 @@ namespace TorbeRel.Tests
     public class MultiCycleTests : IDisposable
     {
         static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
+        // Both files are read beside the running executable, which under the test runner is the test host.
         static readonly string Ini = Path.Combine(Application.StartupPath, "Communication_Settings.ini");
         static readonly string Table = Path.Combine(Application.StartupPath, "tablemulticycle_ModelsTable.xml");
         readonly byte[] shippedIni = File.Exists(Ini) ? File.ReadAllBytes(Ini) : null;
-        readonly byte[] shippedTable = File.ReadAllBytes(Table);
+        readonly byte[] shippedTable = File.Exists(Table) ? File.ReadAllBytes(Table) : null;
         readonly Process drive;
         readonly List<string> messages = new List<string>();
         readonly Thread ui;
@@ -44,8 +45,10 @@ namespace TorbeRel.Tests
             psi.EnvironmentVariables["TORBEREL_DRIVE_TTY"] = "/tmp/torberel-mc-B";
             drive = Process.Start(psi);
             string port = drive.StandardOutput.ReadLine();
+            // No parity: Mono cannot open a pseudo-terminal a second time with parity on, and the bench reopens it.
             File.WriteAllText(Ini, "[Communication]\nProtocol=Modbus\n[RS232]\nPort=" + port + "\nBaud=9600\nTimeoutMsec=300\nRetry=3\n"
-                + "[Modbus]\nPort=" + port + "\nBaud=19200\nTimeoutMsec=300\nRetry=3\nStopBits=1\nDataBits=8\nParity=Even\nAddress=1\n");
+                + "[Modbus]\nPort=" + port + "\nBaud=19200\nTimeoutMsec=300\nRetry=3\nStopBits=1\nDataBits=8\nParity=None\nAddress=1\n");
+            WriteTable(Row(1, 1000, 100, 1000, 100, 5, 2, 1));
 
             ManualResetEvent shown = new ManualResetEvent(false);
             ui = new Thread(() =>
@@ -78,7 +81,7 @@ namespace TorbeRel.Tests
             Process.Start("kill", "-TERM " + drive.Id).WaitForExit();
             drive.WaitForExit();
             if (shippedIni != null) File.WriteAllBytes(Ini, shippedIni); else File.Delete(Ini);
-            File.WriteAllBytes(Table, shippedTable);
+            if (shippedTable != null) File.WriteAllBytes(Table, shippedTable); else File.Delete(Table);
         }
 
         void Do(Action a) { f1.Invoke(a); }
@@ -112,6 +115,7 @@ namespace TorbeRel.Tests
                         if (m.Text == "Diagnostic" && i.Text == "Multi-cycle bench...") i.PerformClick();
             });
             bench = Get(() => Application.OpenForms.Cast<Form>().Last(x => x.Name == "MultiCycle" && !x.InvokeRequired));
+            WaitPortFree();
         }
 
         static void WriteTable(string rows)
@@ -126,19 +130,29 @@ namespace TorbeRel.Tests
                 + "</Stop><Repeat>" + repeat + "</Repeat><RampDec>900</RampDec><fileRev>1</fileRev></Table>\n";
         }
 
-        /// <summary>A holding register of a drive, read through the program's Modbus master once the bench let the port go.</summary>
-        static int Register(byte slave, ushort address)
+        /// <summary>
+        /// Holding registers (slave, address) read through the program's Modbus master once the bench has let the
+        /// port go. Closing a pty ends the stand-in's socat, which start.sh then starts again: hence the pauses.
+        /// </summary>
+        static int[] Registers(params int[] slaveAddress)
         {
+            WaitPortFree();
             Communication.serialPort1.Open();
-            try { return Modbus.SplitParamsModbus(Modbus.ReadSingleHoldingRegister(slave, address), 1)[0]; }
+            try
+            {
+                int[] v = new int[slaveAddress.Length / 2];
+                for (int i = 0; i < v.Length; i++)
+                    v[i] = Modbus.SplitParamsModbus(Modbus.ReadSingleHoldingRegister((byte)slaveAddress[2 * i], (ushort)slaveAddress[2 * i + 1]), 1)[0];
+                return v;
+            }
             finally { Communication.serialPort1.Close(); }
         }
 
-        void WaitPortFree()
+        static void WaitPortFree()
         {
             Stopwatch sw = Stopwatch.StartNew();
             while (Communication.serialPort1.IsOpen && sw.Elapsed.TotalSeconds < 10) Thread.Sleep(50);
-            Thread.Sleep(300);
+            Thread.Sleep(1000);
         }
 
         [Fact]
@@ -169,9 +183,8 @@ namespace TorbeRel.Tests
             Assert.Equal("2.50", Text(bench, "currCoppia1Lbl").Trim());
             Assert.Equal("4.00", Text(bench, "currCoppia2Lbl").Trim());
             Assert.Equal("Run", Text(bench, "statusLbl"));
-            WaitPortFree();
-            Assert.Equal(new[] { 700, 900, 80, 80 }, new ushort[] { 0x40, 0x41, 0x44, 0x45 }.Select(a => Register(1, a)));
-            Assert.Equal(new[] { 700, 900, 60, 60 }, new ushort[] { 0x40, 0x41, 0x44, 0x45 }.Select(a => Register(2, a)));
+            Assert.Equal(new[] { 700, 900, 80, 80, 700, 900, 60, 60 },
+                Registers(1, 0x40, 1, 0x41, 1, 0x44, 1, 0x45, 2, 0x40, 2, 0x41, 2, 0x44, 2, 0x45));
         }
 
         [Fact]
@@ -183,9 +196,11 @@ namespace TorbeRel.Tests
             Thread.Sleep(1500);
             Click(bench, "stopCycleButton");
             Assert.Equal("Averange Current rms: 4.00 Arms", WaitMessage("Averange Current rms", 20));
+            // The label is written after the box is answered.
+            Stopwatch sw = Stopwatch.StartNew();
+            while (Text(bench, "rmsResultLbl") == "-.-- Arms" && sw.Elapsed.TotalSeconds < 5) Thread.Sleep(50);
             Assert.Equal("4.00 Arms", Text(bench, "rmsResultLbl"));
-            WaitPortFree();
-            Assert.Equal(new[] { 0, 0, 0, 0 }, new[] { Register(1, 0x42), Register(2, 0x42), Register(1, 0x01), Register(2, 0x01) });
+            Assert.Equal(new[] { 0, 0, 0, 0 }, Registers(1, 0x42, 2, 0x42, 1, 0x01, 2, 0x01));
         }
 
         [Fact]
@@ -194,9 +209,7 @@ namespace TorbeRel.Tests
             OpenBench();
             Do(() => ((ToolStripMenuItem)bench.MainMenuStrip.Items.Find("resetToolStripMenuItem", true)[0]).PerformClick());
             Assert.Equal("Reset Sent to Drive!", WaitMessage("Reset", 10));
-            WaitPortFree();
-            Assert.Equal(1, Register(1, 0xA5A5));
-            Assert.Equal(0, Register(2, 0xA5A5));
+            Assert.Equal(new[] { 1, 0 }, Registers(1, 0xA5A5, 2, 0xA5A5));
         }
 
         [Fact]
@@ -242,8 +255,7 @@ namespace TorbeRel.Tests
 
             Click(bench, "mcycleStartBtn");
             WaitMessage("Averange Current rms", 30);
-            WaitPortFree();
-            Assert.Equal(new[] { 70, 50 }, new[] { Register(1, 0x44), Register(2, 0x44) });
+            Assert.Equal(new[] { 70, 50 }, Registers(1, 0x44, 2, 0x44));
         }
     }
 }
