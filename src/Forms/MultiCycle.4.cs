@@ -392,6 +392,8 @@ namespace TorbeRel.Forms
             // separator.
             FileStream fs = new FileStream(tmppath + fileName, FileMode.Open, FileAccess.Read);
             xmldoc.Load(fs);
+            // Closed at once, so that the step editor can save the table while the bench is open.
+            fs.Close();
             xmlnode = xmldoc.GetElementsByTagName("Table");
             // The array is resized to exactly the number of rows, so its length is the step count.
             Array.Resize(ref MCpar, xmlnode.Count);

@@ -12,80 +12,40 @@ namespace TorbeRel.Tests
 {
     /// <summary>
     /// The multi-cycle bench and its step-table editor, opened from Form1's menu as the program does, against two
-    /// Modbus drives of the serial stand-in (stubs/serial-drive) on a pty pair of this class. Needs the test host
-    /// under LD_PRELOAD of stubs/serial-drive/ptyshim.so. Every message box is answered OK and its text kept.
+    /// Modbus drives of the serial stand-in.
     /// </summary>
-    [Collection("serial")]
     public class MultiCycleTests : IDisposable
     {
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
-        // Both files are read beside the running executable, which under the test runner is the test host.
         static readonly string Ini = Path.Combine(Application.StartupPath, "Communication_Settings.ini");
         static readonly string Table = Path.Combine(Application.StartupPath, "tablemulticycle_ModelsTable.xml");
         readonly byte[] shippedIni = File.Exists(Ini) ? File.ReadAllBytes(Ini) : null;
         readonly byte[] shippedTable = File.Exists(Table) ? File.ReadAllBytes(Table) : null;
-        readonly Process drive;
-        readonly List<string> messages = new List<string>();
-        readonly Thread ui;
-        Form1 f1;
+        readonly SerialDrive drive = new SerialDrive("multicycle-seed.txt", "mc");
+        readonly DialogCloser dialogs = new DialogCloser();
+        readonly MainWindow main;
+        readonly List<string> messages;
         Form bench;
 
         public MultiCycleTests()
         {
-            // Drive 1: full scale 3000 rpm, peak 10 A, running at 1490 rpm and 2.50 A; drive 2: 2500 rpm, 12 A,
-            // 1190 rpm and 4.00 A. Both in Modbus protocol (0x0206 = 2) and speed mode (0x0207 = 2).
-            string seed = Path.GetTempFileName();
-            File.WriteAllText(seed, "slaves=01,02\n"
-                + "hr:01:0206=0002\nhr:01:0207=0002\nhr:01:0003=0BB8\nhr:01:0141=000A\nhr:01:01FF=00F1\n"
-                + "hr:02:0206=0002\nhr:02:0207=0002\nhr:02:0003=09C4\nhr:02:0141=000C\nhr:02:01FF=00F1\n"
-                + "ir:01:0060=0001\nir:01:0068=05D2\nir:01:0069=00FA\nir:02:0060=0001\nir:02:0068=04A6\nir:02:0069=0190\n");
-            ProcessStartInfo psi = new ProcessStartInfo("setsid", Path.Combine(Root, "stubs/serial-drive/start.sh") + " " + seed)
-            { UseShellExecute = false, RedirectStandardOutput = true };
-            psi.EnvironmentVariables["TORBEREL_TTY"] = "/tmp/torberel-mc-A";
-            psi.EnvironmentVariables["TORBEREL_DRIVE_TTY"] = "/tmp/torberel-mc-B";
-            drive = Process.Start(psi);
-            string port = drive.StandardOutput.ReadLine();
-            // No parity: Mono cannot open a pseudo-terminal a second time with parity on, and the bench reopens it.
-            File.WriteAllText(Ini, "[Communication]\nProtocol=Modbus\n[RS232]\nPort=" + port + "\nBaud=9600\nTimeoutMsec=300\nRetry=3\n"
-                + "[Modbus]\nPort=" + port + "\nBaud=19200\nTimeoutMsec=300\nRetry=3\nStopBits=1\nDataBits=8\nParity=None\nAddress=1\n");
+            File.WriteAllText(Ini, "[Communication]\nProtocol=Modbus\n[RS232]\nPort=" + drive.Port + "\nBaud=9600\nTimeoutMsec=300\nRetry=3\n"
+                + "[Modbus]\nPort=" + drive.Port + "\nBaud=19200\nTimeoutMsec=300\nRetry=3\nStopBits=1\nDataBits=8\nParity=Even\nAddress=1\n");
             WriteTable(Row(1, 1000, 100, 1000, 100, 5, 2, 1));
-
-            ManualResetEvent shown = new ManualResetEvent(false);
-            ui = new Thread(() =>
-            {
-                HashSet<Form> answered = new HashSet<Form>();
-                System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
-                t.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm" && answered.Add(x)).ToList())
-                    {
-                        lock (messages) messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                        box.DialogResult = DialogResult.OK;
-                    }
-                };
-                t.Start();
-                f1 = new Form1();
-                f1.Shown += (s, e) => shown.Set();
-                Application.Run(f1);
-            });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            shown.WaitOne(TimeSpan.FromSeconds(20));
+            messages = dialogs.Texts;
+            main = new MainWindow();
         }
 
         public void Dispose()
         {
-            Do(() => f1.Close());
-            ui.Join();
-            if (Communication.serialPort1.IsOpen) Communication.serialPort1.Close();
-            Process.Start("kill", "-TERM " + drive.Id).WaitForExit();
-            drive.WaitForExit();
+            main.Dispose();
+            dialogs.Dispose();
+            drive.Dispose();
             if (shippedIni != null) File.WriteAllBytes(Ini, shippedIni); else File.Delete(Ini);
             if (shippedTable != null) File.WriteAllBytes(Table, shippedTable); else File.Delete(Table);
         }
 
-        void Do(Action a) { f1.Invoke(a); }
-        T Get<T>(Func<T> f) { return (T)f1.Invoke(f); }
+        void Do(Action a) { main.Ui(() => { a(); return 0; }); }
+        T Get<T>(Func<T> f) { return main.Ui(f); }
         T C<T>(Form f, string name) where T : Control { return Get(() => (T)f.Controls.Find(name, true)[0]); }
         string Text(Form f, string name) { return Get(() => f.Controls.Find(name, true)[0].Text); }
         void Click(Form f, string button) { Do(() => ((Button)f.Controls.Find(button, true)[0]).PerformClick()); }
@@ -110,7 +70,7 @@ namespace TorbeRel.Tests
         {
             Do(() =>
             {
-                foreach (ToolStripMenuItem m in f1.MainMenuStrip.Items)
+                foreach (ToolStripMenuItem m in main.Form.MainMenuStrip.Items)
                     foreach (ToolStripItem i in m.DropDownItems)
                         if (m.Text == "Diagnostic" && i.Text == "Multi-cycle bench...") i.PerformClick();
             });
