@@ -43,6 +43,7 @@ namespace TorbeRel
             AddMenu("File", "Write loaded parameters to drive", (s, e) => { if (Communication.WriteDataRamAll()) MessageList.MsgBoxSuccess(MessageList.SUCCESS_PAR_CHANGED); else MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT); });
             InitializeAutoPhasePage();
             AddMenu("Diagnostic", "Error logger...", (s, e) => new LogAlarm().Show());
+            AddMenu("Diagnostic", "Multi-cycle bench...", (s, e) => new MultiCycle().Show());
         }
 
         /// <summary>

@@ -392,6 +392,8 @@ namespace TorbeRel.Forms
             // separator.
             FileStream fs = new FileStream(tmppath + fileName, FileMode.Open, FileAccess.Read);
             xmldoc.Load(fs);
+            // Closed at once, so that the step editor can save the table while the bench is open.
+            fs.Close();
             xmlnode = xmldoc.GetElementsByTagName("Table");
             // The array is resized to exactly the number of rows, so its length is the step count.
             Array.Resize(ref MCpar, xmlnode.Count);
@@ -447,6 +449,18 @@ namespace TorbeRel.Forms
                 }
                 else if (GlobalVar.protocolValue == "Modbus")
                 {
+                    // The bench closes the port after loading and after a stop, so it is opened
+                    // here; a failed open shows as the timeout below.
+                    if (!Communication.serialPort1.IsOpen)
+                    {
+                        try
+                        {
+                            Communication.serialPort1.Open();
+                        }
+                        catch
+                        {
+                        }
+                    }
                     // Writing 1 to the reset register asks the drive to reset. The same exception
                     // codes are checked as in the stop sequence.
                     byte[] ret = Modbus.WriteSingleRegister((byte)(GlobalVar.Modbus_addressValue), SerialLib.MB_06_RESET_DRIVE_0xA5A5, (UInt16)1);
