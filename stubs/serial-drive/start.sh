@@ -15,7 +15,7 @@ b=${TORBEREL_DRIVE_TTY:-/tmp/torberel-ttyB}
 python3 "$dir/drive.py" "$seed" "$b" &
 drive=$!
 socat=
-trap 'kill $socat $drive 2>/dev/null; exit 0' INT TERM HUP
+trap 'kill $socat $drive 2>/dev/null; wait; exit 0' INT TERM HUP
 # If socat ends, it is started again, and the drive goes on with the same memory.
 while kill -0 $drive 2>/dev/null; do
     rm -f "$a" "$b"

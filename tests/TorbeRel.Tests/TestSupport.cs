@@ -20,7 +20,7 @@ namespace TorbeRel.Tests
 
         public SerialDrive(string seedFile, string name)
         {
-            string ptys = "/tmp/torberel-" + name + "-";
+            string ptys = "/tmp/torberel-" + name + "-" + Process.GetCurrentProcess().Id + "-";
             ProcessStartInfo psi = new ProcessStartInfo("setsid", Path.Combine(Root, "stubs/serial-drive/start.sh") + " " + Path.Combine(Root, "tests/TorbeRel.Tests", seedFile))
             { UseShellExecute = false, RedirectStandardOutput = true };
             psi.EnvironmentVariables["TORBEREL_TTY"] = ptys + "A";
@@ -34,6 +34,7 @@ namespace TorbeRel.Tests
             if (Communication.serialPort1.IsOpen) Communication.serialPort1.Close();
             // setsid made the start script the leader of its own process group: the group is the stand-in.
             Process.Start("kill", "-TERM -- -" + process.Id).WaitForExit();
+            process.WaitForExit(5000);
         }
     }
 
