@@ -11,9 +11,10 @@ namespace TorbeRel
     partial class FileManagement
     {
         /// <summary>
-        /// Writes one group of settings to myLabelParametersName.INI in the program folder, chosen
-        /// by dataTypeSaving. Returns 0 when every write in that group succeeded and -1 when any
-        /// failed. A value that matches no group writes nothing and returns 0. A null
+        /// Writes one group of settings, chosen by dataTypeSaving, to a file in the program folder:
+        /// the communication settings (COM_SAVE) to Communication_Settings.ini, the others to
+        /// myLabelParametersName.INI. Returns 0 when every write in that group succeeded and -1
+        /// when any failed. A value that matches no group writes nothing and returns 0. A null
         /// dataTypeSaving throws at the first Equals call.
         /// </summary>
         static public int CreateFile_Ini(string dataTypeSaving)
@@ -31,13 +32,13 @@ namespace TorbeRel
             char[] c = new char[5];
             //
             string loadingdir = System.Windows.Forms.Application.StartupPath;
-            string INIcomPath = loadingdir + "\\COM_Settings.ini";
+            string INIcomPath = loadingdir + "\\Communication_Settings.ini";
             ManagementINI INIcom = new ManagementINI(INIcomPath);
 
             string INIPath = loadingdir + "\\myLabelParametersName.INI";
             ManagementINI IniParametersName = new ManagementINI("\\myLabelParametersName.INI");
-            // This assignment, not the constructor argument, sets the file that every WriteFile
-            // below targets.
+            // This assignment, not the constructor argument, sets the file that the selection
+            // groups below write to.
             IniParametersName.Path = INIPath;
 
             System.Windows.Forms.SaveFileDialog dialogSave = new System.Windows.Forms.SaveFileDialog();
@@ -54,72 +55,38 @@ namespace TorbeRel
             if (dataTypeSaving.Equals(GlobalVar.COM_SAVE)) 
             {
                 //--- SAVE COM PARAMETERS ---
-                s2 = GlobalVar.comValue;
-                s = "Serial";
-                s1 = "COM";
-                b = IniParametersName.WriteFile(s, s1, s2);
-                if (!b)
+                // Communication_Settings.ini, read back by the multi-cycle bench by position: the
+                // keys stay in this order, and each key name's length is the prefix that reader cuts
+                // off ("Port=", "Baud=", "TimeoutMsec=", "Retry="). Numbers are stored as text.
+                string[,] comKeys = {
+                    { "Communication", "Protocol", GlobalVar.protocolValue },
+                    { "RS232", "Port", GlobalVar.comValue },
+                    { "RS232", "Baud", Convert.ToString(GlobalVar.baudValue) },
+                    { "RS232", "TimeoutMsec", Convert.ToString(GlobalVar.timeoutValue) },
+                    { "RS232", "Retry", Convert.ToString(GlobalVar.retryValue) },
+                    { "Modbus", "Port", GlobalVar.Modbus_comValue },
+                    { "Modbus", "Baud", Convert.ToString(GlobalVar.Modbus_baudValue) },
+                    { "Modbus", "TimeoutMsec", Convert.ToString(GlobalVar.Modbus_timeoutValue) },
+                    { "Modbus", "Retry", Convert.ToString(GlobalVar.Modbus_retryValue) },
+                    { "Modbus", "StopBits", GlobalVar.Modbus_stopBitsValue },
+                    { "Modbus", "DataBits", GlobalVar.Modbus_dataBitsValue },
+                    { "Modbus", "Parity", GlobalVar.Modbus_parityBitsValue },
+                    { "Modbus", "Address", Convert.ToString(GlobalVar.Modbus_addressValue) },
+                    // The bench takes two CANopen keys: the node id, then the channel handle with
+                    // the bit rate.
+                    { "CANopen", "IdNode", CanOpenVar.m_IdnodeApplication },
+                    { "CANopen", "Interface", "0x" + CanOpenVar.m_PcanHandle.ToString("X2") + "," + CanOpenVar.m_BaudrateInterface },
+                };
+                for (int i = 0; i < comKeys.GetLength(0); i++)
                 {
-                    savingErrors++;
+                    b = INIcom.WriteFile(comKeys[i, 0], comKeys[i, 1], comKeys[i, 2]);
+                    if (!b)
+                    {
+                        savingErrors++;
+                    }
                 }
-                else
-                {
-                    // nothing to do inside this else
-                }                
-                // Numeric settings are stored as text through Convert.ToString. Whatever reads
-                // them back has to parse that text.
-                s2 = Convert.ToString(GlobalVar.baudValue);
-                s = "Serial";
-                // The key text is what lands in the file, so changing it changes the stored key
-                // name.
-                s1 = "Baude Rates";
-                b = IniParametersName.WriteFile(s, s1, s2);
-                if (!b)
-                {
-                    savingErrors++;
-                }
-                else
-                {
-                    // nothing to do inside this else
-                }
-                s2 = Convert.ToString(GlobalVar.retryValue);
-                s = "Serial";
-                s1 = "Retry";
-                b = IniParametersName.WriteFile(s, s1, s2);
-                if (!b)
-                {
-                    savingErrors++;
-                }
-                else
-                {
-                    // nothing to do inside this else
-                }
-                s2 = Convert.ToString(GlobalVar.timeoutValue);
-                s = "Serial";
-                s1 = "Timeout";
-                b = IniParametersName.WriteFile(s, s1, s2);
-                if (!b)
-                {
-                    savingErrors++;
-                }
-                else
-                {
-                    // nothing to do inside this else
-                }
-                s2 = Convert.ToString(GlobalVar.addressValue);
-                s = "Serial";
-                s1 = "Address";
-                b = IniParametersName.WriteFile(s, s1, s2);
-                if (!b)
-                {
-                    savingErrors++;
-                }
-                else
-                {
-                    // nothing to do inside this else
-                }
-                // One dialog for the whole group, for example "Error n. 2" when two of the five
-                // keys failed.
+                // One dialog for the whole group, for example "Error n. 2" when two of the keys
+                // failed.
                 if (savingErrors > 0)
                 {
                     System.Windows.Forms.MessageBox.Show(MessageList.m_wr_solsano_file + " \nError n. " + savingErrors.ToString(), MessageList.m_msgbox_title_err, MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -32,6 +32,8 @@ namespace TorbeRel
         public Form1()
         {
             InitializeComponent();
+            AddMenu("Communication", "Connection...", (s, e) => new CommunicationForm().Show());
+            AddMenu("Communication", "Modbus settings...", (s, e) => new ModbusSettings().Show());
         }
 
         /// <summary>

@@ -114,9 +114,9 @@ namespace TorbeRel
 
                 iReadParWord = (int)Modbus.SplitParamsModbus(auReadParWords, 1)[0];
 
-                // Holds the numeric register code as a string, such as "1", until a successful
-                // save replaces it with a parity name.
-                GlobalVar.Modbus_parityBitsValue = iReadParWord.ToString();
+                // The register holds the configuration code; GlobalVar keeps the parity name of
+                // the link in use.
+                baudRateValue = (Int16)iReadParWord;
             }
             else
             {
@@ -124,8 +124,6 @@ namespace TorbeRel
                 Communication.serialPort1.Close();
                 return;
             }
-            baudRateValue = Convert.ToInt16(GlobalVar.Modbus_parityBitsValue);
-
             // The code selects the configuration entry at the same index: 0 is None with 2 stop
             // bits, 1 is Odd with 1, and 2 is Even with 1. Any other code leaves the selection
             // unchanged.
@@ -389,7 +387,7 @@ namespace TorbeRel
                 Thread.Sleep(100);
             }
             else {
-                nComSetting = Convert.ToInt32(GlobalVar.Modbus_parityBitsValue);
+                nComSetting = confIndex;
                 }
 
             if (!(Modbus_mBusAddressNumericUpDown.Value ==addressIndex))
