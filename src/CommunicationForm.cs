@@ -49,44 +49,37 @@ namespace TorbeRel
         private void InitializeComponent()
         {
             object[] bauds = { "9600", "19200", "38400", "57600", "115200" };
-            this.linkComboBox = List(new object[] { "RS-232", "Modbus", "CANopen" });
-            this.linkComboBox.Name = "linkComboBox";
+            this.linkComboBox = List("linkComboBox", new object[] { "RS-232", "Modbus", "CANopen" });
             this.linkComboBox.SelectedIndexChanged += new EventHandler(this.linkComboBox_SelectedIndexChanged);
 
             this.rs232PortTextBox = new TextBox { Name = "rs232PortTextBox", Text = "COM1", Width = 200 };
-            this.rs232BaudComboBox = List(bauds);
-            this.rs232BaudComboBox.Name = "rs232BaudComboBox";
-            this.rs232TimeoutNumericUpDown = Number(1, 60000, 1000);
-            this.rs232RetryNumericUpDown = Number(0, 10, 3);
+            this.rs232BaudComboBox = List("rs232BaudComboBox", bauds);
+            this.rs232TimeoutNumericUpDown = Number("rs232TimeoutNumericUpDown", 1, 60000, 1000);
+            this.rs232RetryNumericUpDown = Number("rs232RetryNumericUpDown", 0, 10, 3);
             this.rs232GroupBox = Group("RS-232", new string[] { "Port", "Baud rate", "Timeout (ms)", "Retry" },
                 new Control[] { this.rs232PortTextBox, this.rs232BaudComboBox, this.rs232TimeoutNumericUpDown, this.rs232RetryNumericUpDown });
 
             this.Modbus_portTextBox = new TextBox { Name = "Modbus_portTextBox", Text = "COM1", Width = 200 };
-            this.Modbus_cbbBaudRate = List(bauds);
-            this.Modbus_cbbBaudRate.Name = "Modbus_cbbBaudRate";
+            this.Modbus_cbbBaudRate = List("Modbus_cbbBaudRate", bauds);
             this.Modbus_parityBitsFlatComboBox = FlatList("Modbus_parityBitsFlatComboBox", new object[] { "None", "Odd", "Even" });
             this.Modbus_stopBitsFlatComboBox = FlatList("Modbus_stopBitsFlatComboBox", new object[] { "1", "2" });
             this.Modbus_dataBitsFlatComboBox = FlatList("Modbus_dataBitsFlatComboBox", new object[] { "7", "8" });
             this.Modbus_dataBitsFlatComboBox.SelectedIndex = 1;
-            this.Modbus_mBusAddressNumericUpDown = Number(1, 247, 1);
-            this.Modbus_mBusAddressNumericUpDown.Name = "Modbus_mBusAddressNumericUpDown";
-            this.Modbus_timeoutNumericUpDown = Number(1, 60000, 1000);
-            this.Modbus_retryNumericUpDown = Number(0, 10, 3);
+            this.Modbus_mBusAddressNumericUpDown = Number("Modbus_mBusAddressNumericUpDown", 1, 247, 1);
+            this.Modbus_timeoutNumericUpDown = Number("Modbus_timeoutNumericUpDown", 1, 60000, 1000);
+            this.Modbus_retryNumericUpDown = Number("Modbus_retryNumericUpDown", 0, 10, 3);
             this.modbusGroupBox = Group("Modbus", new string[] { "Port", "Baud rate", "Parity", "Stop bits", "Data bits", "Address", "Timeout (ms)", "Retry" },
                 new Control[] { this.Modbus_portTextBox, this.Modbus_cbbBaudRate, this.Modbus_parityBitsFlatComboBox, this.Modbus_stopBitsFlatComboBox,
                     this.Modbus_dataBitsFlatComboBox, this.Modbus_mBusAddressNumericUpDown, this.Modbus_timeoutNumericUpDown, this.Modbus_retryNumericUpDown });
 
             // The PCAN channel handle, in hex as PCAN-Basic numbers them (0x51 is the first USB channel).
-            this.canChannelNumericUpDown = Number(1, 0xFFFF, 0x51);
-            this.canChannelNumericUpDown.Name = "canChannelNumericUpDown";
+            this.canChannelNumericUpDown = Number("canChannelNumericUpDown", 1, 0xFFFF, 0x51);
             this.canChannelNumericUpDown.Hexadecimal = true;
-            this.canBaudComboBox = List(new object[] { TPCANBaudrate.PCAN_BAUD_1M, TPCANBaudrate.PCAN_BAUD_800K, TPCANBaudrate.PCAN_BAUD_500K,
+            this.canBaudComboBox = List("canBaudComboBox", new object[] { TPCANBaudrate.PCAN_BAUD_1M, TPCANBaudrate.PCAN_BAUD_800K, TPCANBaudrate.PCAN_BAUD_500K,
                 TPCANBaudrate.PCAN_BAUD_250K, TPCANBaudrate.PCAN_BAUD_125K, TPCANBaudrate.PCAN_BAUD_100K, TPCANBaudrate.PCAN_BAUD_50K,
                 TPCANBaudrate.PCAN_BAUD_20K, TPCANBaudrate.PCAN_BAUD_10K });
-            this.canBaudComboBox.Name = "canBaudComboBox";
             this.canBaudComboBox.SelectedIndex = 2;
-            this.canIdNodeNumericUpDown = Number(1, 127, 1);
-            this.canIdNodeNumericUpDown.Name = "canIdNodeNumericUpDown";
+            this.canIdNodeNumericUpDown = Number("canIdNodeNumericUpDown", 1, 127, 1);
             this.canGroupBox = Group("CANopen", new string[] { "Channel (hex)", "Bit rate", "Id node" },
                 new Control[] { this.canChannelNumericUpDown, this.canBaudComboBox, this.canIdNodeNumericUpDown });
 
@@ -108,7 +101,7 @@ namespace TorbeRel
             this.Controls.Add(this.canGroupBox);
             this.Controls.Add(top);
             this.Controls.Add(bottom);
-            this.linkComboBox.SelectedIndex = 0;
+            this.linkComboBox_SelectedIndexChanged(null, EventArgs.Empty);
             this.Name = "CommunicationForm";
             this.Text = "TorbeRel - Communication";
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
@@ -117,9 +110,9 @@ namespace TorbeRel
             this.Load += new EventHandler(this.CommunicationForm_Load);
         }
 
-        private static ComboBox List(object[] items)
+        private static ComboBox List(string name, object[] items)
         {
-            ComboBox c = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
+            ComboBox c = new ComboBox { Name = name, DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
             c.Items.AddRange(items);
             c.SelectedIndex = 0;
             return c;
@@ -133,9 +126,9 @@ namespace TorbeRel
             return c;
         }
 
-        private static NumericUpDown Number(int min, int max, int value)
+        private static NumericUpDown Number(string name, int min, int max, int value)
         {
-            return new NumericUpDown { Minimum = min, Maximum = max, Value = value, Width = 200 };
+            return new NumericUpDown { Name = name, Minimum = min, Maximum = max, Value = value, Width = 200 };
         }
 
         /// <summary>
@@ -173,28 +166,41 @@ namespace TorbeRel
             {
                 return;
             }
+            // A section the file lacks leaves its controls as they are.
             ArrayList s = ini.ReadSection("Communication");
-            linkComboBox.SelectedItem = Value(s, 0);
+            if (s.Count > 0)
+            {
+                linkComboBox.SelectedItem = Value(s, 0);
+            }
             s = ini.ReadSection("RS232");
-            rs232PortTextBox.Text = Value(s, 0);
-            rs232BaudComboBox.SelectedItem = Value(s, 1);
-            rs232TimeoutNumericUpDown.Value = Convert.ToDecimal(Value(s, 2));
-            rs232RetryNumericUpDown.Value = Convert.ToDecimal(Value(s, 3));
+            if (s.Count > 3)
+            {
+                rs232PortTextBox.Text = Value(s, 0);
+                rs232BaudComboBox.SelectedItem = Value(s, 1);
+                rs232TimeoutNumericUpDown.Value = Convert.ToDecimal(Value(s, 2));
+                rs232RetryNumericUpDown.Value = Convert.ToDecimal(Value(s, 3));
+            }
             s = ini.ReadSection("Modbus");
-            Modbus_portTextBox.Text = Value(s, 0);
-            Modbus_cbbBaudRate.SelectedItem = Value(s, 1);
-            Modbus_timeoutNumericUpDown.Value = Convert.ToDecimal(Value(s, 2));
-            Modbus_retryNumericUpDown.Value = Convert.ToDecimal(Value(s, 3));
-            Modbus_stopBitsFlatComboBox.SelectedItem = Value(s, 4);
-            Modbus_dataBitsFlatComboBox.SelectedItem = Value(s, 5);
-            Modbus_parityBitsFlatComboBox.SelectedItem = Value(s, 6);
-            Modbus_mBusAddressNumericUpDown.Value = Convert.ToDecimal(Value(s, 7));
+            if (s.Count > 7)
+            {
+                Modbus_portTextBox.Text = Value(s, 0);
+                Modbus_cbbBaudRate.SelectedItem = Value(s, 1);
+                Modbus_timeoutNumericUpDown.Value = Convert.ToDecimal(Value(s, 2));
+                Modbus_retryNumericUpDown.Value = Convert.ToDecimal(Value(s, 3));
+                Modbus_stopBitsFlatComboBox.SelectedItem = Value(s, 4);
+                Modbus_dataBitsFlatComboBox.SelectedItem = Value(s, 5);
+                Modbus_parityBitsFlatComboBox.SelectedItem = Value(s, 6);
+                Modbus_mBusAddressNumericUpDown.Value = Convert.ToDecimal(Value(s, 7));
+            }
             s = ini.ReadSection("CANopen");
-            canIdNodeNumericUpDown.Value = Convert.ToDecimal(Value(s, 0));
-            // "Interface" holds the channel handle and the bit rate: "0x51,PCAN_BAUD_500K".
-            string[] canInterface = Value(s, 1).Split(',');
-            canChannelNumericUpDown.Value = Convert.ToUInt16(canInterface[0], 16);
-            canBaudComboBox.SelectedItem = Enum.Parse(typeof(TPCANBaudrate), canInterface[1]);
+            if (s.Count > 1)
+            {
+                canIdNodeNumericUpDown.Value = Convert.ToDecimal(Value(s, 0));
+                // "Interface" holds the channel handle and the bit rate: "0x51,PCAN_BAUD_500K".
+                string[] canInterface = Value(s, 1).Split(',');
+                canChannelNumericUpDown.Value = Convert.ToUInt16(canInterface[0], 16);
+                canBaudComboBox.SelectedItem = Enum.Parse(typeof(TPCANBaudrate), canInterface[1]);
+            }
         }
 
         private static string Value(ArrayList section, int position)
@@ -230,6 +236,7 @@ namespace TorbeRel
         private void connectButton_Click(object sender, EventArgs e)
         {
             StoreSettings();
+            SetConnected(false, false, false);
             Form1 fOne = (Form1)Application.OpenForms["Form1"];
             if (GlobalVar.protocolValue == "RS-232")
             {
@@ -287,7 +294,6 @@ namespace TorbeRel
                 CanOpenVar.m_CanInterfaceIsConnected = false;
                 if (PCANBasic.Initialize(CanOpenVar.m_PcanHandle, CanOpenVar.m_BaudrateInterface, CanOpenVar.m_HwType, CanOpenVar.m_PcanPort, CanOpenVar.m_PcanInterrupt) != TPCANStatus.PCAN_ERROR_OK)
                 {
-                    SetConnected(false, false, false);
                     MessageList.MsgBoxError(MessageList.CAN_ERR_HW_USBCAN_NOT_CONNECTED);
                     return;
                 }
@@ -296,7 +302,6 @@ namespace TorbeRel
                 // Object 1018h sub 1 from the node tells whether a drive answers at this id.
                 if (CanOpenLib.Read_SDO_1018_1(CanOpenVar.m_IdnodeApplication) != 0)
                 {
-                    SetConnected(false, false, false);
                     MessageList.MsgBoxError(MessageList.CAN_ERR_IDNODE_NOT_CONNECTED);
                     return;
                 }

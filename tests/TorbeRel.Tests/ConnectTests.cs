@@ -65,12 +65,8 @@ namespace TorbeRel.Tests
         /// <summary>Clicks the entry of Form1's Communication menu and returns the window it opened.</summary>
         public Form Open(string entry, string name)
         {
-            Do(() =>
-            {
-                foreach (ToolStripMenuItem m in F1.MainMenuStrip.Items)
-                    foreach (ToolStripItem i in m.DropDownItems)
-                        if (m.Text == "Communication" && i.Text == entry) i.PerformClick();
-            });
+            Do(() => F1.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "Communication")
+                .DropDownItems.Cast<ToolStripItem>().First(i => i.Text == entry).PerformClick());
             // The window this thread made: test classes of other collections may have one of the same name open.
             return Get(() => Application.OpenForms.Cast<Form>().Last(x => x.Name == name && !x.InvokeRequired));
         }
@@ -88,14 +84,18 @@ namespace TorbeRel.Tests
         public void Dispose()
         {
             if (Communication.serialPort1.IsOpen) Communication.serialPort1.Close();
-            Do(() => F1.Close());
+            Do(() =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => !x.InvokeRequired).Reverse().ToList()) f.Close();
+            });
             ui.Join();
         }
     }
 
     /// <summary>
     /// The serial links against the serial stand-in (stubs/serial-drive), on a pty pair of this class. Needs the test
-    /// host under LD_PRELOAD of stubs/serial-drive/ptyshim.so.
+    /// host under LD_PRELOAD of stubs/serial-drive/ptyshim.so. Modbus runs at 8N2 here: Mono's SerialPort opens a
+    /// pseudo-terminal with parity only once (the pty drops PARENB, and a second Open then fails).
     /// </summary>
     [Collection("serial")]
     public class ConnectSerialTests : IDisposable
@@ -109,7 +109,7 @@ namespace TorbeRel.Tests
         {
             string seed = Path.GetTempFileName();
             File.WriteAllText(seed, "version=00002.4.10 AGV Cortex Smartris\nslaves=01\n"
-                + "hr:01:01FF=00F1\nhr:01:0028=0001\nhr:01:0035=0060\nhr:01:002B=0002\n");
+                + "hr:01:01FF=00F1\nhr:01:0028=0001\nhr:01:0035=0060\nhr:01:002B=0000\n");
             ProcessStartInfo psi = new ProcessStartInfo("setsid", Path.Combine(Root, "stubs/serial-drive/start.sh") + " " + seed)
             { UseShellExecute = false, RedirectStandardOutput = true };
             psi.EnvironmentVariables["TORBEREL_TTY"] = "/tmp/torberel-connect-A";
@@ -126,6 +126,15 @@ namespace TorbeRel.Tests
             drive.WaitForExit();
         }
 
+        /// <summary>
+        /// Waits for the pty pair that start.sh makes again after the program closed the port.
+        /// </summary>
+        void PortBack()
+        {
+            Thread.Sleep(300);
+            while (!File.Exists(port)) Thread.Sleep(20);
+        }
+
         Form ConnectModbus(string address)
         {
             Form f = ui.Open("Connection...", "CommunicationForm");
@@ -134,15 +143,18 @@ namespace TorbeRel.Tests
                 ConnectUi.C<ComboBox>(f, "linkComboBox").SelectedItem = "Modbus";
                 ConnectUi.C<TextBox>(f, "Modbus_portTextBox").Text = port;
                 ConnectUi.C<ComboBox>(f, "Modbus_cbbBaudRate").SelectedItem = "9600";
-                ConnectUi.C<ComboBox>(f, "Modbus_parityBitsFlatComboBox").SelectedItem = "Even";
+                ConnectUi.C<ComboBox>(f, "Modbus_parityBitsFlatComboBox").SelectedItem = "None";
+                ConnectUi.C<ComboBox>(f, "Modbus_stopBitsFlatComboBox").SelectedItem = "2";
                 ConnectUi.C<NumericUpDown>(f, "Modbus_mBusAddressNumericUpDown").Value = decimal.Parse(address);
             });
             ui.Click(f, "connectButton");
+            PortBack();
             return f;
         }
 
         int Register(ushort address)
         {
+            PortBack();
             Communication.serialPort1.Open();
             int value = Modbus.SplitParamsModbus(Modbus.ReadSingleHoldingRegister(1, address), 1)[0];
             Communication.serialPort1.Close();
@@ -189,10 +201,10 @@ namespace TorbeRel.Tests
             ConnectModbus("1");
             Form m = ui.Open("Modbus settings...", "ModbusSettings");
 
-            Assert.Equal("Parity Even, 1 Stop Bits", ui.Get(() => ConnectUi.C<ComboBox>(m, "Modbus_confChangeFlatComboBox").Text));
+            Assert.Equal("Parity None, 2 Stop Bits", ui.Get(() => ConnectUi.C<ComboBox>(m, "Modbus_confChangeFlatComboBox").Text));
             Assert.Equal("9600", ui.Get(() => ConnectUi.C<ComboBox>(m, "Modbus_baudRateFlatComboBox").Text));
             Assert.Equal(1m, ui.Get(() => ConnectUi.C<NumericUpDown>(m, "Modbus_mBusAddressNumericUpDown").Value));
-            Assert.Equal("Even", GlobalVar.Modbus_parityBitsValue);
+            Assert.Equal("None", GlobalVar.Modbus_parityBitsValue);
         }
 
         [Fact]
@@ -223,12 +235,13 @@ namespace TorbeRel.Tests
             Form m = ui.Open("Modbus settings...", "ModbusSettings");
             ui.Do(() => ConnectUi.C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "19200");
             ui.Click(m, "SaveNewCfgButton");
+            PortBack();
             ui.Do(() => ConnectUi.C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "38400");
             ui.Click(m, "SaveNewCfgButton");
 
             Assert.Equal(MessageList.MODBUS_SUCCESS_SAVED_EEPROM, ui.LastMessage);
             Assert.Equal(384, Register(0x0035));
-            Assert.Equal("Even", GlobalVar.Modbus_parityBitsValue);
+            Assert.Equal("None", GlobalVar.Modbus_parityBitsValue);
         }
 
         [Fact]
@@ -238,12 +251,13 @@ namespace TorbeRel.Tests
             Form m = ui.Open("Modbus settings...", "ModbusSettings");
             ui.Do(() => ConnectUi.C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "57600");
             ui.Click(m, "SaveNewCfgButton");
+            PortBack();
             ui.Click(m, "OkButton");
 
-            Assert.Null(ui.Get(() => Application.OpenForms["ModbusSettings"]));
+            Assert.True(ui.Get(() => m.IsDisposed));
             Assert.Equal("57600", ui.Get(() => ConnectUi.C<ComboBox>(f, "Modbus_cbbBaudRate").Text));
-            Assert.Equal("Even", ui.Get(() => ConnectUi.C<ComboBox>(f, "Modbus_parityBitsFlatComboBox").Text));
-            Assert.Equal("1", ui.Get(() => ConnectUi.C<ComboBox>(f, "Modbus_stopBitsFlatComboBox").Text));
+            Assert.Equal("None", ui.Get(() => ConnectUi.C<ComboBox>(f, "Modbus_parityBitsFlatComboBox").Text));
+            Assert.Equal("2", ui.Get(() => ConnectUi.C<ComboBox>(f, "Modbus_stopBitsFlatComboBox").Text));
         }
 
         [Fact]
@@ -254,7 +268,7 @@ namespace TorbeRel.Tests
             ui.Do(() => ConnectUi.C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "115200");
             ui.Click(m, "cancelButton");
 
-            Assert.Null(ui.Get(() => Application.OpenForms["ModbusSettings"]));
+            Assert.True(ui.Get(() => m.IsDisposed));
             Assert.Equal(0x60, Register(0x0035));
         }
     }
@@ -318,6 +332,8 @@ namespace TorbeRel.Tests
                         ConnectUi.C<ComboBox>(f, "Modbus_cbbBaudRate").SelectedItem = "38400";
                         ConnectUi.C<ComboBox>(f, "Modbus_parityBitsFlatComboBox").SelectedItem = "Odd";
                         ConnectUi.C<NumericUpDown>(f, "Modbus_mBusAddressNumericUpDown").Value = 17;
+                        ConnectUi.C<NumericUpDown>(f, "Modbus_timeoutNumericUpDown").Value = 700;
+                        ConnectUi.C<NumericUpDown>(f, "Modbus_retryNumericUpDown").Value = 2;
                         ConnectUi.C<NumericUpDown>(f, "canChannelNumericUpDown").Value = 0x52;
                         ConnectUi.C<ComboBox>(f, "canBaudComboBox").SelectedIndex = 3;
                         ConnectUi.C<NumericUpDown>(f, "canIdNodeNumericUpDown").Value = 9;
@@ -341,8 +357,8 @@ namespace TorbeRel.Tests
                 System.Collections.ArrayList modbus = new ManagementINI(path).ReadSection("Modbus");
                 Assert.Equal("/tmp/torberel-ttyS", modbus[0].ToString().Substring(5));
                 Assert.Equal("38400", modbus[1].ToString().Substring(5));
-                Assert.Equal(1000, Convert.ToInt32(modbus[2].ToString().Substring(12)));
-                Assert.Equal(3, Convert.ToInt32(modbus[3].ToString().Substring(6)));
+                Assert.Equal(700, Convert.ToInt32(modbus[2].ToString().Substring(12)));
+                Assert.Equal(2, Convert.ToInt32(modbus[3].ToString().Substring(6)));
             }
             finally
             {
