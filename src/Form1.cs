@@ -34,6 +34,7 @@ namespace TorbeRel
             InitializeComponent();
             AddMenu("Communication", "Connection...", (s, e) => new CommunicationForm().Show());
             AddMenu("Communication", "Modbus settings...", (s, e) => new ModbusSettings().Show());
+            InitializeAutoPhasePage();
         }
 
         /// <summary>
