@@ -246,13 +246,15 @@ namespace TorbeRel
                 {
                     return;
                 }
-                if (ret == "" || ret == "DEVICE_NOT_RESPONDING")
+                if (ret == "DEVICE_NOT_RESPONDING")
                 {
                     MessageList.MsgBoxError(GlobalVar.m_device_not_responding);
                     return;
                 }
                 if (ret == "DEVICE_NOT_SUPPORTED")
                 {
+                    // Connect leaves the port open after this answer.
+                    Communication.serialPort1.Close();
                     MessageList.MsgBoxError(GlobalVar.m_device_not_supported);
                     return;
                 }
