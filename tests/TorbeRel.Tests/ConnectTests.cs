@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -11,119 +8,65 @@ using Xunit;
 namespace TorbeRel.Tests
 {
     /// <summary>
-    /// Form1 running on its own UI thread, as the program starts it. Every message box is answered OK and its text
-    /// kept in Messages.
+    /// The connection window and the Modbus settings dialog, opened from the main window's Communication menu; every
+    /// message box is answered OK and its text kept.
     /// </summary>
-    public class ConnectUi : IDisposable
+    public abstract class ConnectWindowTests : IDisposable
     {
-        public readonly Form1 F1;
-        public readonly List<string> Messages = new List<string>();
-        readonly Thread ui;
+        protected readonly MainWindow main = new MainWindow();
+        readonly DialogCloser dialogs = new DialogCloser();
 
-        public ConnectUi()
+        public virtual void Dispose()
         {
-            Form1 created = null;
-            ManualResetEvent shown = new ManualResetEvent(false);
-            ui = new Thread(() =>
+            Do(() =>
             {
-                HashSet<Form> answered = new HashSet<Form>();
-                System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
-                t.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm" && answered.Add(x)).ToList())
-                    {
-                        lock (Messages) Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                        box.DialogResult = DialogResult.OK;
-                    }
-                };
-                t.Start();
-                created = new Form1();
-                created.Shown += (s, e) => shown.Set();
-                Application.Run(created);
+                foreach (Form f in Application.OpenForms.Cast().Where(x => !x.InvokeRequired && x != main.Form).Reverse().ToList()) f.Close();
             });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            shown.WaitOne(TimeSpan.FromSeconds(20));
-            F1 = created;
+            dialogs.Dispose();
+            main.Dispose();
         }
 
-        public void Do(Action a)
+        protected void Do(Action a)
         {
-            F1.Invoke(a);
+            main.Ui<object>(() => { a(); return null; });
         }
 
-        public T Get<T>(Func<T> f)
+        protected string LastMessage
         {
-            return (T)F1.Invoke(f);
+            get { lock (dialogs.Texts) return dialogs.Texts.LastOrDefault(); }
         }
 
-        public string LastMessage
+        /// <summary>Clicks the entry of the Communication menu and returns the window it opened.</summary>
+        protected Form Open(string entry, string name)
         {
-            get { lock (Messages) return Messages.LastOrDefault(); }
-        }
-
-        /// <summary>Clicks the entry of Form1's Communication menu and returns the window it opened.</summary>
-        public Form Open(string entry, string name)
-        {
-            Do(() => F1.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "Communication")
+            Do(() => main.Form.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "Communication")
                 .DropDownItems.Cast<ToolStripItem>().First(i => i.Text == entry).PerformClick());
-            // The window this thread made: test classes of other collections may have one of the same name open.
-            return Get(() => Application.OpenForms.Cast<Form>().Last(x => x.Name == name && !x.InvokeRequired));
+            return main.Ui(() => Application.OpenForms.Cast().Last(x => x.Name == name));
         }
 
-        public static T C<T>(Form f, string name) where T : Control
+        protected static T C<T>(Form f, string name) where T : Control
         {
             return (T)f.Controls.Find(name, true)[0];
         }
 
-        public void Click(Form f, string button)
+        protected void Click(Form f, string button)
         {
             Do(() => C<Button>(f, button).PerformClick());
-        }
-
-        public void Dispose()
-        {
-            if (Communication.serialPort1.IsOpen) Communication.serialPort1.Close();
-            Do(() =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => !x.InvokeRequired).Reverse().ToList()) f.Close();
-            });
-            ui.Join();
         }
     }
 
     /// <summary>
-    /// The serial links against the serial stand-in (stubs/serial-drive), on a pty pair of this class. Needs the test
-    /// host under LD_PRELOAD of stubs/serial-drive/ptyshim.so. Modbus runs at 8N2 here: Mono's SerialPort opens a
+    /// The serial links against the serial stand-in. Modbus runs at 8N2 here: Mono's SerialPort opens a
     /// pseudo-terminal with parity only once (the pty drops PARENB, and a second Open then fails).
     /// </summary>
-    [Collection("serial")]
-    public class ConnectSerialTests : IDisposable
+    public class ConnectSerialTests : ConnectWindowTests
     {
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
-        readonly Process drive;
-        readonly string port;
-        readonly ConnectUi ui = new ConnectUi();
+        readonly SerialDrive drive = new SerialDrive("connect-seed.txt", "cn");
 
-        public ConnectSerialTests()
+        public override void Dispose()
         {
-            string seed = Path.GetTempFileName();
-            File.WriteAllText(seed, "version=00002.4.10 AGV Cortex Smartris\nslaves=01\n"
-                + "hr:01:01FF=00F1\nhr:01:0028=0001\nhr:01:0035=0060\nhr:01:002B=0000\n");
-            ProcessStartInfo psi = new ProcessStartInfo("setsid", Path.Combine(Root, "stubs/serial-drive/start.sh") + " " + seed)
-            { UseShellExecute = false, RedirectStandardOutput = true };
-            psi.EnvironmentVariables["TORBEREL_TTY"] = "/tmp/torberel-connect-A";
-            psi.EnvironmentVariables["TORBEREL_DRIVE_TTY"] = "/tmp/torberel-connect-B";
-            drive = Process.Start(psi);
-            port = drive.StandardOutput.ReadLine();
-        }
-
-        public void Dispose()
-        {
-            ui.Dispose();
-            // setsid made start.sh the leader of its own group: its TERM trap ends the drive and socat.
-            Process.Start("kill", "-TERM " + drive.Id).WaitForExit();
-            drive.WaitForExit();
+            base.Dispose();
+            drive.Dispose();
         }
 
         /// <summary>
@@ -132,22 +75,22 @@ namespace TorbeRel.Tests
         void PortBack()
         {
             Thread.Sleep(300);
-            while (!File.Exists(port)) Thread.Sleep(20);
+            while (!File.Exists(drive.Port)) Thread.Sleep(20);
         }
 
-        Form ConnectModbus(string address)
+        Form ConnectModbus(int address)
         {
-            Form f = ui.Open("Connection...", "CommunicationForm");
-            ui.Do(() =>
+            Form f = Open("Connection...", "CommunicationForm");
+            Do(() =>
             {
-                ConnectUi.C<ComboBox>(f, "linkComboBox").SelectedItem = "Modbus";
-                ConnectUi.C<TextBox>(f, "Modbus_portTextBox").Text = port;
-                ConnectUi.C<ComboBox>(f, "Modbus_cbbBaudRate").SelectedItem = "9600";
-                ConnectUi.C<ComboBox>(f, "Modbus_parityBitsFlatComboBox").SelectedItem = "None";
-                ConnectUi.C<ComboBox>(f, "Modbus_stopBitsFlatComboBox").SelectedItem = "2";
-                ConnectUi.C<NumericUpDown>(f, "Modbus_mBusAddressNumericUpDown").Value = decimal.Parse(address);
+                C<ComboBox>(f, "linkComboBox").SelectedItem = "Modbus";
+                C<TextBox>(f, "Modbus_portTextBox").Text = drive.Port;
+                C<ComboBox>(f, "Modbus_cbbBaudRate").SelectedItem = "9600";
+                C<ComboBox>(f, "Modbus_parityBitsFlatComboBox").SelectedItem = "None";
+                C<ComboBox>(f, "Modbus_stopBitsFlatComboBox").SelectedItem = "2";
+                C<NumericUpDown>(f, "Modbus_mBusAddressNumericUpDown").Value = address;
             });
-            ui.Click(f, "connectButton");
+            Click(f, "connectButton");
             PortBack();
             return f;
         }
@@ -164,62 +107,63 @@ namespace TorbeRel.Tests
         [Fact]
         public void Rs232ConnectsAfterAPortThatDoesNotExist()
         {
-            Form f = ui.Open("Connection...", "CommunicationForm");
-            ui.Do(() =>
+            Form f = Open("Connection...", "CommunicationForm");
+            Do(() =>
             {
-                ConnectUi.C<ComboBox>(f, "linkComboBox").SelectedItem = "RS-232";
-                ConnectUi.C<TextBox>(f, "rs232PortTextBox").Text = "/tmp/torberel-connect-none";
+                C<ComboBox>(f, "linkComboBox").SelectedItem = "RS-232";
+                C<TextBox>(f, "rs232PortTextBox").Text = "/tmp/torberel-cn-none";
+                C<ComboBox>(f, "rs232BaudComboBox").SelectedItem = "9600";
             });
-            ui.Click(f, "connectButton");
-            Assert.Equal(GlobalVar.m_drive_COM_not_valid, ui.LastMessage);
+            Click(f, "connectButton");
+            Assert.Equal(GlobalVar.m_drive_COM_not_valid, LastMessage);
             Assert.False(GlobalVar.DriveIsConnectedRS232Protocol);
 
-            ui.Do(() => ConnectUi.C<TextBox>(f, "rs232PortTextBox").Text = port);
-            ui.Click(f, "connectButton");
-            Assert.Equal(MessageList.RS232_SUCCESS_DRIVE_CONNECTED, ui.LastMessage);
+            Do(() => C<TextBox>(f, "rs232PortTextBox").Text = drive.Port);
+            Click(f, "connectButton");
+            Assert.Equal(MessageList.RS232_SUCCESS_DRIVE_CONNECTED, LastMessage);
             Assert.True(GlobalVar.DriveIsConnectedRS232Protocol);
-            Assert.Equal("9600", ui.Get(() => ui.F1.label_MenuHome_baudrateConnectApp.Text));
+            Assert.Equal("9600", main.Ui(() => main.Form.label_MenuHome_baudrateConnectApp.Text));
         }
 
         [Fact]
         public void ModbusConnectsAfterAnAddressNoDriveAnswers()
         {
-            ConnectModbus("3");
-            Assert.Equal(MessageList.MODBUS_ERR_DEVICE_NOT_CONNECTED, ui.LastMessage);
+            ConnectModbus(3);
+            Assert.Equal(MessageList.MODBUS_ERR_DEVICE_NOT_CONNECTED, LastMessage);
             Assert.False(GlobalVar.DriveIsConnectedModbusProtocol);
 
-            ConnectModbus("1");
-            Assert.Equal(MessageList.MODBUS_SUCCESS_DRIVE_CONNECTED, ui.LastMessage);
+            ConnectModbus(1);
+            Assert.Equal(MessageList.MODBUS_SUCCESS_DRIVE_CONNECTED, LastMessage);
             Assert.True(GlobalVar.DriveIsConnectedModbusProtocol);
-            Assert.Equal("1", ui.Get(() => ui.F1.label_MenuHome_IdNodeConnectApp.Text));
+            Assert.Equal("1", main.Ui(() => main.Form.label_MenuHome_IdNodeConnectApp.Text));
             Assert.False(Communication.serialPort1.IsOpen);
         }
 
         [Fact]
         public void ModbusSettingsShowsTheDriveSettings()
         {
-            ConnectModbus("1");
-            Form m = ui.Open("Modbus settings...", "ModbusSettings");
+            ConnectModbus(1);
+            Form m = Open("Modbus settings...", "ModbusSettings");
 
-            Assert.Equal("Parity None, 2 Stop Bits", ui.Get(() => ConnectUi.C<ComboBox>(m, "Modbus_confChangeFlatComboBox").Text));
-            Assert.Equal("9600", ui.Get(() => ConnectUi.C<ComboBox>(m, "Modbus_baudRateFlatComboBox").Text));
-            Assert.Equal(1m, ui.Get(() => ConnectUi.C<NumericUpDown>(m, "Modbus_mBusAddressNumericUpDown").Value));
+            Assert.Equal("Parity None, 2 Stop Bits", main.Ui(() => C<ComboBox>(m, "Modbus_confChangeFlatComboBox").Text));
+            Assert.Equal("9600", main.Ui(() => C<ComboBox>(m, "Modbus_baudRateFlatComboBox").Text));
+            Assert.Equal(1m, main.Ui(() => C<NumericUpDown>(m, "Modbus_mBusAddressNumericUpDown").Value));
             Assert.Equal("None", GlobalVar.Modbus_parityBitsValue);
         }
 
         [Fact]
         public void ModbusSettingsWritesAndSavesNewSettingsInTheDrive()
         {
-            ConnectModbus("1");
-            Form m = ui.Open("Modbus settings...", "ModbusSettings");
-            ui.Do(() =>
+            ConnectModbus(1);
+            Form m = Open("Modbus settings...", "ModbusSettings");
+            Do(() =>
             {
-                ConnectUi.C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "19200";
-                ConnectUi.C<ComboBox>(m, "Modbus_confChangeFlatComboBox").SelectedIndex = 1;
+                C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "19200";
+                C<ComboBox>(m, "Modbus_confChangeFlatComboBox").SelectedIndex = 1;
             });
-            ui.Click(m, "SaveNewCfgButton");
+            Click(m, "SaveNewCfgButton");
 
-            Assert.Equal(MessageList.MODBUS_SUCCESS_SAVED_EEPROM, ui.LastMessage);
+            Assert.Equal(MessageList.MODBUS_SUCCESS_SAVED_EEPROM, LastMessage);
             Assert.Equal(192, Register(0x0035));
             Assert.Equal(1, Register(0x002B));
             Assert.Equal(1, Register(0x0000));
@@ -231,15 +175,15 @@ namespace TorbeRel.Tests
         [Fact]
         public void ModbusSettingsSavesTwiceWithTheParityKept()
         {
-            ConnectModbus("1");
-            Form m = ui.Open("Modbus settings...", "ModbusSettings");
-            ui.Do(() => ConnectUi.C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "19200");
-            ui.Click(m, "SaveNewCfgButton");
+            ConnectModbus(1);
+            Form m = Open("Modbus settings...", "ModbusSettings");
+            Do(() => C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "19200");
+            Click(m, "SaveNewCfgButton");
             PortBack();
-            ui.Do(() => ConnectUi.C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "38400");
-            ui.Click(m, "SaveNewCfgButton");
+            Do(() => C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "38400");
+            Click(m, "SaveNewCfgButton");
 
-            Assert.Equal(MessageList.MODBUS_SUCCESS_SAVED_EEPROM, ui.LastMessage);
+            Assert.Equal(MessageList.MODBUS_SUCCESS_SAVED_EEPROM, LastMessage);
             Assert.Equal(384, Register(0x0035));
             Assert.Equal("None", GlobalVar.Modbus_parityBitsValue);
         }
@@ -247,112 +191,70 @@ namespace TorbeRel.Tests
         [Fact]
         public void ModbusSettingsPushesTheDriveSettingsIntoTheConnectionWindow()
         {
-            Form f = ConnectModbus("1");
-            Form m = ui.Open("Modbus settings...", "ModbusSettings");
-            ui.Do(() => ConnectUi.C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "57600");
-            ui.Click(m, "SaveNewCfgButton");
+            Form f = ConnectModbus(1);
+            Form m = Open("Modbus settings...", "ModbusSettings");
+            Do(() => C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "57600");
+            Click(m, "SaveNewCfgButton");
             PortBack();
-            ui.Click(m, "OkButton");
+            Click(m, "OkButton");
 
-            Assert.True(ui.Get(() => m.IsDisposed));
-            Assert.Equal("57600", ui.Get(() => ConnectUi.C<ComboBox>(f, "Modbus_cbbBaudRate").Text));
-            Assert.Equal("None", ui.Get(() => ConnectUi.C<ComboBox>(f, "Modbus_parityBitsFlatComboBox").Text));
-            Assert.Equal("2", ui.Get(() => ConnectUi.C<ComboBox>(f, "Modbus_stopBitsFlatComboBox").Text));
+            Assert.True(main.Ui(() => m.IsDisposed));
+            Assert.Equal("57600", main.Ui(() => C<ComboBox>(f, "Modbus_cbbBaudRate").Text));
+            Assert.Equal("None", main.Ui(() => C<ComboBox>(f, "Modbus_parityBitsFlatComboBox").Text));
+            Assert.Equal("2", main.Ui(() => C<ComboBox>(f, "Modbus_stopBitsFlatComboBox").Text));
         }
 
         [Fact]
         public void ModbusSettingsCancelClosesWithoutWriting()
         {
-            ConnectModbus("1");
-            Form m = ui.Open("Modbus settings...", "ModbusSettings");
-            ui.Do(() => ConnectUi.C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "115200");
-            ui.Click(m, "cancelButton");
+            ConnectModbus(1);
+            Form m = Open("Modbus settings...", "ModbusSettings");
+            Do(() => C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "115200");
+            Click(m, "cancelButton");
 
-            Assert.True(ui.Get(() => m.IsDisposed));
+            Assert.True(main.Ui(() => m.IsDisposed));
             Assert.Equal(0x60, Register(0x0035));
         }
     }
 
-    /// <summary>
-    /// The CANopen link against the PCAN stand-in, whose drive answers at node 5 here.
-    /// </summary>
-    [Collection("PCAN stand-in")]
-    public class ConnectCanTests
-    {
-        [Fact]
-        public void CanOpenConnectsAfterANodeIdNoDriveAnswers()
-        {
-            string seed = Path.GetTempFileName();
-            File.WriteAllText(seed, "1000:00=4:00020192\n1018:01=4:0000ABCD\n");
-            Environment.SetEnvironmentVariable("PCAN_STANDIN_NODE", "5");
-            Environment.SetEnvironmentVariable("PCAN_STANDIN_SEED", seed);
-            using (ConnectUi ui = new ConnectUi())
-            {
-                Form f = ui.Open("Connection...", "CommunicationForm");
-                ui.Do(() =>
-                {
-                    ConnectUi.C<ComboBox>(f, "linkComboBox").SelectedItem = "CANopen";
-                    ConnectUi.C<NumericUpDown>(f, "canChannelNumericUpDown").Value = 0x52;
-                    ConnectUi.C<ComboBox>(f, "canBaudComboBox").SelectedIndex = 3;
-                    ConnectUi.C<NumericUpDown>(f, "canIdNodeNumericUpDown").Value = 4;
-                });
-                ui.Click(f, "connectButton");
-                Assert.Equal(MessageList.CAN_ERR_IDNODE_NOT_CONNECTED, ui.LastMessage);
-                Assert.False(GlobalVar.DriveIsConnectCanProt);
-
-                ui.Do(() => ConnectUi.C<NumericUpDown>(f, "canIdNodeNumericUpDown").Value = 5);
-                ui.Click(f, "connectButton");
-                Assert.Equal(MessageList.CAN_SUCCESS_IDNODE_CONNECTED + "5", ui.LastMessage);
-                Assert.True(GlobalVar.DriveIsConnectCanProt);
-                Assert.Equal((ushort)0x52, CanOpenVar.m_PcanHandle);
-                Assert.Equal(0x00020192u, CanOpenVar.can_DeviceType);
-                Assert.Equal("5", ui.Get(() => ui.F1.label_MenuHome_IdNodeConnectApp.Text));
-                Assert.Equal("250 Kbit", ui.Get(() => ui.F1.label_MenuHome_baudrateConnectApp.Text));
-            }
-        }
-    }
-
-    [Collection("serial")]
-    public class ConnectSaveTests
+    public class ConnectSaveTests : ConnectWindowTests
     {
         [Fact]
         public void SavedSettingsAreShownAgainAndReadByTheBenchPositions()
         {
             string path = Path.Combine(Application.StartupPath, "Communication_Settings.ini");
-            byte[] shipped = File.Exists(path) ? File.ReadAllBytes(path) : null;
+            byte[] shipped = File.ReadAllBytes(path);
             try
             {
-                using (ConnectUi ui = new ConnectUi())
+                Form f = Open("Connection...", "CommunicationForm");
+                Do(() =>
                 {
-                    Form f = ui.Open("Connection...", "CommunicationForm");
-                    ui.Do(() =>
-                    {
-                        ConnectUi.C<ComboBox>(f, "linkComboBox").SelectedItem = "Modbus";
-                        ConnectUi.C<TextBox>(f, "Modbus_portTextBox").Text = "/tmp/torberel-ttyS";
-                        ConnectUi.C<ComboBox>(f, "Modbus_cbbBaudRate").SelectedItem = "38400";
-                        ConnectUi.C<ComboBox>(f, "Modbus_parityBitsFlatComboBox").SelectedItem = "Odd";
-                        ConnectUi.C<NumericUpDown>(f, "Modbus_mBusAddressNumericUpDown").Value = 17;
-                        ConnectUi.C<NumericUpDown>(f, "Modbus_timeoutNumericUpDown").Value = 700;
-                        ConnectUi.C<NumericUpDown>(f, "Modbus_retryNumericUpDown").Value = 2;
-                        ConnectUi.C<NumericUpDown>(f, "canChannelNumericUpDown").Value = 0x52;
-                        ConnectUi.C<ComboBox>(f, "canBaudComboBox").SelectedIndex = 3;
-                        ConnectUi.C<NumericUpDown>(f, "canIdNodeNumericUpDown").Value = 9;
-                    });
-                    ui.Click(f, "saveButton");
-                    Assert.Equal(MessageList.MODBUS_SUCCESS_SAVED_EEPROM, ui.LastMessage);
-                    ui.Click(f, "closeButton");
+                    C<ComboBox>(f, "linkComboBox").SelectedItem = "Modbus";
+                    C<TextBox>(f, "Modbus_portTextBox").Text = "/tmp/torberel-ttyS";
+                    C<ComboBox>(f, "Modbus_cbbBaudRate").SelectedItem = "38400";
+                    C<ComboBox>(f, "Modbus_parityBitsFlatComboBox").SelectedItem = "Odd";
+                    C<NumericUpDown>(f, "Modbus_mBusAddressNumericUpDown").Value = 17;
+                    C<NumericUpDown>(f, "Modbus_timeoutNumericUpDown").Value = 700;
+                    C<NumericUpDown>(f, "Modbus_retryNumericUpDown").Value = 2;
+                    C<NumericUpDown>(f, "canChannelNumericUpDown").Value = 0x52;
+                    C<ComboBox>(f, "canBaudComboBox").SelectedIndex = 3;
+                    C<NumericUpDown>(f, "canIdNodeNumericUpDown").Value = 9;
+                });
+                Click(f, "saveButton");
+                Assert.Equal(MessageList.MODBUS_SUCCESS_SAVED_EEPROM, LastMessage);
+                Click(f, "closeButton");
 
-                    // The window opened again (as after a restart) shows what the file holds.
-                    f = ui.Open("Connection...", "CommunicationForm");
-                    Assert.Equal("Modbus", ui.Get(() => ConnectUi.C<ComboBox>(f, "linkComboBox").Text));
-                    Assert.Equal("/tmp/torberel-ttyS", ui.Get(() => ConnectUi.C<TextBox>(f, "Modbus_portTextBox").Text));
-                    Assert.Equal("38400", ui.Get(() => ConnectUi.C<ComboBox>(f, "Modbus_cbbBaudRate").Text));
-                    Assert.Equal("Odd", ui.Get(() => ConnectUi.C<ComboBox>(f, "Modbus_parityBitsFlatComboBox").Text));
-                    Assert.Equal(17m, ui.Get(() => ConnectUi.C<NumericUpDown>(f, "Modbus_mBusAddressNumericUpDown").Value));
-                    Assert.Equal(82m, ui.Get(() => ConnectUi.C<NumericUpDown>(f, "canChannelNumericUpDown").Value));
-                    Assert.Equal(3, ui.Get(() => ConnectUi.C<ComboBox>(f, "canBaudComboBox").SelectedIndex));
-                    Assert.Equal(9m, ui.Get(() => ConnectUi.C<NumericUpDown>(f, "canIdNodeNumericUpDown").Value));
-                }
+                // The window opened again (as after a restart) shows what the file holds.
+                f = Open("Connection...", "CommunicationForm");
+                Assert.Equal("Modbus", main.Ui(() => C<ComboBox>(f, "linkComboBox").Text));
+                Assert.Equal("/tmp/torberel-ttyS", main.Ui(() => C<TextBox>(f, "Modbus_portTextBox").Text));
+                Assert.Equal("38400", main.Ui(() => C<ComboBox>(f, "Modbus_cbbBaudRate").Text));
+                Assert.Equal("Odd", main.Ui(() => C<ComboBox>(f, "Modbus_parityBitsFlatComboBox").Text));
+                Assert.Equal(17m, main.Ui(() => C<NumericUpDown>(f, "Modbus_mBusAddressNumericUpDown").Value));
+                Assert.Equal(82m, main.Ui(() => C<NumericUpDown>(f, "canChannelNumericUpDown").Value));
+                Assert.Equal(3, main.Ui(() => C<ComboBox>(f, "canBaudComboBox").SelectedIndex));
+                Assert.Equal(9m, main.Ui(() => C<NumericUpDown>(f, "canIdNodeNumericUpDown").Value));
+
                 // The multi-cycle bench cuts fixed prefixes off the keys it reads by position.
                 System.Collections.ArrayList modbus = new ManagementINI(path).ReadSection("Modbus");
                 Assert.Equal("/tmp/torberel-ttyS", modbus[0].ToString().Substring(5));
@@ -362,8 +264,41 @@ namespace TorbeRel.Tests
             }
             finally
             {
-                if (shipped != null) File.WriteAllBytes(path, shipped); else File.Delete(path);
+                File.WriteAllBytes(path, shipped);
             }
+        }
+    }
+
+    /// <summary>
+    /// The CANopen link against the PCAN stand-in's drive at node 1 (CanSeed.txt).
+    /// </summary>
+    public class ConnectCanTests : ConnectWindowTests
+    {
+        [Fact]
+        public void CanOpenConnectsAfterANodeIdNoDriveAnswers()
+        {
+            Environment.SetEnvironmentVariable("PCAN_STANDIN_NODE", "1");
+            Environment.SetEnvironmentVariable("PCAN_STANDIN_SEED", Path.Combine(SerialDrive.Root, "tests/TorbeRel.Tests/CanSeed.txt"));
+            Form f = Open("Connection...", "CommunicationForm");
+            Do(() =>
+            {
+                C<ComboBox>(f, "linkComboBox").SelectedItem = "CANopen";
+                C<NumericUpDown>(f, "canChannelNumericUpDown").Value = 0x52;
+                C<ComboBox>(f, "canBaudComboBox").SelectedIndex = 3;
+                C<NumericUpDown>(f, "canIdNodeNumericUpDown").Value = 4;
+            });
+            Click(f, "connectButton");
+            Assert.Equal(MessageList.CAN_ERR_IDNODE_NOT_CONNECTED, LastMessage);
+            Assert.False(GlobalVar.DriveIsConnectCanProt);
+
+            Do(() => C<NumericUpDown>(f, "canIdNodeNumericUpDown").Value = 1);
+            Click(f, "connectButton");
+            Assert.Equal(MessageList.CAN_SUCCESS_IDNODE_CONNECTED + "1", LastMessage);
+            Assert.True(GlobalVar.DriveIsConnectCanProt);
+            Assert.Equal((ushort)0x52, CanOpenVar.m_PcanHandle);
+            Assert.Equal(0x00020192u, CanOpenVar.can_DeviceType);
+            Assert.Equal("1", main.Ui(() => main.Form.label_MenuHome_IdNodeConnectApp.Text));
+            Assert.Equal("250 Kbit", main.Ui(() => main.Form.label_MenuHome_baudrateConnectApp.Text));
         }
     }
 }
