@@ -18,10 +18,10 @@ namespace TorbeRel.Tests
 
         public virtual void Dispose()
         {
-            Do(() =>
+            main.Form.Invoke(new MethodInvoker(() =>
             {
                 foreach (Form f in Application.OpenForms.Cast().Where(x => !x.InvokeRequired && x != main.Form).Reverse().ToList()) f.Close();
-            });
+            }));
             dialogs.Dispose();
             main.Dispose();
         }
@@ -65,8 +65,14 @@ namespace TorbeRel.Tests
 
         public override void Dispose()
         {
-            base.Dispose();
-            drive.Dispose();
+            try
+            {
+                base.Dispose();
+            }
+            finally
+            {
+                drive.Dispose();
+            }
         }
 
         /// <summary>
