@@ -172,6 +172,7 @@ namespace TorbeRel
             // 
             // btnOKList
             // 
+            this.btnOKList.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnOKList.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(164)))), ((int)(((byte)(210)))));
             this.btnOKList.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.btnOKList.FlatAppearance.BorderSize = 0;
@@ -323,6 +324,8 @@ namespace TorbeRel
             this.multiStop.Size = new System.Drawing.Size(71, 22);
             this.multiStop.TabIndex = 65;
             this.multiStop.Text = "0";
+            this.multiStop.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.multiStop_KeyPress);
+            this.multiStop.Leave += new System.EventHandler(this.multiStop_Leave);
             // 
             // LimCurr1Lbl
             // 
@@ -442,6 +445,8 @@ namespace TorbeRel
             this.fileNameTB.Size = new System.Drawing.Size(71, 22);
             this.fileNameTB.TabIndex = 66;
             this.fileNameTB.Text = "0";
+            this.fileNameTB.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.multiRepeat_KeyPress);
+            this.fileNameTB.Leave += new System.EventHandler(this.multiRepeat_Leave);
             // 
             // StopLbl
             // 
@@ -551,7 +556,7 @@ namespace TorbeRel
             this.MinimumSize = new System.Drawing.Size(650, 726);
             this.Name = "ListMulticycleModbus";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "TorbeRel - Info - Datasheet";
+            this.Text = "TorbeRel - Diagnostic - Multi-cycle table";
             this.Load += new System.EventHandler(this.MultiCyclePar_Load);
             this.splitContainer_BASE.Panel1.ResumeLayout(false);
             this.splitContainer_BASE.Panel2.ResumeLayout(false);
