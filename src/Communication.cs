@@ -31,8 +31,12 @@ namespace TorbeRel
         {
             string blocco = "";
             string temp = "";
-            // Convert.ToInt32 throws on empty or non-numeric text and on values outside the int
-            // range. Empty text is replaced by "0" only for the fields checked below.
+            // Convert.ToInt32 throws on non-numeric text and on values outside the int range.
+            // Empty text, which neither the read nor the .solsano file fills here, is sent as 0.
+            if (SolsanoVar.strTollPos == "")
+            {
+                SolsanoVar.strTollPos = "0";
+            }
             long tollpos = Convert.ToInt32(SolsanoVar.strTollPos);
             // A negative value is sent in two's complement. For example, -1 becomes FFFFFFFF.
             blocco = Utils.AllineaStringaDWORD(Utils.DWordToHexString((uint)tollpos));

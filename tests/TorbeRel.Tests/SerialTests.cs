@@ -1,0 +1,249 @@
+using System;
+using System.Collections;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TorbeRel.Tests
+{
+    [Collection("serial")]
+    public class SerialTests : IDisposable
+    {
+        readonly SerialDrive drive = new SerialDrive(Path.Combine(SerialDrive.Root, "tests/TorbeRel.Tests/serial-seed.txt"), "serial");
+        readonly string dir = Path.Combine(Path.GetTempPath(), "torberel-serial-" + Guid.NewGuid().ToString("N"));
+
+        public SerialTests()
+        {
+            Directory.CreateDirectory(dir);
+        }
+
+        public void Dispose()
+        {
+            drive.Dispose();
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>
+        /// Runs job on a UI thread; a timer answers its file dialogs with path and closes its
+        /// message boxes, whose texts it collects.
+        /// </summary>
+        static T WithDialogs<T>(string path, Func<T> job, out string messages)
+        {
+            T result = default(T);
+            string seen = "";
+            Exception error = null;
+            Thread ui = new Thread(() =>
+            {
+                System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 200 };
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                    {
+                        Control[] all = Controls(f).ToArray();
+                        ComboBox name = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                        Button ok = all.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open");
+                        if (name != null && ok != null)
+                        {
+                            name.Text = path;
+                            ok.PerformClick();
+                        }
+                        else if (f.GetType().Name.Contains("MessageBox"))
+                        {
+                            seen += string.Join(" ", all.Select(c => c.Text)) + f.Text + "\n";
+                            f.Close();
+                        }
+                    }
+                };
+                t.Start();
+                try { result = job(); } catch (Exception ex) { error = ex; }
+                t.Stop();
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            ui.Join();
+            messages = seen;
+            if (error != null) throw error;
+            return result;
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Controls(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (Control d in Controls(child)) yield return d;
+            }
+        }
+
+        [Fact]
+        public void ConnectIdentifiesTheDrive()
+        {
+            FileManagement.LoadAlarmAndDrivesList();
+            GlobalVar.fwVersion = "";
+
+            Assert.Equal("2.4.10 AGV Cortex Smartris", Communication.Connect());
+            Assert.Equal(ProductType.SMARTRIS_CORTEX, ProductType.product_type);
+            Assert.Equal(241, GlobalVar.m_fwVersNum);
+            Assert.True(Communication.DriveRecognized());
+            Assert.Equal("AGV Cortex Smartris", GlobalVar.driveName);
+        }
+
+        [Fact]
+        public void Rs232ReadAllFillsTheStore()
+        {
+            SolsanoVar.ReadParam_Rs232_Implement();
+
+            Assert.Equal("7", SolsanoVar.Par1_64Temp[0]);
+            Assert.Equal("2.4.10 AGV Cortex Smartris", GlobalVar.fwVersion);
+        }
+
+        [Fact]
+        public void ModbusReadAllFillsTheStore()
+        {
+            SolsanoVar.ReadParam_Modbus_Implement();
+
+            Assert.Equal(2, SerialLib.ser_Par80_TypeProtocol);
+        }
+
+        [Fact]
+        public void SolsanoFileSavesAndLoads()
+        {
+            Communication.Connect();
+            SolsanoVar.ReadParam_Rs232_Implement();
+            string file = Path.Combine(dir, "set.solsano");
+            string boxes;
+
+            Assert.Equal(0, WithDialogs(file, FileManagement.CreateFileSOLSANO, out boxes));
+            string[] lines = File.ReadAllLines(file, System.Text.Encoding.GetEncoding(28591));
+            Assert.StartsWith("EiFsc=", lines[32]);
+            Assert.StartsWith("EiI2tM=", lines[35]);
+
+            string kp = SolsanoVar.strPid_PCurTemp;
+            string inMax = SolsanoVar.strMotInMax;
+            SolsanoVar.strPid_PCurTemp = "999";
+            SolsanoVar.strMotInMax = "";
+            Assert.True(WithDialogs(file, () => FileManagement.LoadSOLSANOParameterFromFile(new ManagementINI(file)), out boxes), boxes);
+            Assert.Equal(kp, SolsanoVar.strPid_PCurTemp);
+            Assert.Equal(inMax, SolsanoVar.strMotInMax);
+        }
+
+        [Fact]
+        public void ParFileSavesAndLoads()
+        {
+            SolsanoVar.ReadParam_Rs232_Implement();
+            string file = Path.Combine(dir, "set.par");
+            string boxes;
+            string parGen1 = ParGen.ParGen1;
+
+            Assert.Equal(0, WithDialogs(file, FileManagement.CreateFilePARGEN, out boxes));
+            ParGen.ParGen1 = "0";
+            WithDialogs(file, () => { FileManagement.LoadPARGENParameterFromFile(new ManagementINI(file)); return 0; }, out boxes);
+
+            Assert.Equal("", boxes);
+            Assert.Equal(parGen1, ParGen.ParGen1);
+        }
+
+        [Fact]
+        public void WriteAllSendsTheLoadedSetAndStoresIt()
+        {
+            Communication.Connect();
+            SolsanoVar.ReadParam_Rs232_Implement();
+            string file = Path.Combine(dir, "set.solsano");
+            string boxes;
+            WithDialogs(file, FileManagement.CreateFileSOLSANO, out boxes);
+            Assert.True(WithDialogs(file, () => FileManagement.LoadSOLSANOParameterFromFile(new ManagementINI(file)), out boxes), boxes);
+            string par = Path.Combine(dir, "set.par");
+            WithDialogs(par, FileManagement.CreateFilePARGEN, out boxes);
+            WithDialogs(par, () => { FileManagement.LoadPARGENParameterFromFile(new ManagementINI(par)); return 0; }, out boxes);
+            SolsanoVar.Par1_64[0] = "123";
+
+            Assert.True(Communication.WriteDataRamAll());
+            Communication.serialPort1.Open();
+            Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
+            Assert.Equal("@00RD00007B", Communication.ReadBlockFromRAM(ConstClass.START_ADDRESS_RAM_PAR_1, "0001").Substring(0, 11));
+        }
+
+        [Fact]
+        public void Rs232ReplyWithAWrongCheckIsRejected()
+        {
+            Communication.serialPort1.Open();
+            string reply = Communication.SendCommand(GlobalVar.CMD_VERSION, "00");
+
+            Assert.Equal(0, Communication.VerifyProt(reply));
+            string wrong = reply.Substring(0, reply.Length - 3) + (reply[reply.Length - 3] == '0' ? "1" : "0") + reply.Substring(reply.Length - 2);
+            Assert.Equal(-3, Communication.VerifyProt(wrong));
+        }
+
+        [Fact]
+        public void IniKeepsSectionsAndKeysInFileOrder()
+        {
+            ManagementINI ini = new ManagementINI(Path.Combine(dir, "order.ini"));
+            Assert.True(ini.WriteFile("Zeta", "b", "1"));
+            Assert.True(ini.WriteFile("Alpha", "z", "2"));
+            Assert.True(ini.WriteFile("Zeta", "a", "3"));
+            Assert.True(ini.WriteFile("zeta", "B", "4"));
+
+            Assert.Equal(new[] { "Zeta", "Alpha" }, ini.ReadAllSection().Cast<string>());
+            Assert.Equal(new[] { "B=4", "a=3" }, ini.ReadSection("Zeta").Cast<string>());
+            Assert.Equal("[Zeta]\r\nB=4\r\na=3\r\n[Alpha]\r\nz=2\r\n", File.ReadAllText(ini.Path));
+        }
+    }
+
+    /// <summary>
+    /// Modbus frames against a peer that answers one request with fixed bytes: the check of
+    /// the CRC on both sides and an exception reply, which the stand-in drive never sends.
+    /// </summary>
+    [Collection("serial")]
+    public class ModbusFrameTests
+    {
+        const string Peer = "import os,sys,tty\n" +
+            "m,s=os.openpty(); tty.setraw(m); p=sys.argv[1]\n" +
+            "os.path.lexists(p) and os.remove(p); os.symlink(os.ttyname(s),p); print(p,flush=True)\n" +
+            "q=b''\n" +
+            "while len(q)<8: q+=os.read(m,8-len(q))\n" +
+            "print(q.hex(),flush=True); os.write(m,bytes.fromhex(sys.argv[2])); sys.stdin.read()\n";
+
+        static byte[] Exchange(string reply, out string request)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo("python3", "-c \"" + Peer + "\" /tmp/torberel-mbframe " + reply)
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true };
+            using (Process peer = Process.Start(psi))
+            {
+                System.IO.Ports.SerialPort port = Communication.serialPort1;
+                if (port.IsOpen) port.Close();
+                port.PortName = peer.StandardOutput.ReadLine();
+                port.BaudRate = 9600; port.DataBits = 8; port.Parity = System.IO.Ports.Parity.None; port.StopBits = System.IO.Ports.StopBits.One;
+                port.ReadTimeout = 500;
+                port.Open();
+                byte[] answer = Modbus.ReadSingleHoldingRegister(1, 0x0206);
+                port.Close();
+                request = peer.StandardOutput.ReadLine();
+                peer.StandardInput.Close();
+                peer.WaitForExit();
+                return answer;
+            }
+        }
+
+        [Fact]
+        public void RequestCarriesTheCrcAndAReplyWithAWrongCrcIsNoReply()
+        {
+            string request;
+            byte[] answer = Exchange("01030200023986", out request);
+
+            Assert.Equal("01030206000165b3", request);
+            Assert.True(answer.All(b => b == 0));
+        }
+
+        [Fact]
+        public void ExceptionReplyComesBackRaw()
+        {
+            string request;
+            byte[] answer = Exchange("018302c0f1", out request);
+
+            Assert.Equal(new byte[] { 1, 0x83, Modbus.MODBUS_EXCEPTION_02, 0xC0, 0xF1 }, answer.Take(5));
+        }
+    }
+}
