@@ -52,7 +52,7 @@ namespace TorbeRel.Tests
         {
             if (Communication.serialPort1.IsOpen) Communication.serialPort1.Close();
             // setsid made the script the leader of its own process group: end that group only.
-            Process.Start("kill", "-TERM -- -" + process.Id).WaitForExit();
+            Process.Start(new ProcessStartInfo("kill", "-TERM -- -" + process.Id) { UseShellExecute = false }).WaitForExit();
             process.WaitForExit(5000);
         }
     }
