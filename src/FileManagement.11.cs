@@ -27,9 +27,8 @@ namespace TorbeRel
             GlobalVar.m_listaAllarmiSmartris_ErrorCode.Clear();
             GlobalVar.m_listaAllarmiSmartris_ErrorName.Clear();
 
-            // The program's folder (Application.StartupPath is the host's folder when another
-            // program, such as a test runner, loads this one).
-            tmpName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Alarm_List.ini");
+            tmp = System.Windows.Forms.Application.StartupPath;
+            tmpName = tmp + @"\Alarm_List.ini";
 
             listIni = new ManagementINI(tmpName);
 
@@ -86,7 +85,8 @@ namespace TorbeRel
 
 
 
-            tmpName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Drives_List.ini");
+            tmp = System.Windows.Forms.Application.StartupPath;
+            tmpName = tmp + @"\Drives_List.ini";
 
             listIni = new ManagementINI(tmpName);
 

@@ -1,5 +1,4 @@
 using System;
-using System.IO.Ports;
 using System.Windows.Forms;
 using Xunit;
 
@@ -13,14 +12,6 @@ namespace TorbeRel.Tests
 
         public AutoPhaseTests()
         {
-            GlobalVar.comValue = drive.Port;
-            GlobalVar.baudValue = 9600;
-            GlobalVar.timeoutValue = 500;
-            Communication.serialPort1.PortName = drive.Port;
-            Communication.serialPort1.DataBits = 7;
-            Communication.serialPort1.Parity = Parity.Even;
-            Communication.serialPort1.StopBits = StopBits.Two;
-            Communication.serialPort1.ReadTimeout = 500;
             AutoPhase.DELAY_VECTOR = 0;
             f1 = main.Form;
         }

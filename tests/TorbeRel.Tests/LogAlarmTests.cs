@@ -17,9 +17,6 @@ namespace TorbeRel.Tests
         public LogAlarmTests()
         {
             GlobalVar.protocolValue = "RS-232";
-            GlobalVar.comValue = drive.Port;
-            GlobalVar.baudValue = 9600;
-            GlobalVar.timeoutValue = 500;
             Assert.Equal("2.4.10 AGV Cortex Smartris", main.Ui(() => Communication.Connect()));
             log = main.Ui(() => { LogAlarm l = new LogAlarm(); l.Show(); return l; });
         }

@@ -12,7 +12,7 @@ namespace TorbeRel.Tests
     [Collection("serial")]
     public class SerialTests : IDisposable
     {
-        readonly SerialDrive drive = new SerialDrive(Path.Combine(SerialDrive.Root, "tests/TorbeRel.Tests/serial-seed.txt"), "serial");
+        readonly SerialDrive drive = new SerialDrive("serial-seed.txt", "serial");
         readonly string dir = Path.Combine(Path.GetTempPath(), "torberel-serial-" + Guid.NewGuid().ToString("N"));
 
         public SerialTests()

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -10,13 +11,15 @@ using System.Windows.Forms;
 namespace TorbeRel.Tests
 {
     /// <summary>
-    /// The serial stand-in drive (stubs/serial-drive) on its own pty pair, seeded from a file beside the tests.
+    /// The serial stand-in (stubs/serial-drive) with a seed file beside the tests, on its own pair of pseudo-terminals
+    /// (/tmp/torberel-NAME-PID-A is the program's end), with the program's RS-232 and Modbus settings pointed at it
+    /// (9600 baud, 500 ms; Modbus 8N1 at slaves 1 and 2). Dispose closes the port and ends the stand-in.
     /// </summary>
     public sealed class SerialDrive : IDisposable
     {
         public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
-        readonly Process process;
         public readonly string Port;
+        readonly Process process;
 
         public SerialDrive(string seedFile, string name)
         {
@@ -27,13 +30,33 @@ namespace TorbeRel.Tests
             psi.EnvironmentVariables["TORBEREL_DRIVE_TTY"] = ptys + "B";
             process = Process.Start(psi);
             Port = process.StandardOutput.ReadLine();
+
+            if (Communication.serialPort1.IsOpen) Communication.serialPort1.Close();
+            GlobalVar.comValue = Port;
+            GlobalVar.baudValue = 9600;
+            GlobalVar.timeoutValue = 500;
+            GlobalVar.retryValue = 0;
+            GlobalVar.Modbus_comValue = Port;
+            GlobalVar.Modbus_baudValue = 9600;
+            GlobalVar.Modbus_timeoutValue = 500;
+            GlobalVar.Modbus_stopBitsValue = "1";
+            GlobalVar.Modbus_parityBitsValue = "None";
+            GlobalVar.Modbus_dataBitsValue = "8";
+            GlobalVar.Modbus_addressValue = 1;
+            GlobalVar.Modbus2_addressValue = 2;
+            Communication.serialPort1.PortName = Port;
+            Communication.serialPort1.BaudRate = 9600;
+            Communication.serialPort1.DataBits = 7;
+            Communication.serialPort1.Parity = Parity.Even;
+            Communication.serialPort1.StopBits = StopBits.Two;
+            Communication.serialPort1.ReadTimeout = 500;
         }
 
         public void Dispose()
         {
             if (Communication.serialPort1.IsOpen) Communication.serialPort1.Close();
             // setsid made the start script the leader of its own process group: the group is the stand-in.
-            Process.Start("kill", "-TERM -- -" + process.Id).WaitForExit();
+            Process.Start(new ProcessStartInfo("kill", "-TERM -- -" + process.Id) { UseShellExecute = false }).WaitForExit();
             process.WaitForExit(5000);
         }
     }
