@@ -162,7 +162,12 @@ namespace TorbeRel
                 return -2;
             int errors;
             if (solsano)
+            {
+                // The read of the drive's set runs on the port as the connection left it set up.
+                if (!Communication.serialPort1.IsOpen)
+                    Communication.serialPort1.Open();
                 SolsanoVarCMP.ReadParam_Implement();
+            }
             using (StreamWriter sw = new StreamWriter(dialog.FileName))
                 errors = solsano ? CompareVarSolsano(sw) : CompareVarParGen(sw);
             MessageBox.Show(errors + " differences, listed in " + dialog.FileName, "Compare", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -38,7 +38,7 @@ namespace TorbeRel
                 // taking the close-and-return path.
                 if (serialNumber.Substring(5, 2) == "00")
                 {
-                    iRet = Communication.ExtractDataRamBLOCCO_1(serialNumber);
+                    iRet = Communication.ExtractDataRamBLOCCO_1_CMP(serialNumber);
                 }
                 else
                 {
@@ -59,7 +59,7 @@ namespace TorbeRel
             {
                 if (serialNumber.Substring(5, 2) == "00")
                 {
-                    iRet = Communication.ExtractDataRamPARAM(serialNumber);
+                    iRet = Communication.ExtractDataRamPARAM_CMP(serialNumber);
                 }
                 else
                 {
@@ -80,7 +80,7 @@ namespace TorbeRel
             {
                 if (serialNumber.Substring(5, 2) == "00")
                 {
-                    iRet = Communication.ExtractDataRamPAR1(serialNumber);
+                    iRet = Communication.ExtractDataRamPAR1_CMP(serialNumber);
                 }
                 else
                 {
@@ -101,7 +101,7 @@ namespace TorbeRel
             {
                 if (serialNumber.Substring(5, 2) == "00")
                 {
-                    iRet = Communication.ExtractDataRamPAR2(serialNumber);
+                    iRet = Communication.ExtractDataRamPAR2_CMP(serialNumber);
                 }
                 else
                 {
@@ -122,7 +122,7 @@ namespace TorbeRel
             {
                 if (serialNumber.Substring(5, 2) == "00")
                 {
-                    iRet = Communication.ExtractDataRamBLOCCO_2(serialNumber);
+                    iRet = Communication.ExtractDataRamBLOCCO_2_CMP(serialNumber);
                 }
                 else
                 {
@@ -145,7 +145,7 @@ namespace TorbeRel
             {
                 if (serialNumber.Substring(5, 2) == "00")
                 {
-                    iRet = Communication.ExtractDataRamBLOCCO_3(serialNumber);
+                    iRet = Communication.ExtractDataRamBLOCCO_3_CMP(serialNumber);
                 }
                 else
                 {
@@ -167,7 +167,7 @@ namespace TorbeRel
             {
                 if (serialNumber.Substring(5, 2) == "00")
                 {
-                    iRet = Communication.ExtractDataRamFLAG_PARAM(serialNumber);
+                    iRet = Communication.ExtractDataRamFLAG_PARAM_CMP(serialNumber);
                 }
                 else
                 {
@@ -189,7 +189,7 @@ namespace TorbeRel
             {
                 if (serialNumber.Substring(5, 2) == "00")
                 {
-                    iRet = Communication.ExtractDataRamDISABLE_ALARM(serialNumber);
+                    iRet = Communication.ExtractDataRamDISABLE_ALARM_CMP(serialNumber);
                 }
                 else
                 {
@@ -211,7 +211,7 @@ namespace TorbeRel
             {
                 if (serialNumber.Substring(5, 2) == "00")
                 {
-                    iRet = Communication.ExtractDataRamDISABLE_ALARM_2(serialNumber);
+                    iRet = Communication.ExtractDataRamDISABLE_ALARM_2_CMP(serialNumber);
                 }
                 else
                 {
@@ -233,7 +233,7 @@ namespace TorbeRel
             {
                 if (serialNumber.Substring(5, 2) == "00")
                 {
-                    iRet = Communication.ExtractDataRamBLOCCO_OFFSET(serialNumber);
+                    iRet = Communication.ExtractDataRamBLOCCO_OFFSET_CMP(serialNumber);
                 }
                 else
                 {
@@ -343,7 +343,7 @@ namespace TorbeRel
             {
                 if (serialNumber.Substring(5, 2) == "00")
                 {
-                    iRet = Communication.ExtractDataRam_BLOCCO_PARAMETRI_GEN_3_4_SMARTRIS(serialNumber);
+                    iRet = Communication.ExtractDataRam_BLOCCO_PARAMETRI_GEN_3_4_SMARTRIS_CMP(serialNumber);
                 }
                 else
                 {
@@ -365,7 +365,7 @@ namespace TorbeRel
             {
                 if (serialNumber.Substring(5, 2) == "00")
                 {
-                    iRet = Communication.ExtractDataRam_BLOCCO_PARAMETRI_GEN_5_6_SMARTRIS(serialNumber);
+                    iRet = Communication.ExtractDataRam_BLOCCO_PARAMETRI_GEN_5_6_SMARTRIS_CMP(serialNumber);
                 }
                 else
                 {
@@ -387,7 +387,7 @@ namespace TorbeRel
             {
                 if (serialNumber.Substring(5, 2) == "00")
                 {
-                    iRet = Communication.ExtractDataRam_BLOCCO_PARLONG_1_SMARTRIS(serialNumber);
+                    iRet = Communication.ExtractDataRam_BLOCCO_PARLONG_1_SMARTRIS_CMP(serialNumber);
                 }
                 else
                 {
@@ -409,7 +409,7 @@ namespace TorbeRel
             {
                 if (serialNumber.Substring(5, 2) == "00")
                 {
-                    iRet = Communication.ExtractDataRam_BLOCCO_PARLONG_2_SMARTRIS(serialNumber);
+                    iRet = Communication.ExtractDataRam_BLOCCO_PARLONG_2_SMARTRIS_CMP(serialNumber);
                 }
                 else
                 {
@@ -430,7 +430,7 @@ namespace TorbeRel
             {
                 if (serialNumber.Substring(5, 2) == "00")
                 {
-                    iRet = Communication.ExtractDataRamDISABLE_ALARM_2(serialNumber);
+                    iRet = Communication.ExtractDataRamDISABLE_ALARM_2_CMP(serialNumber);
                 }
                 else
                 {

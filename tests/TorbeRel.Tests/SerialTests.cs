@@ -65,7 +65,7 @@ namespace TorbeRel.Tests
             ui.Start();
             ui.Join();
             messages = seen;
-            if (error != null) throw error;
+            if (error != null) throw new Exception("job", error);
             return result;
         }
 
@@ -128,6 +128,23 @@ namespace TorbeRel.Tests
             Assert.True(WithDialogs(file, () => FileManagement.LoadSOLSANOParameterFromFile(new ManagementINI(file)), out boxes), boxes);
             Assert.Equal(kp, SolsanoVar.strPid_PCurTemp);
             Assert.Equal(inMax, SolsanoVar.strMotInMax);
+        }
+
+        [Fact]
+        public void SolsanoCompareFindsWhatTheDriveChanged()
+        {
+            Communication.Connect();
+            SolsanoVar.ReadParam_Rs232_Implement();
+            string file = Path.Combine(dir, "set.solsano");
+            string report = Path.Combine(dir, "compare.txt");
+            string boxes;
+            WithDialogs(file, FileManagement.CreateFileSOLSANO, out boxes);
+            WithDialogs(file, () => FileManagement.LoadSOLSANOParameterFromFile(new ManagementINI(file)), out boxes);
+            Assert.Equal(0, WithDialogs(report, () => FileManagement.CompareFile(true), out boxes));
+
+            if (!Communication.serialPort1.IsOpen) Communication.serialPort1.Open();
+            Communication.WriteBlocktoRam(ConstClass.START_ADDRESS_RAM_PAR_1, "0001", "007B");
+            Assert.Equal(1, WithDialogs(report + "2", () => FileManagement.CompareFile(true), out boxes));
         }
 
         [Fact]
