@@ -32,6 +32,7 @@ namespace TorbeRel
         public Form1()
         {
             InitializeComponent();
+            AddMenu("Utilities", "Object converter...", (s, e) => new Forms.CanObjConverter().Show());
         }
 
         /// <summary>

@@ -276,10 +276,10 @@ namespace TorbeRel.Forms
 
         private void btn_Menu1_Click(object sender, EventArgs e)
         {
-            // Reuses an open form whose Name is CanObjectConfig_SW; when the lookup returns null,
+            // Reuses an open form whose Name is CanObjConverter_Statusword; when the lookup returns null,
             // a new statusword page is created. Either way it is embedded with the clicked button
             // highlighted.
-            CanObjConverter_Statusword canObjConfig_Sw = (CanObjConverter_Statusword)Application.OpenForms["CanObjectConfig_SW"];
+            CanObjConverter_Statusword canObjConfig_Sw = (CanObjConverter_Statusword)Application.OpenForms["CanObjConverter_Statusword"];
             if (canObjConfig_Sw == null)
             {
                 canObjConfig_Sw = new CanObjConverter_Statusword();
@@ -289,8 +289,8 @@ namespace TorbeRel.Forms
 
         private void btn_Menu2_Click(object sender, EventArgs e)
         {
-            // Same lookup-or-create step as the statusword button, keyed on CanObjectConfig_CW.
-            CanObjConverter_Controlword canObjConfig_Cw = (CanObjConverter_Controlword)Application.OpenForms["CanObjectConfig_CW"];
+            // Same lookup-or-create step as the statusword button, keyed on CanObjConverter_Controlword.
+            CanObjConverter_Controlword canObjConfig_Cw = (CanObjConverter_Controlword)Application.OpenForms["CanObjConverter_Controlword"];
             if (canObjConfig_Cw == null)
             {
                 canObjConfig_Cw = new CanObjConverter_Controlword();
@@ -300,8 +300,8 @@ namespace TorbeRel.Forms
 
         private void btn_Menu3_Click(object sender, EventArgs e)
         {
-            // Same step again, keyed on CanObjectConfig_ErCode.
-            CanObjConverter_ErrorCode canObjConfig_ErrorCode = (CanObjConverter_ErrorCode)Application.OpenForms["CanObjectConfig_ErCode"];
+            // Same step again, keyed on CanObjConverter_ErrorCode.
+            CanObjConverter_ErrorCode canObjConfig_ErrorCode = (CanObjConverter_ErrorCode)Application.OpenForms["CanObjConverter_ErrorCode"];
             if (canObjConfig_ErrorCode == null)
             {
                 canObjConfig_ErrorCode = new CanObjConverter_ErrorCode();

@@ -207,17 +207,17 @@ namespace TorbeRel.Forms
 
             // Contains and then IndexOf scan the list twice. With duplicate codes, the first match
             // wins.
-            isOrdered = GlobalVar.m_listaAllarmiBratalin_ErrorCode.Contains(valore);
+            isOrdered = GlobalVar.m_listaAllarmiSmartris_ErrorCode.Contains(valore);
             if (isOrdered)
             {
                 // The alarm code list and the alarm name list are read as parallel lists: the name
                 // for a code sits at the same index as the code. Reordering or filtering one list
                 // without the other shows the wrong name.
-                indexOf_string = GlobalVar.m_listaAllarmiBratalin_ErrorCode.IndexOf(valore);
+                indexOf_string = GlobalVar.m_listaAllarmiSmartris_ErrorCode.IndexOf(valore);
                 // The displayed hex comes from the list entry rather than the input, so the listed
                 // code is what the user sees.
-                textBox_ErrorCode_hex.Text = "0x" + Utils.WordToHexString((UInt16)GlobalVar.m_listaAllarmiBratalin_ErrorCode[indexOf_string]);
-                textBox_ErrorCode_Description.Text = GlobalVar.m_listaAllarmiBratalin_ErrorName[indexOf_string];
+                textBox_ErrorCode_hex.Text = "0x" + Utils.WordToHexString((UInt16)GlobalVar.m_listaAllarmiSmartris_ErrorCode[indexOf_string]);
+                textBox_ErrorCode_Description.Text = GlobalVar.m_listaAllarmiSmartris_ErrorName[indexOf_string];
             }
             else
             {

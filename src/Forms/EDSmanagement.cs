@@ -22,7 +22,6 @@ namespace TorbeRel.Forms
         private System.Windows.Forms.Label label_PathSel;
         private System.Windows.Forms.Button btnRead;
         DirectoryInfo dirInfo = new DirectoryInfo(".");
-        CANopenEDS eds = new CANopenEDS();
         private System.ComponentModel.IContainer components = null;
         public Dictionary<string, Dictionary<string, string>> Data { get; private set; }
         public EDSmanagement()
@@ -48,10 +47,11 @@ namespace TorbeRel.Forms
                 ini.Path = edsFileDialOpen.FileName;
                 GlobalVar.path_eds_file = FileManagement.ExtractPath(edsFileDialOpen.FileName, edsFileDialOpen.SafeFileName);
                 label_FileSel.Text = Utils.ExtractFileName(ini.Path);
-                label_PathSel.Text = GlobalVar.path_solsano_file;
+                label_PathSel.Text = GlobalVar.path_eds_file;
 
                 var parser = new IniParser.FileIniDataParser();
                 IniData data = parser.ReadFile(ini.Path);
+                ImportEDS(ini.Path);
 
                 Console.WriteLine("== Device Info ==");
                 KeyDataCollection devInfo = data["DeviceInfo"];
@@ -223,7 +223,7 @@ namespace TorbeRel.Forms
                 ini.Path = edsFileDialOpen.FileName;
                 GlobalVar.path_eds_file = FileManagement.ExtractPath(edsFileDialOpen.FileName, edsFileDialOpen.SafeFileName);
                 label_FileSel.Text = Utils.ExtractFileName(ini.Path);
-                label_PathSel.Text = GlobalVar.path_solsano_file;
+                label_PathSel.Text = GlobalVar.path_eds_file;
 
                 var parser = new IniParser.FileIniDataParser();
                 IniData data = parser.ReadFile(ini.Path);
@@ -244,10 +244,8 @@ namespace TorbeRel.Forms
                         System.Globalization.CultureInfo.InvariantCulture, out usIndex))
                     {
                         string[] nameParts = section.SectionName.Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
-                        // Substring(2) drops the first two characters of the name, so section
-                        // "1018" is read from the node as index 0x0018.
                         if (ushort.TryParse(
-                        nameParts[0].Substring(2),
+                        nameParts[0],
                         System.Globalization.NumberStyles.HexNumber,
                         null,
                         out usIndex))
@@ -297,9 +295,9 @@ namespace TorbeRel.Forms
                 ManagementINI ini_fn = new ManagementINI(@"\myfile.dcf");
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
                
-                edsFileDialOpen.InitialDirectory = GlobalVar.path_eds_file;
-                edsFileDialOpen.AddExtension = true;
-                edsFileDialOpen.Filter = "dcf File(*.dcf)|*.dcf";
+                saveFileDialog.InitialDirectory = GlobalVar.path_eds_file;
+                saveFileDialog.AddExtension = true;
+                saveFileDialog.Filter = "dcf File(*.dcf)|*.dcf";
 
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {

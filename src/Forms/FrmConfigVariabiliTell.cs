@@ -18,7 +18,7 @@ namespace TorbeRel.Forms
         public OpenFileDialog iniFileDialOpen;
         /// <summary>
         /// This is rebuilt on every label load and points at myLabelParametersName.INI in the
-        /// current directory.
+        /// program folder.
         /// </summary>
         private ManagementINI comIni;
         private DirectoryInfo dirInfoP;
@@ -66,33 +66,39 @@ namespace TorbeRel.Forms
         /// </summary>
         private void DefaultItemSelection()
         {
+            // The default list names fewer than 12 variables: the slots past its end take its
+            // first name ("Disable").
+            string[] defaults = new string[12];
+            for (int i = 0; i < defaults.Length; i++)
+                defaults[i] = GlobalVar.ArrayListTellVarSelection[i < GlobalVar.ArrayListTellVarSelection.Length ? i : 0];
+
             // For Default comboboxTellx
-            comboBoxTell_var1.SelectedIndex = comboBoxTell_var1.FindString(GlobalVar.ArrayListTellVarSelection[0]);
-            comboBoxTell_var2.SelectedIndex = comboBoxTell_var2.FindString(GlobalVar.ArrayListTellVarSelection[1]);
-            comboBoxTell_var3.SelectedIndex = comboBoxTell_var3.FindString(GlobalVar.ArrayListTellVarSelection[2]);
-            comboBoxTell_var4.SelectedIndex = comboBoxTell_var4.FindString(GlobalVar.ArrayListTellVarSelection[3]);
-            comboBoxTell_var5.SelectedIndex = comboBoxTell_var5.FindString(GlobalVar.ArrayListTellVarSelection[4]);
-            comboBoxTell_var6.SelectedIndex = comboBoxTell_var6.FindString(GlobalVar.ArrayListTellVarSelection[5]);
-            comboBoxTell_var7.SelectedIndex = comboBoxTell_var7.FindString(GlobalVar.ArrayListTellVarSelection[6]);
-            comboBoxTell_var8.SelectedIndex = comboBoxTell_var8.FindString(GlobalVar.ArrayListTellVarSelection[7]);
-            comboBoxTell_var9.SelectedIndex = comboBoxTell_var9.FindString(GlobalVar.ArrayListTellVarSelection[8]);
-            comboBoxTell_var10.SelectedIndex = comboBoxTell_var10.FindString(GlobalVar.ArrayListTellVarSelection[9]);
-            comboBoxTell_var11.SelectedIndex = comboBoxTell_var11.FindString(GlobalVar.ArrayListTellVarSelection[10]);
-            comboBoxTell_var12.SelectedIndex = comboBoxTell_var12.FindString(GlobalVar.ArrayListTellVarSelection[11]);
+            comboBoxTell_var1.SelectedIndex = comboBoxTell_var1.FindString(defaults[0]);
+            comboBoxTell_var2.SelectedIndex = comboBoxTell_var2.FindString(defaults[1]);
+            comboBoxTell_var3.SelectedIndex = comboBoxTell_var3.FindString(defaults[2]);
+            comboBoxTell_var4.SelectedIndex = comboBoxTell_var4.FindString(defaults[3]);
+            comboBoxTell_var5.SelectedIndex = comboBoxTell_var5.FindString(defaults[4]);
+            comboBoxTell_var6.SelectedIndex = comboBoxTell_var6.FindString(defaults[5]);
+            comboBoxTell_var7.SelectedIndex = comboBoxTell_var7.FindString(defaults[6]);
+            comboBoxTell_var8.SelectedIndex = comboBoxTell_var8.FindString(defaults[7]);
+            comboBoxTell_var9.SelectedIndex = comboBoxTell_var9.FindString(defaults[8]);
+            comboBoxTell_var10.SelectedIndex = comboBoxTell_var10.FindString(defaults[9]);
+            comboBoxTell_var11.SelectedIndex = comboBoxTell_var11.FindString(defaults[10]);
+            comboBoxTell_var12.SelectedIndex = comboBoxTell_var12.FindString(defaults[11]);
 
             //Label index to new selection
-            GlobalVar.TELL_INDEX_0 = GlobalVar.ArrayListTellVarSelection[0];
-            GlobalVar.TELL_INDEX_1 = GlobalVar.ArrayListTellVarSelection[1];
-            GlobalVar.TELL_INDEX_2 = GlobalVar.ArrayListTellVarSelection[2];
-            GlobalVar.TELL_INDEX_3 = GlobalVar.ArrayListTellVarSelection[3];
-            GlobalVar.TELL_INDEX_4 = GlobalVar.ArrayListTellVarSelection[4];
-            GlobalVar.TELL_INDEX_5 = GlobalVar.ArrayListTellVarSelection[5];
-            GlobalVar.TELL_INDEX_6 = GlobalVar.ArrayListTellVarSelection[6];
-            GlobalVar.TELL_INDEX_7 = GlobalVar.ArrayListTellVarSelection[7];
-            GlobalVar.TELL_INDEX_8 = GlobalVar.ArrayListTellVarSelection[8];
-            GlobalVar.TELL_INDEX_9 = GlobalVar.ArrayListTellVarSelection[9];
-            GlobalVar.TELL_INDEX_10 = GlobalVar.ArrayListTellVarSelection[10];
-            GlobalVar.TELL_INDEX_11 = GlobalVar.ArrayListTellVarSelection[11];
+            GlobalVar.TELL_INDEX_0 = defaults[0];
+            GlobalVar.TELL_INDEX_1 = defaults[1];
+            GlobalVar.TELL_INDEX_2 = defaults[2];
+            GlobalVar.TELL_INDEX_3 = defaults[3];
+            GlobalVar.TELL_INDEX_4 = defaults[4];
+            GlobalVar.TELL_INDEX_5 = defaults[5];
+            GlobalVar.TELL_INDEX_6 = defaults[6];
+            GlobalVar.TELL_INDEX_7 = defaults[7];
+            GlobalVar.TELL_INDEX_8 = defaults[8];
+            GlobalVar.TELL_INDEX_9 = defaults[9];
+            GlobalVar.TELL_INDEX_10 = defaults[10];
+            GlobalVar.TELL_INDEX_11 = defaults[11];
         }
 
         /// <summary>
@@ -171,6 +177,8 @@ namespace TorbeRel.Forms
             // Saving happens after the globals are updated, so the file reflects the selection
             // just confirmed.
             SaveItemOnIniFile();
+            // The next opening restores this selection (RuntimeItemSelection) instead of the defaults.
+            GlobalVar.TELL_VARIABLE_SELECTION_LIST_ENABLE = true;
             // Close runs after saving. An exception thrown while saving leaves the dialog open
             // with the globals already changed.
             Close();
@@ -635,10 +643,8 @@ namespace TorbeRel.Forms
             // at it. The dialog is only configured here and is never shown.
             using (OpenFileDialog openFileDialog1 = iniFileDialOpen)
             {
-                dirInfoP = new DirectoryInfo(".");
-                // The path is built from the current working directory, not the executable's
-                // folder. A different start directory reads a different file.
-                comIni = new ManagementINI(dirInfoP.FullName + Path.DirectorySeparatorChar + "myLabelParametersName" + ".INI");
+                // The program folder, where the OK button's save writes the file.
+                comIni = new ManagementINI(Application.StartupPath + Path.DirectorySeparatorChar + "myLabelParametersName" + ".INI");
                 iniFileDialOpen.FileName = IniComFileName;
                 iniFileDialOpen.InitialDirectory = comIni.Path;
                 iniFileDialOpen.AddExtension = true;
