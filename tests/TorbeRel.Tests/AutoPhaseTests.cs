@@ -1,0 +1,76 @@
+using System;
+using System.IO.Ports;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TorbeRel.Tests
+{
+    public class AutoPhaseTests : IDisposable
+    {
+        readonly SerialDrive drive = new SerialDrive("autophase-seed.txt", "ap");
+        readonly MainWindow main = new MainWindow();
+        readonly Form1 f1;
+
+        public AutoPhaseTests()
+        {
+            GlobalVar.comValue = drive.Port;
+            GlobalVar.baudValue = 9600;
+            GlobalVar.timeoutValue = 500;
+            Communication.serialPort1.PortName = drive.Port;
+            Communication.serialPort1.DataBits = 7;
+            Communication.serialPort1.Parity = Parity.Even;
+            Communication.serialPort1.StopBits = StopBits.Two;
+            Communication.serialPort1.ReadTimeout = 500;
+            AutoPhase.DELAY_VECTOR = 0;
+            f1 = main.Form;
+        }
+
+        public void Dispose()
+        {
+            main.Dispose();
+            drive.Dispose();
+        }
+
+        string Text(Label l)
+        {
+            return (string)f1.Invoke(new Func<string>(() => l.Text));
+        }
+
+        [Fact]
+        public void PrepareShowsMotorAndFeedbackData()
+        {
+            Assert.Equal(0, AutoPhase.InitAutophase());
+            Assert.Equal("20 Arms", Text(f1.currFscDescLbl));
+            Assert.Equal("10.0 Arms", Text(f1.ratCurrDescLbl));
+            Assert.Equal("Encoder", Text(f1.transTypeDescLbl));
+            Assert.Equal("4096", Text(f1.resDescLbl));
+        }
+
+        [Fact]
+        public void RestoreWritesTheSavedRegistersBack()
+        {
+            Assert.Equal(0, AutoPhase.InitAutophase());
+            Assert.Equal(0, AutoPhase.RestoreParameter());
+        }
+
+        [Fact]
+        public void RunShowsPositionsAndMeanPhase()
+        {
+            Assert.Equal(0, AutoPhase.InitAutophase());
+            Assert.Equal(0, AutoPhase.StartAutoPhase());
+            Assert.Equal("1000", Text(f1.mechPosDescLbl));
+            Assert.Equal("256", Text(f1.zeroElecPosDescLbl));
+            Assert.Equal("3840", Text(f1.PhsValDescLbl));
+            Assert.Equal(f1.aPhaseProgressBar.Maximum, (int)f1.Invoke(new Func<int>(() => f1.aPhaseProgressBar.Value)));
+        }
+
+        [Fact]
+        public void SaveWritesThePhaseAndStoresIt()
+        {
+            Assert.Equal(0, AutoPhase.InitAutophase());
+            Assert.True(AutoPhase.SavePhaseToEEprom(0x0F00));
+            Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
+            Assert.Equal("@00RD000F00", Communication.ReadBlockFromRAM("3ED7", "0001").Substring(0, 11));
+        }
+    }
+}
