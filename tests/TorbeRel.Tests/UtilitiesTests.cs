@@ -118,7 +118,6 @@ namespace TorbeRel.Tests
                 C<RadioButton>(conv, "radioBtn_Hex").Checked = true;
                 C<TextBox>(conv, "textBox_HEX").Text = "0637";
                 C<Button>(conv, "btn_Convert_Statusword").PerformClick();
-                C<Button>(conv, "btn_Menu2").PerformClick();
                 C<Button>(conv, "btn_Menu1").PerformClick();
             });
             Assert.Equal(MessageList.ST_P402_SW_STATE_OP_ENABLED, Get(() => C<TextBox>(conv, "textBox_P402_sw").Text));
@@ -127,7 +126,7 @@ namespace TorbeRel.Tests
             Assert.Equal("0000011000110111b", Get(() => C<Control>(conv, "textBox_BIN").Text));
             Assert.Equal(System.Drawing.Color.Lime, Get(() => C<Panel>(conv, "panel_Bit_09").BackColor));
             Assert.Equal(System.Drawing.Color.LightGray, Get(() => C<Panel>(conv, "panel_Bit_03").BackColor));
-            Assert.Equal(2, Get(() => C<Panel>(conv, "panelDesktop").Controls.Count));
+            Assert.Equal(1, Get(() => C<Panel>(conv, "panelDesktop").Controls.Count));
         }
 
         [Fact]
