@@ -147,19 +147,17 @@ namespace TorbeRel.Tests
         [Fact]
         public void AlarmCodeIsLookedUpInTheAlarmList()
         {
-            // As the start-up loader fills the lists from Alarm_List.ini: code and name at the same position.
-            GlobalVar.m_listaAllarmiSmartris_ErrorCode = new List<int> { 0x0010, 0x2310 };
-            GlobalVar.m_listaAllarmiSmartris_ErrorName = new List<string> { "Undervoltage", "Overcurrent" };
+            // The alarm lists come from Alarm_List.ini beside the program, loaded when the main window starts.
             Form conv = Page("btn_Menu3");
             Do(() =>
             {
                 C<RadioButton>(conv, "radioBtn_err_Hex").Checked = true;
-                C<TextBox>(conv, "textBox_err_HEX").Text = "2310";
+                C<TextBox>(conv, "textBox_err_HEX").Text = "2340";
                 C<Button>(conv, "btn_Convert_ErrorCode").PerformClick();
             });
-            Assert.Equal("Overcurrent", Get(() => C<TextBox>(conv, "textBox_ErrorCode_Description").Text));
-            Assert.Equal("0x2310", Get(() => C<TextBox>(conv, "textBox_ErrorCode_hex").Text));
-            Assert.Equal("8976", Get(() => C<TextBox>(conv, "textBox_err_DEC").Text));
+            Assert.Equal("Over Current", Get(() => C<TextBox>(conv, "textBox_ErrorCode_Description").Text));
+            Assert.Equal("0x2340", Get(() => C<TextBox>(conv, "textBox_ErrorCode_hex").Text));
+            Assert.Equal("9024", Get(() => C<TextBox>(conv, "textBox_err_DEC").Text));
 
             Do(() =>
             {
@@ -196,6 +194,64 @@ namespace TorbeRel.Tests
             Assert.Equal("value must be a number", msg);
             Assert.False(CanObjConverter.Valid_Number_Limits_Dec_Value_Int32("-5", out msg));
             Assert.Equal("Out Of Range. Value must be > 0", msg);
+        }
+
+        [Fact]
+        public void EdsIsOpenedShownAndExportedAgain()
+        {
+            string eds = Path.Combine(dir, "drive.eds");
+            File.Copy(Path.Combine(Here(), "Utilities.eds"), eds);
+            string export = Path.Combine(dir, "again.eds");
+            Form win = Open("EDS tools...", "EDSmanagement");
+
+            StringWriter console = new StringWriter();
+            TextWriter stdout = Console.Out;
+            Console.SetOut(console);
+            try
+            {
+                files.Enqueue(eds);
+                Do(() => C<Button>(win, "ReadButton").PerformClick());
+            }
+            finally { Console.SetOut(stdout); }
+            Assert.Equal("Read EDS file OK ", WaitMessage("Read EDS"));
+            Assert.Contains("ProductName = Servo drive 400V", console.ToString());
+            Assert.Contains("[1018sub1]", console.ToString());
+            Assert.Equal(dir + Path.DirectorySeparatorChar, Get(() => C<Label>(win, "label_PathSel").Text));
+
+            files.Enqueue(export);
+            Do(() => C<Button>(win, "btnExport").PerformClick());
+            string text = File.ReadAllText(export);
+            Assert.StartsWith("[FileInfo]" + Environment.NewLine + "FileName = Utilities.eds", text);
+            Assert.Contains("[DeviceInfo]" + Environment.NewLine + "VendorName = Test vendor" + Environment.NewLine, text);
+            Assert.Contains("[1018sub1]" + Environment.NewLine + "ParameterName = Vendor-ID" + Environment.NewLine + "DataType = 0x0007", text);
+        }
+
+        [Fact]
+        public void DriveObjectsListedInTheEdsAreReadAndWrittenAsDcfAndCsv()
+        {
+            string seed = Path.Combine(dir, "seed.txt");
+            File.WriteAllText(seed, "1000:00=4:00020192\n1018:00=1:01\n1018:01=4:0000ABCD\n");
+            Environment.SetEnvironmentVariable("PCAN_STANDIN_NODE", "3");
+            Environment.SetEnvironmentVariable("PCAN_STANDIN_SEED", seed);
+            CanOpenVar.m_PcanHandle = 0x51;
+            CanOpenVar.m_BaudrateInterface = TPCANBaudrate.PCAN_BAUD_1M;
+            CanOpenVar.m_IdnodeApplication = "3";
+            PCANBasic.Initialize(CanOpenVar.m_PcanHandle, CanOpenVar.m_BaudrateInterface, CanOpenVar.m_HwType, CanOpenVar.m_PcanPort, CanOpenVar.m_PcanInterrupt);
+
+            string dcf = Path.Combine(dir, "drive.dcf");
+            string csv = Path.Combine(dir, "drive.csv");
+            Form win = Open("EDS tools...", "EDSmanagement");
+            files.Enqueue(Path.Combine(Here(), "Utilities.eds"));
+            files.Enqueue(dcf);
+            files.Enqueue(csv);
+            Do(() => C<Button>(win, "btnRead").PerformClick());
+
+            Assert.Equal("Read from drive completed ", WaitMessage("Read from drive"));
+            string text = File.ReadAllText(dcf);
+            Assert.Contains("[1000sub0]" + Environment.NewLine + "ParameterName=Device type (sub0)" + Environment.NewLine + "Value=92010200" + Environment.NewLine, text);
+            Assert.Contains("[1018sub0]" + Environment.NewLine + "ParameterName=Identity object (sub0)" + Environment.NewLine + "Value=01" + Environment.NewLine, text);
+            Assert.Contains("[1018sub1]" + Environment.NewLine + "ParameterName=Vendor-ID" + Environment.NewLine + "Value=CDAB0000" + Environment.NewLine, text);
+            Assert.Equal(new[] { "Index,SubCount,Name", "0x1000,1,Device type", "0x1018,1,Identity object" }, File.ReadAllLines(csv));
         }
     }
 }
