@@ -46,6 +46,8 @@ namespace TorbeRel
             InitializeAutoPhasePage();
             AddMenu("Diagnostic", "Error logger...", (s, e) => new LogAlarm().Show());
             AddMenu("Diagnostic", "Multi-cycle bench...", (s, e) => new MultiCycle().Show());
+            AddMenu("Utilities", "Object converter...", (s, e) => new Forms.CanObjConverter().Show());
+            AddMenu("Utilities", "EDS tools...", (s, e) => new Forms.EDSmanagement().Show());
         }
 
         /// <summary>
