@@ -99,7 +99,7 @@ namespace TorbeRel
                 // TryParse guards the conversion, so a non-numeric string shows an error and
                 // leaves m_fwVersNum as it was.
                 errGenCode = TorbeRel.CanOpenLib.Read_SDO_100A_0();
-                if (errGenCode == GlobalVar.NO_ERROR)
+                if (errGenCode == CanOpenLib.SDO_RES_OK)
                 {
                     tmpVersFw[0] = CanOpenVar.can_ManSoftwareVersion[0];
                     tmpVersFw[1] = CanOpenVar.can_ManSoftwareVersion[1];
@@ -142,7 +142,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_2005_1() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_2005_1() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = CanOpenVar.can_Info_Device;
                 }
@@ -168,7 +168,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_2005_2() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_2005_2() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = CanOpenVar.can_Info_DataFW;
                 }
@@ -230,7 +230,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_2005_3() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_2005_3() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = CanOpenVar.can_Info_VersFw;
                 }
@@ -322,7 +322,7 @@ namespace TorbeRel
 
                 numVerHw = 0;
 
-                if (TorbeRel.CanOpenLib.Read_SDO_2005_4() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_2005_4() == CanOpenLib.SDO_RES_OK)
                 {
                       // Same dot insertion as above, applied to the hardware-name string.
                       _intNum = "";
@@ -439,7 +439,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_2005_5() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_2005_5() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = CanOpenVar.can_Info_VersPar;
                 }
@@ -582,7 +582,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_2005_7() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_2005_7() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = "STO " + CanOpenVar.can_Info_STOcheck;
                 }
@@ -690,7 +690,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_3006_1() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3006_1() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_SDO_3006_1(CanOpenVar.can_motor_PartNumber);
                 }
@@ -713,7 +713,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_3006_3() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3006_3() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = CanOpenVar.can_motor_NumPoli.ToString();
                 }
@@ -740,7 +740,7 @@ namespace TorbeRel
             {
                 // This branch reads the same object (3006 sub 3) as the pole count, and uses it to
                 // provide the maximum speed.
-                if (TorbeRel.CanOpenLib.Read_SDO_3006_3() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3006_3() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = CanOpenVar.can_motor_MaxMotorSpeed.ToString() + " rpm";
                 }
@@ -766,7 +766,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_3006_5() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3006_5() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_SDO_3006_5(CanOpenVar.can_motor_SensorType);
                 }
@@ -790,7 +790,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_3004_1() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3004_1() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_SDO_3004_1(CanOpenVar.can_FeedbackType);
                 }
@@ -849,7 +849,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_3004_2() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3004_2() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = CanOpenVar.can_Resolution.ToString();
                 }
@@ -909,7 +909,7 @@ namespace TorbeRel
                 // The feedback code is read only for feedback type 2. The other types show " - ".
                 if (CanOpenVar.can_FeedbackType == 2)
                 {
-                    if (TorbeRel.CanOpenLib.Read_SDO_3004_7() == GlobalVar.NO_ERROR)
+                    if (TorbeRel.CanOpenLib.Read_SDO_3004_7() == CanOpenLib.SDO_RES_OK)
                     {
                         myStr = Smartris.Convert_SDO_3004_7(CanOpenVar.can_Fb_Code);
                     }
@@ -1181,7 +1181,7 @@ namespace TorbeRel
                     {
                         SetText(label_Configuration, "CONFIGURATION");
 
-                        if (TorbeRel.CanOpenLib.Read_SDO_3040_1() == GlobalVar.NO_ERROR)
+                        if (TorbeRel.CanOpenLib.Read_SDO_3040_1() == CanOpenLib.SDO_RES_OK)
                         {
                             myStr = Smartris.Convert_Par84_CfgAdcRef(CanOpenVar.can_CfgADCref);
                         }
@@ -1192,7 +1192,7 @@ namespace TorbeRel
 
                         if (CanOpenVar.can_CfgADCref == 4 || CanOpenVar.can_CfgADCref == 5)
                         {
-                            if (TorbeRel.CanOpenLib.Read_SDO_3040_4() == GlobalVar.NO_ERROR)
+                            if (TorbeRel.CanOpenLib.Read_SDO_3040_4() == CanOpenLib.SDO_RES_OK)
                             {
                                 myStr = myStr + Smartris.Convert_Par91_Thrs_Cfg45(CanOpenVar.can_ThrsADC);
                             }
@@ -1243,7 +1243,7 @@ namespace TorbeRel
                 }
                 else if (CanOpenVar.can_ProtocolType == GlobalVar.COMM_PROT_CANOPEN)
                 {
-                    if (TorbeRel.CanOpenLib.Read_SDO_6502_0() == GlobalVar.NO_ERROR)
+                    if (TorbeRel.CanOpenLib.Read_SDO_6502_0() == CanOpenLib.SDO_RES_OK)
                     {
                         myStr = Smartris.Convert_Par20_ProfileSupported((Int16)CanOpenVar.can_ProfileSupported);
                     }
@@ -1494,7 +1494,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_3003_2() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3003_2() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_IPeak(CanOpenVar.can_SOLSANO_PeakCurrent);
                 }
@@ -1518,7 +1518,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_3003_3() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3003_3() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_Inom(CanOpenVar.can_SOLSANO_RatedCurrent);
                 }
@@ -1553,7 +1553,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_3001_1() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3001_1() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_SDO_3001_1(CanOpenVar.can_AbsMaxRatingVelocity,
                                                         CanOpenVar.can_Resolution, GlobalVar.can_UserUnit_Acc);
@@ -1590,7 +1590,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_3001_2() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3001_2() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_SDO_3001_2(CanOpenVar.can_AbsMaxRatingAcceleration,
                                                         CanOpenVar.can_Resolution, GlobalVar.can_UserUnit_Acc);
@@ -1657,7 +1657,7 @@ namespace TorbeRel
                 }
                 else if (CanOpenVar.can_ProtocolType == GlobalVar.COMM_PROT_CANOPEN)
                 {
-                    if (TorbeRel.CanOpenLib.Read_SDO_6073_0() == GlobalVar.NO_ERROR)
+                    if (TorbeRel.CanOpenLib.Read_SDO_6073_0() == CanOpenLib.SDO_RES_OK)
                     {
                         myStr = Smartris.Convert_Par72_MaxCurrent(
                                                        CanOpenVar.can_MaxCurrent,
@@ -1704,7 +1704,7 @@ namespace TorbeRel
                 else if (CanOpenVar.can_ProtocolType == GlobalVar.COMM_PROT_CANOPEN)
                 {
                     // If this read fails, the label keeps the text from the previous section.
-                    if (TorbeRel.CanOpenLib.Read_SDO_3001_3() == GlobalVar.NO_ERROR)
+                    if (TorbeRel.CanOpenLib.Read_SDO_3001_3() == CanOpenLib.SDO_RES_OK)
                     {
                         myStr = Smartris.Convert_SDO_3001_3(CanOpenVar.can_AbsLimitProfileVelocity, 
                                                             CanOpenVar.can_Resolution,
@@ -1747,7 +1747,7 @@ namespace TorbeRel
                 }
                 else if (CanOpenVar.can_ProtocolType == GlobalVar.COMM_PROT_CANOPEN)
                 {
-                    if (TorbeRel.CanOpenLib.Read_SDO_60C5_0() == GlobalVar.NO_ERROR)
+                    if (TorbeRel.CanOpenLib.Read_SDO_60C5_0() == CanOpenLib.SDO_RES_OK)
                     {
                         myStr = CanOpenVar.can_MaxAcceleration.ToString() + " " +
                                                  GlobalVar.st_UserUnit_Acc;
@@ -1795,7 +1795,7 @@ namespace TorbeRel
                 }
                 else if (CanOpenVar.can_ProtocolType == GlobalVar.COMM_PROT_CANOPEN)
                 {
-                    if (TorbeRel.CanOpenLib.Read_SDO_60C6_0() == GlobalVar.NO_ERROR)
+                    if (TorbeRel.CanOpenLib.Read_SDO_60C6_0() == CanOpenLib.SDO_RES_OK)
                     {
                         myStr = CanOpenVar.can_MaxDeceleration.ToString() + " " +
                                                       GlobalVar.st_UserUnit_Acc;
@@ -1861,7 +1861,7 @@ namespace TorbeRel
                     }
                     else if (CanOpenVar.can_ProtocolType == GlobalVar.COMM_PROT_CANOPEN)
                     {
-                        if (TorbeRel.CanOpenLib.Read_SDO_60A4_1() == GlobalVar.NO_ERROR)
+                        if (TorbeRel.CanOpenLib.Read_SDO_60A4_1() == CanOpenLib.SDO_RES_OK)
                         {
                             myStr = CanOpenVar.can_ProfileJerk1.ToString() + " " +
                                                  GlobalVar.st_UserUnit_Jerk;
@@ -1927,7 +1927,7 @@ namespace TorbeRel
                     }
                     else if (CanOpenVar.can_ProtocolType == GlobalVar.COMM_PROT_CANOPEN)
                     {
-                        if (TorbeRel.CanOpenLib.Read_SDO_60A4_2() == GlobalVar.NO_ERROR)
+                        if (TorbeRel.CanOpenLib.Read_SDO_60A4_2() == CanOpenLib.SDO_RES_OK)
                         {
                             myStr = CanOpenVar.can_ProfileJerk2.ToString() + " " + 
                                         GlobalVar.st_UserUnit_Jerk;
@@ -1962,7 +1962,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_6075_0() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_6075_0() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_ParLong17_MotRatCurr(CanOpenVar.can_MotorRatedCurrent);
                 }
@@ -2017,7 +2017,7 @@ namespace TorbeRel
             {
                 if (CanOpenVar.can_ProtocolType == GlobalVar.COMM_PROT_RS232)
                 {
-                    if (TorbeRel.CanOpenLib.Read_SDO_2006_2() == GlobalVar.NO_ERROR)
+                    if (TorbeRel.CanOpenLib.Read_SDO_2006_2() == CanOpenLib.SDO_RES_OK)
                     {
                         myStr = Smartris.Convert_SDO_2006_profile(CanOpenVar.can_RS232OpMode);
                     }
@@ -2028,7 +2028,7 @@ namespace TorbeRel
                 }
                 else if (CanOpenVar.can_ProtocolType == GlobalVar.COMM_PROT_MODBUS)
                 {
-                    if (TorbeRel.CanOpenLib.Read_SDO_2006_3() == GlobalVar.NO_ERROR)
+                    if (TorbeRel.CanOpenLib.Read_SDO_2006_3() == CanOpenLib.SDO_RES_OK)
                     {
                         myStr = Smartris.Convert_SDO_2006_profile(CanOpenVar.can_ModBusOpMode);
                     }
@@ -2039,7 +2039,7 @@ namespace TorbeRel
                 }
                 else if (CanOpenVar.can_ProtocolType == GlobalVar.COMM_PROT_CANOPEN)
                 {
-                    if (TorbeRel.CanOpenLib.Read_SDO_6061_0() == GlobalVar.NO_ERROR)
+                    if (TorbeRel.CanOpenLib.Read_SDO_6061_0() == CanOpenLib.SDO_RES_OK)
                     {
                         myStr = Smartris.Convert_ModeOfOperationDisplay(CanOpenVar.can_ModeOfOperDisplay);
                     }
@@ -2077,7 +2077,7 @@ namespace TorbeRel
                 }
                 else if (GlobalVar.protocolValue == "CANopen")
                 {
-                    if (TorbeRel.CanOpenLib.Read_SDO_6086_0() == GlobalVar.NO_ERROR)
+                    if (TorbeRel.CanOpenLib.Read_SDO_6086_0() == CanOpenLib.SDO_RES_OK)
                     {
                         myStr = Smartris.Convert_SDO_6086_0(CanOpenVar.can_MotionProfileType);
                     }
@@ -2116,7 +2116,7 @@ namespace TorbeRel
                 }
                 else if (GlobalVar.protocolValue == "CANopen")
                 {
-                    if (TorbeRel.CanOpenLib.Read_SDO_6088_0() == GlobalVar.NO_ERROR)
+                    if (TorbeRel.CanOpenLib.Read_SDO_6088_0() == CanOpenLib.SDO_RES_OK)
                     {
                         myStr = Smartris.Convert_SDO_6088_0(CanOpenVar.can_TorqueProfileType);
                     }
@@ -2163,7 +2163,7 @@ namespace TorbeRel
                 }
                 else if (CanOpenVar.can_ProtocolType == GlobalVar.COMM_PROT_CANOPEN)
                 {
-                    if (TorbeRel.CanOpenLib.Read_SDO_6083_0() == GlobalVar.NO_ERROR)
+                    if (TorbeRel.CanOpenLib.Read_SDO_6083_0() == CanOpenLib.SDO_RES_OK)
                     {
                         myStr = CanOpenVar.can_ProfileAcceleration.ToString() + " " +
                                                 GlobalVar.st_UserUnit_Acc;
@@ -2207,7 +2207,7 @@ namespace TorbeRel
                 }
                 else if (CanOpenVar.can_ProtocolType == GlobalVar.COMM_PROT_CANOPEN)
                 {
-                    if (TorbeRel.CanOpenLib.Read_SDO_6084_0() == GlobalVar.NO_ERROR)
+                    if (TorbeRel.CanOpenLib.Read_SDO_6084_0() == CanOpenLib.SDO_RES_OK)
                     {
                         myStr = CanOpenVar.can_ProfileDeceleration.ToString() + " " +
                                                    GlobalVar.st_UserUnit_Acc;
@@ -2231,7 +2231,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_3002_1() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3002_1() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_EnBrake(CanOpenVar.can_Brake_OptEnable);
                 }
@@ -2267,7 +2267,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_3002_5() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3002_5() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_BrakeAutoMan(CanOpenVar.can_Brake_OptAutoMan);
                 }
@@ -2291,7 +2291,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_3002_7() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3002_7() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_Par11(CanOpenVar.can_Brake_Type);
                 }
@@ -2315,7 +2315,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_3007_1() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3007_1() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_EnDynBrake(CanOpenVar.can_DynBrake_OptionEnable);
                 }
@@ -2340,7 +2340,7 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.CanOpenLib.Read_SDO_3007_4() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3007_4() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_DynBrakeStepRamp(CanOpenVar.can_DynBrake_DecrementStepRamp);
                 }
@@ -2394,7 +2394,7 @@ namespace TorbeRel
                 {
                     if (TorbeRel.SerialLib.ser_Par80_TypeProtocol == GlobalVar.COMM_PROT_CANOPEN)
                     {
-                        if (TorbeRel.CanOpenLib.Read_SDO_3007_8() == GlobalVar.NO_ERROR)
+                        if (TorbeRel.CanOpenLib.Read_SDO_3007_8() == CanOpenLib.SDO_RES_OK)
                         {
                             myStr = Smartris.Convert_DynBrakeStepRampCurveS(CanOpenVar.can_DynBrake_DecrementStepRampS);
                         }
@@ -2886,7 +2886,7 @@ namespace TorbeRel
             else if (GlobalVar.protocolValue == "CANopen")
             {
 
-                if (TorbeRel.CanOpenLib.Read_SDO_3021_1() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3021_1() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_DigIn_Cfg(CanOpenVar.can_DigIn1_Config);
                 }
@@ -2897,7 +2897,7 @@ namespace TorbeRel
                 SetText(lbl_Datasheet_IO_DigIn1, myStr);
 
 
-                if (TorbeRel.CanOpenLib.Read_SDO_3022_1() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3022_1() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_DigIn_Cfg(CanOpenVar.can_DigIn2_Config);
                 }
@@ -2908,7 +2908,7 @@ namespace TorbeRel
                 SetText(lbl_Datasheet_IO_DigIn2, myStr);
 
 
-                if (TorbeRel.CanOpenLib.Read_SDO_3023_1() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3023_1() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_DigIn_Cfg(CanOpenVar.can_DigIn3_Config);
                 }
@@ -2918,7 +2918,7 @@ namespace TorbeRel
                 }
                 SetText(lbl_Datasheet_IO_DigIn3, myStr);
 
-                if (TorbeRel.CanOpenLib.Read_SDO_3024_1() == GlobalVar.NO_ERROR)
+                if (TorbeRel.CanOpenLib.Read_SDO_3024_1() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_DigIn_Cfg(CanOpenVar.can_DigIn4_Config);
                 }
@@ -3035,7 +3035,7 @@ namespace TorbeRel
                 }
                 else
                 {
-                    if (TorbeRel.CanOpenLib.Read_SDO_3031_1() == GlobalVar.NO_ERROR)
+                    if (TorbeRel.CanOpenLib.Read_SDO_3031_1() == CanOpenLib.SDO_RES_OK)
                     {
                         myStr = Smartris.Convert_DigOut_Cfg(CanOpenVar.can_DigOut1_Config);
                     }
@@ -3053,7 +3053,7 @@ namespace TorbeRel
                 }
                 else
                 {
-                    if (TorbeRel.CanOpenLib.Read_SDO_3032_1() == GlobalVar.NO_ERROR)
+                    if (TorbeRel.CanOpenLib.Read_SDO_3032_1() == CanOpenLib.SDO_RES_OK)
                     {
                         myStr = Smartris.Convert_DigOut_Cfg(CanOpenVar.can_DigOut2_Config);
                     }
@@ -3071,7 +3071,7 @@ namespace TorbeRel
                 }
                 else
                 {
-                    if (TorbeRel.CanOpenLib.Read_SDO_3033_1() == GlobalVar.NO_ERROR)
+                    if (TorbeRel.CanOpenLib.Read_SDO_3033_1() == CanOpenLib.SDO_RES_OK)
                     {
                         myStr = Smartris.Convert_DigOut_Cfg(CanOpenVar.can_DigOut3_Config);
                     }
@@ -3089,7 +3089,7 @@ namespace TorbeRel
                 }
                 else
                 {
-                    if (TorbeRel.CanOpenLib.Read_SDO_3034_1() == GlobalVar.NO_ERROR)
+                    if (TorbeRel.CanOpenLib.Read_SDO_3034_1() == CanOpenLib.SDO_RES_OK)
                     {
                         myStr = Smartris.Convert_DigOut_Cfg(CanOpenVar.can_DigOut4_Config);
                     }

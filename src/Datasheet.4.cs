@@ -95,6 +95,16 @@ namespace TorbeRel
             MessageList.MsgBoxInfo(MessageList.MSGBOX_GEN_READ_ALL_SUCCESS);
         }
 
+        private void btn_ObjectDictionary_Click(object sender, EventArgs e)
+        {
+            Export_ObjectDictionary();
+        }
+
+        private void OkButton_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         protected override void Dispose(bool disposing)
         {
             // components is null when the designer added no components, so it is checked before

@@ -32,6 +32,7 @@ namespace TorbeRel
         public Form1()
         {
             InitializeComponent();
+            AddMenu("Utilities", "Drive datasheet...", (s, e) => new Datasheet().Show());
         }
 
         /// <summary>
