@@ -324,9 +324,10 @@ namespace TorbeRel
 
                 if (TorbeRel.CanOpenLib.Read_SDO_2005_4() == CanOpenLib.SDO_RES_OK)
                 {
-                      // Same dot insertion as above, applied to the hardware-name string.
+                      // Same dot insertion as above, applied to the hardware-name string without
+                      // the NUL characters that fill it up to 8 bytes.
                       _intNum = "";
-                      _intToString = CanOpenVar.can_ManHardwareName;
+                      _intToString = CanOpenVar.can_ManHardwareName.TrimEnd('\0');
 
                       for (int i = 0; i < _intToString.Length; i++)
                       {
@@ -350,7 +351,7 @@ namespace TorbeRel
 
                       label_Info_04.Text = myStr;
 
-                      numVerHw = Convert.ToDouble(label_Info_04.Text);
+                      numVerHw = Convert.ToDouble(CanOpenVar.can_ManHardwareName.TrimEnd('\0'));
                 }
                 else
                 {
@@ -592,6 +593,10 @@ namespace TorbeRel
                 }
             }
             label_Info_07.Text = myStr;
+            st_label_Info_07 = myStr;
+            // The hardware-type decoding above adds to the hardware and device-name labels.
+            st_label_Info_04 = label_Info_04.Text;
+            st_label_Info_01 = label_Info_01.Text;
 
             if (GlobalVar.protocolValue == "RS-232")
             {
