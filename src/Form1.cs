@@ -32,7 +32,7 @@ namespace TorbeRel
         public Form1()
         {
             InitializeComponent();
-            AddMenu("Utilities", "Drive datasheet...", (s, e) => new Datasheet().Show());
+            InitializeAutoPhasePage();
         }
 
         /// <summary>
