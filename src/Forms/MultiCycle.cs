@@ -137,7 +137,6 @@ namespace TorbeRel.Forms
         /// this one is built.
         /// </summary>
         CommunicationForm fComm = (CommunicationForm)Application.OpenForms["CommunicationForm"];
-        DriveSettings fCanSett = (DriveSettings)Application.OpenForms["CanOpenSettings"];     /// Oggetto utile per richiamare il FORM CanSett
 
         Stopwatch sw = new Stopwatch();
         #endregion
@@ -412,6 +411,20 @@ namespace TorbeRel.Forms
         {
 
         }
+        /// <summary>
+        /// Opens the step-table editor; the table is read again when the editor closes, so the
+        /// next Start runs the saved steps.
+        /// </summary>
+        private void cycleSettBtn_Click(object sender, EventArgs e)
+        {
+            ListMulticycleModbus list = new ListMulticycleModbus();
+            list.FormClosed += (s, a) =>
+            {
+                listMultiCyclePar = readDataSetXML("\\tablemulticycle_ModelsTable.xml");
+                listcount = 0;
+            };
+            list.Show();
+        }
 
         #endregion
 
@@ -626,6 +639,10 @@ namespace TorbeRel.Forms
                     Communication.serialPort1.DataBits = (7);
                     break;
                 case "Modbus":
+                    // Drive 1 is at the file's address and drive 2 at its box's; Start takes both
+                    // from the boxes again.
+                    Modbus1_mBusAddressNumericUpDown.Value = GlobalVar.Modbus_addressValue;
+                    GlobalVar.Modbus2_addressValue = (ushort)Modbus2_mBusAddressNumericUpDown.Value;
                     Communication.serialPort1.BaudRate = (GlobalVar.Modbus_baudValue);
                     Communication.serialPort1.PortName = (GlobalVar.Modbus_comValue);
                     // For Modbus, an unrecognised stop bit, parity or data bit text leaves the
