@@ -44,6 +44,7 @@ namespace TorbeRel
             InitializeAutoPhasePage();
             AddMenu("Diagnostic", "Error logger...", (s, e) => new LogAlarm().Show());
             AddMenu("Diagnostic", "Multi-cycle bench...", (s, e) => new MultiCycle().Show());
+            AddMenu("Utilities", "Drive datasheet...", (s, e) => new Datasheet().Show());
         }
 
         /// <summary>
