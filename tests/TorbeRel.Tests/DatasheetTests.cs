@@ -14,6 +14,9 @@ namespace TorbeRel.Tests
     {
         protected readonly MainWindow main = new MainWindow();
         protected readonly DialogCloser boxes = new DialogCloser();
+        // The datasheet leaves the link and the firmware version it read in GlobalVar: other tests get them back.
+        readonly string protocol = GlobalVar.protocolValue;
+        readonly int fwVersNum = GlobalVar.m_fwVersNum;
 
         /// <summary>Opens the datasheet with the main window's menu entry Utilities - Drive datasheet...</summary>
         protected Datasheet Open()
@@ -41,6 +44,8 @@ namespace TorbeRel.Tests
             boxes.Dispose();
             main.Ui(() => { foreach (Datasheet ds in Application.OpenForms.Cast().OfType<Datasheet>().ToList()) ds.Close(); return 0; });
             main.Dispose();
+            GlobalVar.protocolValue = protocol;
+            GlobalVar.m_fwVersNum = fwVersNum;
         }
     }
 
