@@ -34,6 +34,8 @@ namespace TorbeRel
         {
             InitializeComponent();
             FileManagement.LoadAlarmAndDrivesList();
+            AddMenu("Communication", "Connection...", (s, e) => new CommunicationForm().Show());
+            AddMenu("Communication", "Modbus settings...", (s, e) => new ModbusSettings().Show());
             AddMenu("File", "Save drive parameters (.solsano)...", (s, e) => { SolsanoVar.ReadParam_Rs232_Implement(); FileManagement.CreateFileSOLSANO(); });
             AddMenu("File", "Load parameters (.solsano)...", (s, e) => FileManagement.LoadFileSOLSANO());
             AddMenu("File", "Compare loaded .solsano with drive...", (s, e) => FileManagement.CompareFile(true));
