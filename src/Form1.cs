@@ -32,6 +32,7 @@ namespace TorbeRel
         public Form1()
         {
             InitializeComponent();
+            AddMenu("Settings", "PDO settings...", (s, e) => new Forms.PDOSettings().Show());
         }
 
         /// <summary>

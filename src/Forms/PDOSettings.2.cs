@@ -35,7 +35,7 @@ namespace TorbeRel.Forms
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageToShow + Environment.NewLine, this.ColorMsgDescription);
                 // The request and reply strings are printed right after their own read, before the
                 // next read runs, so each numbered pair belongs to the entry named above it.
-                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, this.ColorMsgDriveTx);
                 //The Table shows the SDO info
                 Smartris.SetLabel_SDO_1401_0(this.textBox_1401_0);
@@ -49,7 +49,7 @@ namespace TorbeRel.Forms
             {
                 MessageToShow = "Read 0x1401:1 - RPDO2 Comm Par - COB-ID ";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageToShow + Environment.NewLine, this.ColorMsgDescription);
-                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, this.ColorMsgDriveTx);
                 //The Table shows the SDO info
                 Smartris.SetLabel_SDO_1401_1(this.textBox_1401_1);
@@ -61,10 +61,10 @@ namespace TorbeRel.Forms
             {
                 MessageToShow = "Read 0x1401:2 - RPDO2 Comm Par - Transmission Type ";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageToShow + Environment.NewLine, this.ColorMsgDescription);
-                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, this.ColorMsgDriveTx);
                 //The Table shows the SDO info
-                Smartris.SetLabel_SDO_1401_2(this.textBox_1401_1);
+                Smartris.SetLabel_SDO_1401_2(this.textBox_1401_2);
             }
             MsgNumb++;
 
@@ -73,7 +73,7 @@ namespace TorbeRel.Forms
             {
                 MessageToShow = "Read 0x1401:3 - RPDO2 Comm Par - Inhibit Time ";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageToShow + Environment.NewLine, this.ColorMsgDescription);
-                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, this.ColorMsgDriveTx);
                 //The Table shows the SDO info
                 Smartris.SetLabel_SDO_1401_3(this.textBox_1401_3);
@@ -85,7 +85,7 @@ namespace TorbeRel.Forms
             {
                 MessageToShow = "Read 0x1401:4 - RPDO2 Comm Par - Compatibility Entry ";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageToShow + Environment.NewLine, this.ColorMsgDescription);
-                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, this.ColorMsgDriveTx);
                 //The Table shows the SDO info
                 Smartris.SetLabel_SDO_1401_4(this.textBox_1401_4);
@@ -97,7 +97,7 @@ namespace TorbeRel.Forms
             {
                 MessageToShow = "Read 0x1401:5 - RPDO2 Comm Par - Event Timer ";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageToShow + Environment.NewLine, this.ColorMsgDescription);
-                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, this.ColorMsgDriveTx);
                 //The Table shows the SDO info
                 Smartris.SetLabel_SDO_1401_5(this.textBox_1401_5);
@@ -111,7 +111,7 @@ namespace TorbeRel.Forms
             {
                 MessageToShow = "Read 0x1601:0 - RPDO2 Map Par - Numbert Obj Map";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageToShow + Environment.NewLine, this.ColorMsgDescription);
-                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, this.ColorMsgDriveTx);
                 //The Table shows the SDO info
                 Smartris.SetLabel_SDO_1601_0(this.textBox_1601_0);
@@ -123,7 +123,7 @@ namespace TorbeRel.Forms
             {
                 MessageToShow = "Read 0x1601:1 - RPDO2 Map Par - Mapping Entry 1";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageToShow + Environment.NewLine, this.ColorMsgDescription);
-                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, this.ColorMsgDriveTx);
                 //The Table shows the SDO info
                 Smartris.SetLabel_SDO_1601_1(this.textBox_1601_1);
@@ -135,7 +135,7 @@ namespace TorbeRel.Forms
             {
                 MessageToShow = "Read 0x1601:2 - RPDO2 Map Par - Mapping Entry 2";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageToShow + Environment.NewLine, this.ColorMsgDescription);
-                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, this.ColorMsgDriveTx);
                 //The Table shows the SDO info
                 Smartris.SetLabel_SDO_1601_2(this.textBox_1601_2);
@@ -147,7 +147,7 @@ namespace TorbeRel.Forms
             {
                 MessageToShow = "Read 0x1601:3 - RPDO2 Map Par - Mapping Entry 3";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageToShow + Environment.NewLine, this.ColorMsgDescription);
-                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, this.ColorMsgDriveTx);
                 //The Table shows the SDO info
                 Smartris.SetLabel_SDO_1601_3(this.textBox_1601_3);
@@ -159,7 +159,7 @@ namespace TorbeRel.Forms
             {
                 MessageToShow = "Read 0x1601:4 - RPDO2 Map Par - Mapping Entry 4";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageToShow + Environment.NewLine, this.ColorMsgDescription);
-                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, this.ColorMsgDriveTx);
                 //The Table shows the SDO info
                 Smartris.SetLabel_SDO_1601_4(this.textBox_1601_4);
@@ -171,7 +171,7 @@ namespace TorbeRel.Forms
             {
                 MessageToShow = "Read 0x1601:5 - RPDO2 Map Par - Mapping Entry 5";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageToShow + Environment.NewLine, this.ColorMsgDescription);
-                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, this.ColorMsgDriveTx);
                 //The Table shows the SDO info
                 Smartris.SetLabel_SDO_1601_5(this.textBox_1601_5);
@@ -183,7 +183,7 @@ namespace TorbeRel.Forms
             {
                 MessageToShow = "Read 0x1601:6 - RPDO2 Map Par - Mapping Entry 6";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageToShow + Environment.NewLine, this.ColorMsgDescription);
-                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, this.ColorMsgDriveTx);
                 //The Table shows the SDO info
                 Smartris.SetLabel_SDO_1601_6(this.textBox_1601_6);
@@ -195,7 +195,7 @@ namespace TorbeRel.Forms
             {
                 MessageToShow = "Read 0x1601:7 - RPDO2 Map Par - Mapping Entry 7";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageToShow + Environment.NewLine, this.ColorMsgDescription);
-                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, this.ColorMsgDriveTx);
                 //The Table shows the SDO info
                 Smartris.SetLabel_SDO_1601_7(this.textBox_1601_7);
@@ -207,7 +207,7 @@ namespace TorbeRel.Forms
             {
                 MessageToShow = "Read 0x1601:8 - RPDO2 Map Par - Mapping Entry 8";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageToShow + Environment.NewLine, this.ColorMsgDescription);
-                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, this.ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, MsgNumb.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, this.ColorMsgDriveTx);
                 //The Table shows the SDO info
                 Smartris.SetLabel_SDO_1601_8(this.textBox_1601_8);

@@ -35,7 +35,7 @@ namespace TorbeRel.Forms
                 AppendText(MessageBoxDisplay_CANmessage, mystr + Environment.NewLine, ColorMsgDescription);
                 // The request and reply texts are taken from GlobalVar right after the read call.
                 // Both lines carry the same step number so they can be paired in the log.
-                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 // This runs only after a successful read, so the field is only replaced with a
                 // value that was just received.
@@ -49,7 +49,7 @@ namespace TorbeRel.Forms
             {
                 mystr = "Read 0x1402:1 - RPDO3 Comm Par - COB-ID ";
                 AppendText(MessageBoxDisplay_CANmessage, mystr + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1402_1(textBox_1402_1);
             }
@@ -61,9 +61,9 @@ namespace TorbeRel.Forms
             {
                 mystr = "Read 0x1402:2 - RPDO3 Comm Par - Transmission Type ";
                 AppendText(MessageBoxDisplay_CANmessage, mystr + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
-                Smartris.SetLabel_SDO_1402_2(textBox_1402_1);
+                Smartris.SetLabel_SDO_1402_2(textBox_1402_2);
             }
             index++;
 
@@ -73,7 +73,7 @@ namespace TorbeRel.Forms
             {
                 mystr = "Read 0x1402:3 - RPDO3 Comm Par - Inhibit Time ";
                 AppendText(MessageBoxDisplay_CANmessage, mystr + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1402_3(textBox_1402_3);
             }
@@ -85,7 +85,7 @@ namespace TorbeRel.Forms
             {
                 mystr = "Read 0x1402:4 - RPDO3 Comm Par - Compatibility Entry ";
                 AppendText(MessageBoxDisplay_CANmessage, mystr + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1402_4(textBox_1402_4);
             }
@@ -97,7 +97,7 @@ namespace TorbeRel.Forms
             {
                 mystr = "Read 0x1402:5 - RPDO3 Comm Par - Event Timer ";
                 AppendText(MessageBoxDisplay_CANmessage, mystr + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1402_5(textBox_1402_5);
             }
@@ -112,7 +112,7 @@ namespace TorbeRel.Forms
             {
                 mystr = "Read 0x1602:0 - RPDO3 Map Par - Numbert Obj Map";
                 AppendText(MessageBoxDisplay_CANmessage, mystr + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1602_0(textBox_1602_0);
             }
@@ -124,7 +124,7 @@ namespace TorbeRel.Forms
             {
                 mystr = "Read 0x1602:1 - RPDO3 Map Par - Mapping Entry 1";
                 AppendText(MessageBoxDisplay_CANmessage, mystr + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1602_1(textBox_1602_1);
             }
@@ -136,7 +136,7 @@ namespace TorbeRel.Forms
             {
                 mystr = "Read 0x1602:2 - RPDO3 Map Par - Mapping Entry 2";
                 AppendText(MessageBoxDisplay_CANmessage, mystr + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1602_2(textBox_1602_2);
             }
@@ -148,7 +148,7 @@ namespace TorbeRel.Forms
             {
                 mystr = "Read 0x1602:3 - RPDO3 Map Par - Mapping Entry 3";
                 AppendText(MessageBoxDisplay_CANmessage, mystr + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1602_3(textBox_1602_3);
             }
@@ -160,7 +160,7 @@ namespace TorbeRel.Forms
             {
                 mystr = "Read 0x1602:4 - RPDO3 Map Par - Mapping Entry 4";
                 AppendText(MessageBoxDisplay_CANmessage, mystr + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1602_4(textBox_1602_4);
             }
@@ -172,7 +172,7 @@ namespace TorbeRel.Forms
             {
                 mystr = "Read 0x1602:5 - RPDO3 Map Par - Mapping Entry 5";
                 AppendText(MessageBoxDisplay_CANmessage, mystr + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1602_5(textBox_1602_5);
             }
@@ -184,7 +184,7 @@ namespace TorbeRel.Forms
             {
                 mystr = "Read 0x1602:6 - RPDO3 Map Par - Mapping Entry 6";
                 AppendText(MessageBoxDisplay_CANmessage, mystr + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1602_6(textBox_1602_6);
             }
@@ -196,7 +196,7 @@ namespace TorbeRel.Forms
             {
                 mystr = "Read 0x1602:7 - RPDO3 Map Par - Mapping Entry 7";
                 AppendText(MessageBoxDisplay_CANmessage, mystr + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1602_7(textBox_1602_7);
             }
@@ -208,7 +208,7 @@ namespace TorbeRel.Forms
             {
                 mystr = "Read 0x1602:8 - RPDO3 Map Par - Mapping Entry 8";
                 AppendText(MessageBoxDisplay_CANmessage, mystr + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1602_8(textBox_1602_8);
             }

@@ -43,7 +43,7 @@ namespace TorbeRel.Forms
 
                 // The request and response text is logged straight after its own read, before the
                 // next read runs, so each numbered pair belongs to this exchange.
-                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 
 
@@ -59,7 +59,7 @@ namespace TorbeRel.Forms
                 MessageTemp = "Read 0x1403:1 - RPDO4 Comm Par - COB-ID ";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageTemp + Environment.NewLine, ColorMsgDescription);
 
-                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 
 
@@ -75,11 +75,11 @@ namespace TorbeRel.Forms
                 MessageTemp = "Read 0x1403:2 - RPDO4 Comm Par - Transmission Type ";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageTemp + Environment.NewLine, ColorMsgDescription);
 
-                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 
 
-                Smartris.SetLabel_SDO_1403_2(this.textBox_1403_1);
+                Smartris.SetLabel_SDO_1403_2(this.textBox_1403_2);
             }
             READ_CMD_COUNTER++;
 
@@ -89,7 +89,7 @@ namespace TorbeRel.Forms
                 MessageTemp = "Read 0x1403:3 - RPDO4 Comm Par - Inhibit Time ";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageTemp + Environment.NewLine, ColorMsgDescription);
 
-                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 
 
@@ -103,7 +103,7 @@ namespace TorbeRel.Forms
                 MessageTemp = "Read 0x1403:4 - RPDO4 Comm Par - Compatibility Entry ";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageTemp + Environment.NewLine, ColorMsgDescription);
 
-                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 
 
@@ -117,7 +117,7 @@ namespace TorbeRel.Forms
                 MessageTemp = "Read 0x1403:5 - RPDO4 Comm Par - Event Timer ";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageTemp + Environment.NewLine, ColorMsgDescription);
 
-                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 
 
@@ -134,7 +134,7 @@ namespace TorbeRel.Forms
                 MessageTemp = "Read 0x1603:0 - RPDO4 Map Par - Numbert Obj Map";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageTemp + Environment.NewLine, ColorMsgDescription);
 
-                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 
 
@@ -148,7 +148,7 @@ namespace TorbeRel.Forms
                 MessageTemp = "Read 0x1603:1 - RPDO4 Map Par - Mapping Entry 1";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageTemp + Environment.NewLine, ColorMsgDescription);
 
-                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 
 
@@ -163,7 +163,7 @@ namespace TorbeRel.Forms
                 MessageTemp = "Read 0x1603:2 - RPDO4 Map Par - Mapping Entry 2";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageTemp + Environment.NewLine, ColorMsgDescription);
 
-                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 
 
@@ -178,7 +178,7 @@ namespace TorbeRel.Forms
                 MessageTemp = "Read 0x1603:3 - RPDO4 Map Par - Mapping Entry 3";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageTemp + Environment.NewLine, ColorMsgDescription);
 
-                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 
 
@@ -193,7 +193,7 @@ namespace TorbeRel.Forms
                 MessageTemp = "Read 0x1603:4 - RPDO4 Map Par - Mapping Entry 4";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageTemp + Environment.NewLine, ColorMsgDescription);
 
-                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 
 
@@ -207,7 +207,7 @@ namespace TorbeRel.Forms
                 MessageTemp = "Read 0x1603:5 - RPDO4 Map Par - Mapping Entry 5";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageTemp + Environment.NewLine, ColorMsgDescription);
 
-                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 
 
@@ -221,7 +221,7 @@ namespace TorbeRel.Forms
                 MessageTemp = "Read 0x1603:6 - RPDO4 Map Par - Mapping Entry 6";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageTemp + Environment.NewLine, ColorMsgDescription);
 
-                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 
 
@@ -235,7 +235,7 @@ namespace TorbeRel.Forms
                 MessageTemp = "Read 0x1603:7 - RPDO4 Map Par - Mapping Entry 7";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageTemp + Environment.NewLine, ColorMsgDescription);
 
-                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 
 
@@ -249,7 +249,7 @@ namespace TorbeRel.Forms
                 MessageTemp = "Read 0x1603:8 - RPDO4 Map Par - Mapping Entry 8";
                 AppendText(this.MessageBoxDisplay_CANmessage, MessageTemp + Environment.NewLine, ColorMsgDescription);
 
-                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(this.MessageBoxDisplay_CANmessage, READ_CMD_COUNTER.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 
                 // This is the last read, so the counter is not advanced after it.

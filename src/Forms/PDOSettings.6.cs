@@ -33,14 +33,14 @@ namespace TorbeRel.Forms
             // On a failed read nothing is logged and the field for that subindex keeps its
             // previous text. The method still goes on to the next subindex, so one failure does
             // not stop the rest of the sequence.
-            if (ret == GlobalVar.SDO_SUCCESS)
+            if (ret == CanOpenLib.SDO_RES_OK)
             {
                 msg = "Read 0x1801:0 - TPDO2 Comm Par - Numb Entries";
                 AppendText(MessageBoxDisplay_CANmessage, msg + Environment.NewLine, ColorMsgDescription);
-                // GlobalVar.MsgTxReadSDO and GlobalVar.MsgRxSDO are read right after the call that
+                // GlobalVar.MsgReadSDO and GlobalVar.MsgRxSDO are read right after the call that
                 // just returned. The two lines must stay directly after that call, before the next
                 // read runs, or they would log the wrong exchange.
-                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1801_0(this.textBox_1801_0);
             }
@@ -51,11 +51,11 @@ namespace TorbeRel.Forms
             // Read SDO Index: 0x1801 - TPDO2 COB ID
             // -----------------------------------------------------------           
             ret = CanOpenLib.Read_SDO_1801_1();
-            if (ret == GlobalVar.SDO_SUCCESS)
+            if (ret == CanOpenLib.SDO_RES_OK)
             {
                 msg = "Read 0x1801:1 - TPDO2 Comm Par - COB-ID ";
                 AppendText(MessageBoxDisplay_CANmessage, msg + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1801_1(this.textBox_1801_1);
             }
@@ -64,24 +64,24 @@ namespace TorbeRel.Forms
             // Read SDO Index: 0x1801 - TPDO2 Transmission Type
             // -----------------------------------------------------------           
             ret = CanOpenLib.Read_SDO_1801_2();
-            if (ret == GlobalVar.SDO_SUCCESS)
+            if (ret == CanOpenLib.SDO_RES_OK)
             {
                 msg = "Read 0x1801:2 - TPDO2 Comm Par - Transmission Type ";
                 AppendText(MessageBoxDisplay_CANmessage, msg + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
-                Smartris.SetLabel_SDO_1801_2(this.textBox_1801_1);
+                Smartris.SetLabel_SDO_1801_2(this.textBox_1801_2);
             }
             index_msg++;
             // -----------------------------------------------------------
             // Read SDO Index: 0x1801 - TPDO2 Inhibit Time
             // -----------------------------------------------------------           
             ret = CanOpenLib.Read_SDO_1801_3();
-            if (ret == GlobalVar.SDO_SUCCESS)
+            if (ret == CanOpenLib.SDO_RES_OK)
             {
                 msg = "Read 0x1801:3 - TPDO2 Comm Par - Inhibit Time ";
                 AppendText(MessageBoxDisplay_CANmessage, msg + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1801_3(this.textBox_1801_3);
             }
@@ -90,11 +90,11 @@ namespace TorbeRel.Forms
             // Read SDO Index: 0x1801 - TPDO2 Compatibility Entry
             // -----------------------------------------------------------           
             ret = CanOpenLib.Read_SDO_1801_4();
-            if (ret == GlobalVar.SDO_SUCCESS)
+            if (ret == CanOpenLib.SDO_RES_OK)
             {
                 msg = "Read 0x1801:4 - TPDO2 Comm Par - Compatibility Entry ";
                 AppendText(MessageBoxDisplay_CANmessage, msg + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1801_4(this.textBox_1801_4);
             }
@@ -103,11 +103,11 @@ namespace TorbeRel.Forms
             // Read SDO Index: 0x1801 - TPDO2 Event Timer
             // -----------------------------------------------------------           
             ret = CanOpenLib.Read_SDO_1801_5();
-            if (ret == GlobalVar.SDO_SUCCESS)
+            if (ret == CanOpenLib.SDO_RES_OK)
             {
                 msg = "Read 0x1801:5 - TPDO2 Comm Par - Event Timer ";
                 AppendText(MessageBoxDisplay_CANmessage, msg + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1801_5(this.textBox_1801_5);
             }
@@ -118,11 +118,11 @@ namespace TorbeRel.Forms
             ret = CanOpenLib.Read_SDO_1A01_0();
             // The mapping reads begin here and continue the same counter, so 0x1A01:0 is logged as
             // request 7.
-            if (ret == GlobalVar.SDO_SUCCESS)
+            if (ret == CanOpenLib.SDO_RES_OK)
             {
                 msg = "Read 0x1A01:0 - TPDO2 Map Par - Numbert Obj Map";
                 AppendText(MessageBoxDisplay_CANmessage, msg + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A01_0(this.textBox_1A01_0);
             }
@@ -131,11 +131,11 @@ namespace TorbeRel.Forms
             // Read SDO Index: 0x1A01 - TPDO2 Mapping Entry 1
             // -----------------------------------------------------------
             ret = CanOpenLib.Read_SDO_1A01_1();
-            if (ret == GlobalVar.SDO_SUCCESS)
+            if (ret == CanOpenLib.SDO_RES_OK)
             {
                 msg = "Read 0x1A01:1 - TPDO2 Map Par - Mapping Entry 1";
                 AppendText(MessageBoxDisplay_CANmessage, msg + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A01_1(this.textBox_1A01_1);
             }
@@ -144,11 +144,11 @@ namespace TorbeRel.Forms
             // Read SDO Index: 0x1A01 - TPDO2 Mapping Entry 2
             // -----------------------------------------------------------
             ret = CanOpenLib.Read_SDO_1A01_2();
-            if (ret == GlobalVar.SDO_SUCCESS)
+            if (ret == CanOpenLib.SDO_RES_OK)
             {
                 msg = "Read 0x1A01:2 - TPDO2 Map Par - Mapping Entry 2";
                 AppendText(MessageBoxDisplay_CANmessage, msg + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A01_2(this.textBox_1A01_2);
             }
@@ -157,11 +157,11 @@ namespace TorbeRel.Forms
             // Read SDO Index: 0x1A01 - TPDO2 Mapping Entry 3
             // -----------------------------------------------------------
             ret = CanOpenLib.Read_SDO_1A01_3();
-            if (ret == GlobalVar.SDO_SUCCESS)
+            if (ret == CanOpenLib.SDO_RES_OK)
             {
                 msg = "Read 0x1A01:3 - TPDO2 Map Par - Mapping Entry 3";
                 AppendText(MessageBoxDisplay_CANmessage, msg + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A01_3(this.textBox_1A01_3);
             }
@@ -170,11 +170,11 @@ namespace TorbeRel.Forms
             // Read SDO Index: 0x1A01 - TPDO2 Mapping Entry 4
             // -----------------------------------------------------------
             ret = CanOpenLib.Read_SDO_1A01_4();
-            if (ret == GlobalVar.SDO_SUCCESS)
+            if (ret == CanOpenLib.SDO_RES_OK)
             {
                 msg = "Read 0x1A01:4 - TPDO2 Map Par - Mapping Entry 4";
                 AppendText(MessageBoxDisplay_CANmessage, msg + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A01_4(this.textBox_1A01_4);
             }
@@ -183,11 +183,11 @@ namespace TorbeRel.Forms
             // Read SDO Index: 0x1A01 - TPDO2 Mapping Entry 5
             // -----------------------------------------------------------
             ret = CanOpenLib.Read_SDO_1A01_5();
-            if (ret == GlobalVar.SDO_SUCCESS)
+            if (ret == CanOpenLib.SDO_RES_OK)
             {
                 msg = "Read 0x1A01:5 - TPDO2 Map Par - Mapping Entry 5";
                 AppendText(MessageBoxDisplay_CANmessage, msg + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A01_5(this.textBox_1A01_5);
             }
@@ -196,11 +196,11 @@ namespace TorbeRel.Forms
             // Read SDO Index: 0x1A01 - TPDO2 Mapping Entry 6
             // -----------------------------------------------------------
             ret = CanOpenLib.Read_SDO_1A01_6();
-            if (ret == GlobalVar.SDO_SUCCESS)
+            if (ret == CanOpenLib.SDO_RES_OK)
             {
                 msg = "Read 0x1A01:6 - TPDO2 Map Par - Mapping Entry 6";
                 AppendText(MessageBoxDisplay_CANmessage, msg + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A01_6(this.textBox_1A01_6);
             }
@@ -209,11 +209,11 @@ namespace TorbeRel.Forms
             // Read SDO Index: 0x1A01 - TPDO2 Mapping Entry 7
             // -----------------------------------------------------------
             ret = CanOpenLib.Read_SDO_1A01_7();
-            if (ret == GlobalVar.SDO_SUCCESS)
+            if (ret == CanOpenLib.SDO_RES_OK)
             {
                 msg = "Read 0x1A01:7 - TPDO2 Map Par - Mapping Entry 7";
                 AppendText(MessageBoxDisplay_CANmessage, msg + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A01_7(this.textBox_1A01_7);
             }
@@ -222,11 +222,11 @@ namespace TorbeRel.Forms
             // Read SDO Index: 0x1A01 - TPDO2 Mapping Entry 8
             // -----------------------------------------------------------
             ret = CanOpenLib.Read_SDO_1A01_8();
-            if (ret == GlobalVar.SDO_SUCCESS)
+            if (ret == CanOpenLib.SDO_RES_OK)
             {
                 msg = "Read 0x1A01:8 - TPDO2 Map Par - Mapping Entry 8";
                 AppendText(MessageBoxDisplay_CANmessage, msg + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, index_msg.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A01_8(this.textBox_1A01_8);
             }

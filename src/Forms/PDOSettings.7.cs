@@ -34,11 +34,11 @@ namespace TorbeRel.Forms
             {
                 msgTitle = "Read 0x1802:0 - TPDO3 Comm Par - Numb Entries";
                 AppendText(MessageBoxDisplay_CANmessage, (msgTitle) + Environment.NewLine, ColorMsgDescription);
-                // MsgTxReadSDO and MsgRxSDO are logged only after the read call, so each numbered
+                // MsgReadSDO and MsgRxSDO are logged only after the read call, so each numbered
                 // pair follows the request it belongs to.
-                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
-                Bratalin.SetLabel_SDO_1802_0(textBox_1802_0);
+                Smartris.SetLabel_SDO_1802_0(textBox_1802_0);
             }
 
             cnt++;
@@ -47,9 +47,9 @@ namespace TorbeRel.Forms
             {
                 msgTitle = "Read 0x1802:1 - TPDO3 Comm Par - COB-ID ";
                 AppendText(MessageBoxDisplay_CANmessage, (msgTitle) + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
-                Bratalin.SetLabel_SDO_1802_1(textBox_1802_1);
+                Smartris.SetLabel_SDO_1802_1(textBox_1802_1);
             }
 
             cnt++;
@@ -58,9 +58,9 @@ namespace TorbeRel.Forms
             {
                 msgTitle = "Read 0x1802:2 - TPDO3 Comm Par - Transmission Type ";
                 AppendText(MessageBoxDisplay_CANmessage, (msgTitle) + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
-                Bratalin.SetLabel_SDO_1802_2(textBox_1802_1);
+                Smartris.SetLabel_SDO_1802_2(textBox_1802_2);
             }
 
             cnt++;
@@ -69,9 +69,9 @@ namespace TorbeRel.Forms
             {
                 msgTitle = "Read 0x1802:3 - TPDO3 Comm Par - Inhibit Time ";
                 AppendText(MessageBoxDisplay_CANmessage, (msgTitle) + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
-                Bratalin.SetLabel_SDO_1802_3(textBox_1802_3);
+                Smartris.SetLabel_SDO_1802_3(textBox_1802_3);
             }
 
 
@@ -81,9 +81,9 @@ namespace TorbeRel.Forms
             {
                 msgTitle = "Read 0x1802:4 - TPDO3 Comm Par - Compatibility Entry ";
                 AppendText(MessageBoxDisplay_CANmessage, (msgTitle) + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
-                Bratalin.SetLabel_SDO_1802_4(textBox_1802_4);
+                Smartris.SetLabel_SDO_1802_4(textBox_1802_4);
             }
 
 
@@ -93,9 +93,9 @@ namespace TorbeRel.Forms
             {
                 msgTitle = "Read 0x1802:5 - TPDO3 Comm Par - Event Timer ";
                 AppendText(MessageBoxDisplay_CANmessage, (msgTitle) + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
-                Bratalin.SetLabel_SDO_1802_5(textBox_1802_5);
+                Smartris.SetLabel_SDO_1802_5(textBox_1802_5);
             }
 
 
@@ -105,9 +105,9 @@ namespace TorbeRel.Forms
             {
                 msgTitle = "Read 0x1A02:0 - TPDO3 Map Par - Numbert Obj Map";
                 AppendText(MessageBoxDisplay_CANmessage, (msgTitle) + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
-                Bratalin.SetLabel_SDO_1A02_0(textBox_1A02_0);
+                Smartris.SetLabel_SDO_1A02_0(textBox_1A02_0);
             }
 
             cnt++;
@@ -116,9 +116,9 @@ namespace TorbeRel.Forms
             {
                 msgTitle = "Read 0x1A02:1 - TPDO3 Map Par - Mapping Entry 1";
                 AppendText(MessageBoxDisplay_CANmessage, (msgTitle) + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
-                Bratalin.SetLabel_SDO_1A02_1(textBox_1A02_1);
+                Smartris.SetLabel_SDO_1A02_1(textBox_1A02_1);
             }
 
             cnt++;
@@ -127,9 +127,9 @@ namespace TorbeRel.Forms
             {
                 msgTitle = "Read 0x1A02:2 - TPDO3 Map Par - Mapping Entry 2";
                 AppendText(MessageBoxDisplay_CANmessage, (msgTitle) + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
-                Bratalin.SetLabel_SDO_1A02_2(textBox_1A02_2);
+                Smartris.SetLabel_SDO_1A02_2(textBox_1A02_2);
             }
 
             cnt++;
@@ -138,9 +138,9 @@ namespace TorbeRel.Forms
             {
                 msgTitle = "Read 0x1A02:3 - TPDO3 Map Par - Mapping Entry 3";
                 AppendText(MessageBoxDisplay_CANmessage, (msgTitle) + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
-                Bratalin.SetLabel_SDO_1A02_3(textBox_1A02_3);
+                Smartris.SetLabel_SDO_1A02_3(textBox_1A02_3);
             }
 
             cnt++;
@@ -149,9 +149,9 @@ namespace TorbeRel.Forms
             {
                 msgTitle = "Read 0x1A02:4 - TPDO3 Map Par - Mapping Entry 4";
                 AppendText(MessageBoxDisplay_CANmessage, (msgTitle) + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
-                Bratalin.SetLabel_SDO_1A02_4(textBox_1A02_4);
+                Smartris.SetLabel_SDO_1A02_4(textBox_1A02_4);
             }
 
             cnt++;
@@ -160,9 +160,9 @@ namespace TorbeRel.Forms
             {
                 msgTitle = "Read 0x1A02:5 - TPDO3 Map Par - Mapping Entry 5";
                 AppendText(MessageBoxDisplay_CANmessage, (msgTitle) + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
-                Bratalin.SetLabel_SDO_1A02_5(textBox_1A02_5);
+                Smartris.SetLabel_SDO_1A02_5(textBox_1A02_5);
             }
 
             cnt++;
@@ -171,9 +171,9 @@ namespace TorbeRel.Forms
             {
                 msgTitle = "Read 0x1A02:6 - TPDO3 Map Par - Mapping Entry 6";
                 AppendText(MessageBoxDisplay_CANmessage, (msgTitle) + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
-                Bratalin.SetLabel_SDO_1A02_6(textBox_1A02_6);
+                Smartris.SetLabel_SDO_1A02_6(textBox_1A02_6);
             }
 
             cnt++;
@@ -182,9 +182,9 @@ namespace TorbeRel.Forms
             {
                 msgTitle = "Read 0x1A02:7 - TPDO3 Map Par - Mapping Entry 7";
                 AppendText(MessageBoxDisplay_CANmessage, (msgTitle) + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
-                Bratalin.SetLabel_SDO_1A02_7(textBox_1A02_7);
+                Smartris.SetLabel_SDO_1A02_7(textBox_1A02_7);
             }
 
             cnt++;
@@ -193,9 +193,9 @@ namespace TorbeRel.Forms
             {
                 msgTitle = "Read 0x1A02:8 - TPDO3 Map Par - Mapping Entry 8";
                 AppendText(MessageBoxDisplay_CANmessage, (msgTitle) + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, (cnt) + ") " + MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
-                Bratalin.SetLabel_SDO_1A02_8(textBox_1A02_8);
+                Smartris.SetLabel_SDO_1A02_8(textBox_1A02_8);
             }
 
             // Bit 31 of the COB-ID entry is the CANopen "PDO not valid" flag. When it is set the

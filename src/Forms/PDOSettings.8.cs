@@ -31,7 +31,7 @@ namespace TorbeRel.Forms
                 AppendText(MessageBoxDisplay_CANmessage, str + Environment.NewLine, ColorMsgDescription);
                 // The message texts come from the last SDO exchange. They are logged here before
                 // the next read overwrites them.
-                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 // This fills the box from the value the read just stored, so it must stay after a
                 // successful read.
@@ -44,7 +44,7 @@ namespace TorbeRel.Forms
             {
                 str = "Read 0x1803:1 - TPDO4 Comm Par - COB-ID ";
                 AppendText(MessageBoxDisplay_CANmessage, str + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1803_1(textBox_1803_1);
             }
@@ -55,7 +55,7 @@ namespace TorbeRel.Forms
             {
                 str = "Read 0x1803:2 - TPDO4 Comm Par - Transmission Type ";
                 AppendText(MessageBoxDisplay_CANmessage, str + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1803_2(textBox_1803_2);
             }
@@ -66,7 +66,7 @@ namespace TorbeRel.Forms
             {
                 str = "Read 0x1803:3 - TPDO4 Comm Par - Inhibit Time ";
                 AppendText(MessageBoxDisplay_CANmessage, str + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1803_3(textBox_1803_3);
             }
@@ -77,7 +77,7 @@ namespace TorbeRel.Forms
             {
                 str = "Read 0x1803:4 - TPDO4 Comm Par - Compatibility Entry ";
                 AppendText(MessageBoxDisplay_CANmessage, str + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1803_4(textBox_1803_4);
             }
@@ -88,7 +88,7 @@ namespace TorbeRel.Forms
             {
                 str = "Read 0x1803:5 - TPDO4 Comm Par - Event Timer ";
                 AppendText(MessageBoxDisplay_CANmessage, str + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1803_5(textBox_1803_5);
             }
@@ -101,7 +101,7 @@ namespace TorbeRel.Forms
             {
                 str = "Read 0x1A03:0 - TPDO4 Map Par - Numbert Obj Map";
                 AppendText(MessageBoxDisplay_CANmessage, str + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A03_0(textBox_1A03_0);
             }
@@ -112,7 +112,7 @@ namespace TorbeRel.Forms
             {
                 str = "Read 0x1A03:1 - TPDO4 Map Par - Mapping Entry 1";
                 AppendText(MessageBoxDisplay_CANmessage, str + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A03_1(textBox_1A03_1);
             }
@@ -123,7 +123,7 @@ namespace TorbeRel.Forms
             {
                 str = "Read 0x1A03:2 - TPDO4 Map Par - Mapping Entry 2";
                 AppendText(MessageBoxDisplay_CANmessage, str + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A03_2(textBox_1A03_2);
             }
@@ -134,7 +134,7 @@ namespace TorbeRel.Forms
             {
                 str = "Read 0x1A03:3 - TPDO4 Map Par - Mapping Entry 3";
                 AppendText(MessageBoxDisplay_CANmessage, str + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A03_3(textBox_1A03_3);
             }
@@ -145,7 +145,7 @@ namespace TorbeRel.Forms
             {
                 str = "Read 0x1A03:4 - TPDO4 Map Par - Mapping Entry 4";
                 AppendText(MessageBoxDisplay_CANmessage, str + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A03_4(textBox_1A03_4);
             }
@@ -156,7 +156,7 @@ namespace TorbeRel.Forms
             {
                 str = "Read 0x1A03:5 - TPDO4 Map Par - Mapping Entry 5";
                 AppendText(MessageBoxDisplay_CANmessage, str + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A03_5(textBox_1A03_5);
             }
@@ -167,7 +167,7 @@ namespace TorbeRel.Forms
             {
                 str = "Read 0x1A03:6 - TPDO4 Map Par - Mapping Entry 6";
                 AppendText(MessageBoxDisplay_CANmessage, str + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A03_6(textBox_1A03_6);
             }
@@ -178,7 +178,7 @@ namespace TorbeRel.Forms
             {
                 str = "Read 0x1A03:7 - TPDO4 Map Par - Mapping Entry 7";
                 AppendText(MessageBoxDisplay_CANmessage, str + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A03_7(textBox_1A03_7);
             }
@@ -189,7 +189,7 @@ namespace TorbeRel.Forms
             {
                 str = "Read 0x1A03:8 - TPDO4 Map Par - Mapping Entry 8";
                 AppendText(MessageBoxDisplay_CANmessage, str + Environment.NewLine, ColorMsgDescription);
-                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                 AppendText(MessageBoxDisplay_CANmessage, pseudocont.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 Smartris.SetLabel_SDO_1A03_8(textBox_1A03_8);
             }
@@ -521,7 +521,7 @@ namespace TorbeRel.Forms
                 bSetToBuild_ext = Is_RPDO_config_extended();
                 //
                 uint cobid = Convert.ToUInt32(CanOpenVar.m_IdnodeApplication);
-                uint offset = Convert.ToUInt32(RPDO1_COBID);
+                uint offset = Convert.ToUInt32(RPDO2_COBID);
                 vSetToBuild_cobid = cobid + offset;
                 //
                 if (checkBox_RPDO_cobid.CheckState == CheckState.Unchecked)
@@ -572,7 +572,7 @@ namespace TorbeRel.Forms
                 bSetToBuild_ext = Is_RPDO_config_extended();
                 //
                 uint cobid = Convert.ToUInt32(CanOpenVar.m_IdnodeApplication);
-                uint offset = Convert.ToUInt32(RPDO1_COBID);
+                uint offset = Convert.ToUInt32(RPDO3_COBID);
                 vSetToBuild_cobid = cobid + offset;
                 //
                 if (checkBox_RPDO_cobid.CheckState == CheckState.Unchecked)
@@ -623,7 +623,7 @@ namespace TorbeRel.Forms
                 bSetToBuild_ext = Is_RPDO_config_extended();
                 //
                 uint cobid = Convert.ToUInt32(CanOpenVar.m_IdnodeApplication);
-                uint offset = Convert.ToUInt32(RPDO1_COBID);
+                uint offset = Convert.ToUInt32(RPDO4_COBID);
                 vSetToBuild_cobid = cobid + offset;
                 //
                 if (checkBox_RPDO_cobid.CheckState == CheckState.Unchecked)

@@ -28,10 +28,12 @@ namespace TorbeRel.Forms
 
                     // if not number/hexvalue no validation type will shown,enter number or char only 
                     string vMessage;
-                    // Rejects text that is not a hex value within UInt16 limits, and stops before
-                    // the range check runs.
-                    if (!CanObjConverter.Valid_Number_Limits_Hex_Uint16(textBox_RPDO_COBID_value.Text, out vMessage))
+                    // Rejects text that is not a hex value within UInt16 limits, puts the last built
+                    // COB-ID back (so leaving the box does not refuse it again) and stops before the
+                    // range check runs.
+                    if (!Valid_Number_Limits_Hex_Uint16(textBox_RPDO_COBID_value.Text, out vMessage))
                     {
+                        textBox_RPDO_COBID_value.Text = vSetToBuild_cobid.ToString("X");
                         MessageBox.Show(vMessage, GlobalVar.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
                     }                  
@@ -91,8 +93,9 @@ namespace TorbeRel.Forms
 
             // if not number/hexvalue no validation type will shown,enter number or char only 
             string vMessage;
-            if (!CanObjConverter.Valid_Number_Limits_Hex_Uint16(textBox_RPDO_COBID_value.Text, out vMessage))
+            if (!Valid_Number_Limits_Hex_Uint16(textBox_RPDO_COBID_value.Text, out vMessage))
             {
+                textBox_RPDO_COBID_value.Text = vSetToBuild_cobid.ToString("X");
                 MessageBox.Show(vMessage, GlobalVar.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }

@@ -493,10 +493,13 @@ namespace TorbeRel.Forms
 
         public static bool Valid_Number_Limits_Hex_Uint16(string value, out string errorMessage)
         {
-            string pattern = "^0[xX][0-9a-f]{8}$";
+            string pattern = "^[0-9A-Fa-f]{1,4}$";
             Regex rx = new Regex(pattern);
-            if (rx.IsMatch(value))
+            if (!rx.IsMatch(value))
+            {
                 errorMessage = "value must be a hex value";
+                return false;
+            }
             errorMessage = " ";
             return true;
         }

@@ -44,7 +44,7 @@ namespace TorbeRel.Forms
             Fill_Label_COBID(_data);
             // The same 96 is passed in and then compared with the return value below; ab receives
             // the library's out value and is not read here.
-            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_1, CanOpenLib.SDO_Tx_4, 96, out ab);
+            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_1, CanOpenLib.SDO_CMD_WRITE_REQ_4BYTE, 96, out ab);
 
             // Both recognised return codes, and any other code, end the method the same way, and
             // nothing is reported to the caller.
@@ -71,7 +71,7 @@ namespace TorbeRel.Forms
             _data = 0;  //numer of map
 
             // One byte is written to subindex 0, the number of mapped entries.
-            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_0, CanOpenLib.SDO_Tx_1, 96, out ab);
+            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_0, CanOpenLib.SDO_CMD_WRITE_REQ_1BYTE, 96, out ab);
 
             if (ret == 96)
             {
@@ -99,7 +99,7 @@ namespace TorbeRel.Forms
             Fill_Label_TxType((byte)_data);
 
       
-            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_2, CanOpenLib.SDO_Tx_1, 96, out ab);
+            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_2, CanOpenLib.SDO_CMD_WRITE_REQ_1BYTE, 96, out ab);
 
             if (ret == 96)
             {
@@ -127,7 +127,7 @@ namespace TorbeRel.Forms
             _data = num_map;    //number of map
 
 
-            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_0, CanOpenLib.SDO_Tx_1, 96, out ab);
+            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_0, CanOpenLib.SDO_CMD_WRITE_REQ_1BYTE, 96, out ab);
 
             if (ret == 96)
             {
@@ -152,7 +152,7 @@ namespace TorbeRel.Forms
             uint ab = 0;
 
             _data = TimerEvent; 
-            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_5, CanOpenLib.SDO_Tx_2, 96, out ab);
+            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_5, CanOpenLib.SDO_CMD_WRITE_REQ_2BYTE, 96, out ab);
 
             if (ret == 96)
             {
@@ -226,7 +226,7 @@ namespace TorbeRel.Forms
                 AppendText(MessageBoxDisplay_CANmessage, msg_buffer + Environment.NewLine, ColorMsgDescription);
                 //numero della comunicazione + descrizione parametro TX + RX
                
-                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 
                     //filla la label con l'ultimo valore valido
@@ -244,7 +244,7 @@ namespace TorbeRel.Forms
                 msg_buffer = "Read 0x1400:1 - RPDO1 Comm Par - COB-ID ";
                 AppendText(MessageBoxDisplay_CANmessage, msg_buffer + Environment.NewLine, ColorMsgDescription);
                
-                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 
                 Smartris.SetLabel_SDO_1400_1(textBox_1400_1);
@@ -258,10 +258,10 @@ namespace TorbeRel.Forms
                 msg_buffer = "Read 0x1400:2 - RPDO1 Comm Par - Transmission Type ";
                 AppendText(MessageBoxDisplay_CANmessage, msg_buffer + Environment.NewLine, ColorMsgDescription);
                 
-                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 
-                Smartris.SetLabel_SDO_1400_2(textBox_1400_1);
+                Smartris.SetLabel_SDO_1400_2(textBox_1400_2);
             }
             msg_count += 1;
             // SUB 3
@@ -272,7 +272,7 @@ namespace TorbeRel.Forms
                 msg_buffer = "Read 0x1400:3 - RPDO1 Comm Par - Inhibit Time " ;
                 AppendText(MessageBoxDisplay_CANmessage, msg_buffer + Environment.NewLine, ColorMsgDescription);
                
-                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                
                 Smartris.SetLabel_SDO_1400_3(textBox_1400_3);
@@ -286,7 +286,7 @@ namespace TorbeRel.Forms
                 msg_buffer = "Read 0x1400:4 - RPDO1 Comm Par - Compatibility Entry " ;
                 AppendText(MessageBoxDisplay_CANmessage, msg_buffer + Environment.NewLine, ColorMsgDescription);
                 
-                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 
                 Smartris.SetLabel_SDO_1400_4(textBox_1400_4);
@@ -300,7 +300,7 @@ namespace TorbeRel.Forms
                 msg_buffer = "Read 0x1400:5 - RPDO1 Comm Par - Event Timer ";
                 AppendText(MessageBoxDisplay_CANmessage, msg_buffer + Environment.NewLine, ColorMsgDescription);
                 
-                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 
                 Smartris.SetLabel_SDO_1400_5(textBox_1400_5);
@@ -318,7 +318,7 @@ namespace TorbeRel.Forms
                 
                 AppendText(MessageBoxDisplay_CANmessage, msg_buffer + Environment.NewLine, ColorMsgDescription);
                 
-                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 
                 Smartris.SetLabel_SDO_1600_0(textBox_1600_0);
@@ -332,7 +332,7 @@ namespace TorbeRel.Forms
                 msg_buffer = "Read 0x1600:1 - RPDO1 Map Par - Mapping Entry 1";
                 AppendText(MessageBoxDisplay_CANmessage, msg_buffer + Environment.NewLine, ColorMsgDescription);
                 
-                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 
                 Smartris.SetLabel_SDO_1600_1(textBox_1600_1);
@@ -347,7 +347,7 @@ namespace TorbeRel.Forms
 
                 AppendText(MessageBoxDisplay_CANmessage, msg_buffer + Environment.NewLine, ColorMsgDescription);
                 
-                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 
                 Smartris.SetLabel_SDO_1600_2(textBox_1600_2);
@@ -361,7 +361,7 @@ namespace TorbeRel.Forms
                 msg_buffer = "Read 0x1600:3 - RPDO1 Map Par - Mapping Entry 3";
                 AppendText(MessageBoxDisplay_CANmessage, msg_buffer + Environment.NewLine, ColorMsgDescription);
                 
-                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 
                 Smartris.SetLabel_SDO_1600_3(textBox_1600_3);
@@ -375,7 +375,7 @@ namespace TorbeRel.Forms
                 msg_buffer = "Read 0x1600:4 - RPDO1 Map Par - Mapping Entry 4";
                 AppendText(MessageBoxDisplay_CANmessage, msg_buffer + Environment.NewLine, ColorMsgDescription);
                 
-                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 
                 Smartris.SetLabel_SDO_1600_4(textBox_1600_4);
@@ -389,7 +389,7 @@ namespace TorbeRel.Forms
                 msg_buffer = "Read 0x1600:5 - RPDO1 Map Par - Mapping Entry 5";
                 AppendText(MessageBoxDisplay_CANmessage, msg_buffer + Environment.NewLine, ColorMsgDescription);
                 
-                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                
                 Smartris.SetLabel_SDO_1600_5(textBox_1600_5);
@@ -403,7 +403,7 @@ namespace TorbeRel.Forms
                 msg_buffer = "Read 0x1600:6 - RPDO1 Map Par - Mapping Entry 6";
                 AppendText(MessageBoxDisplay_CANmessage, msg_buffer + Environment.NewLine, ColorMsgDescription);
                 
-                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 
                 Smartris.SetLabel_SDO_1600_6(textBox_1600_6);
@@ -417,7 +417,7 @@ namespace TorbeRel.Forms
                 msg_buffer = "Read 0x1600:7 - RPDO1 Map Par - Mapping Entry 7";
                 AppendText(MessageBoxDisplay_CANmessage, msg_buffer + Environment.NewLine, ColorMsgDescription);
                 
-                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                  
                 Smartris.SetLabel_SDO_1600_7(textBox_1600_7);
@@ -431,7 +431,7 @@ namespace TorbeRel.Forms
                 msg_buffer = "Read 0x1600:8 - RPDO1 Map Par - Mapping Entry 8";
                 AppendText(MessageBoxDisplay_CANmessage, msg_buffer + Environment.NewLine, ColorMsgDescription);
                 
-                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgTxReadSDO + Environment.NewLine, ColorMsgMasterTx);
+                    AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgReadSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(MessageBoxDisplay_CANmessage, msg_count.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                 
                 Smartris.SetLabel_SDO_1600_8(textBox_1600_8);
