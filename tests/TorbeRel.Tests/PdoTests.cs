@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -28,33 +27,10 @@ namespace TorbeRel.Tests
             return f;
         }
 
-        static T Get<T>(Form f, string name) where T : Control
+        // Raises a control's event as the user's key or focus change does.
+        static void Raise(Control c, string method, EventArgs e)
         {
-            return (T)f.Controls.Find(name, true).Single();
-        }
-
-        // Runs act and closes every dialog it opens; returns how many it opened.
-        static int Dialogs(Form owner, Action act)
-        {
-            int shown = 0;
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form d in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (d != owner && d.Modal) { shown++; d.Close(); }
-                }
-            };
-            t.Start();
-            act();
-            t.Stop();
-            t.Dispose();
-            return shown;
-        }
-
-        static void Key(TextBox box, char key)
-        {
-            typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyPressEventArgs(key) });
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
         }
 
         static uint DriveValue(ushort index, byte sub)
@@ -68,22 +44,26 @@ namespace TorbeRel.Tests
         {
             PDOSettings f = Open();
 
-            Assert.Equal(0, Dialogs(f, () => Get<Button>(f, "btn_Menu1").PerformClick()));
+            using (DialogCloser d = new DialogCloser())
+            {
+                f.Field<Button>("btn_Menu1").PerformClick();
+                Assert.Empty(d.Texts);
+            }
 
-            Assert.Equal("0x00000201", Get<TextBox>(f, "textBox_1400_1").Text);
-            Assert.Equal("0xFF", Get<TextBox>(f, "textBox_1400_2").Text);
-            Assert.Equal("0x60FF0020", Get<TextBox>(f, "textBox_1600_3").Text);
-            Assert.Equal("0x40000281", Get<TextBox>(f, "textBox_1801_1").Text);
-            Assert.Equal("0xFE", Get<TextBox>(f, "textBox_1801_2").Text);
-            Assert.Equal("0xFE", Get<TextBox>(f, "textBox_1803_2").Text);
-            Assert.Equal("ENABLED", Get<TextBox>(f, "textBox_RPDO1_Enable").Text);
-            Assert.Equal("DISABLED", Get<TextBox>(f, "textBox_RPDO3_Enable").Text);
-            Assert.Equal("COB-ID: 0x0301", Get<TextBox>(f, "textBox_RPDO2_COB").Text);
-            Assert.Equal("Event Time: 500 ms", Get<TextBox>(f, "textBox_TPDO2_TimerEv").Text);
-            string trace = Get<RichTextBox>(f, "MessageBoxDisplay_CANmessage").Text;
+            Assert.Equal("0x00000201", f.Field<TextBox>("textBox_1400_1").Text);
+            Assert.Equal("0xFF", f.Field<TextBox>("textBox_1400_2").Text);
+            Assert.Equal("0x60FF0020", f.Field<TextBox>("textBox_1600_3").Text);
+            Assert.Equal("0x40000281", f.Field<TextBox>("textBox_1801_1").Text);
+            Assert.Equal("0xFE", f.Field<TextBox>("textBox_1801_2").Text);
+            Assert.Equal("0xFE", f.Field<TextBox>("textBox_1803_2").Text);
+            Assert.Equal("ENABLED", f.Field<TextBox>("textBox_RPDO1_Enable").Text);
+            Assert.Equal("DISABLED", f.Field<TextBox>("textBox_RPDO3_Enable").Text);
+            Assert.Equal("COB-ID: 0x0301", f.Field<TextBox>("textBox_RPDO2_COB").Text);
+            Assert.Equal("Event Time: 500 ms", f.Field<TextBox>("textBox_TPDO2_TimerEv").Text);
+            string trace = f.Field<RichTextBox>("MessageBoxDisplay_CANmessage").Text;
             Assert.Contains("Read 0x1A03:8 - TPDO4 Map Par - Mapping Entry 8", trace);
             Assert.Contains("Master  SDO COBID:0x601 - DLC=8 - Msg= 40 03 1A 08", trace);
-            string summary = Get<RichTextBox>(f, "MessageBoxDisplay").Text;
+            string summary = f.Field<RichTextBox>("MessageBoxDisplay").Text;
             Assert.Contains("RPDO1 MAPPING: num: 3", summary);
             Assert.Contains("Pos 2: 0x60600008", summary);
             f.Close();
@@ -94,21 +74,20 @@ namespace TorbeRel.Tests
         {
             PDOSettings f = Open();
 
-            int shown = Dialogs(f, () =>
+            using (DialogCloser d = new DialogCloser())
             {
-                Get<Button>(f, "btn_Menu2").PerformClick();
-                Get<ComboBox>(f, "comboBox_TxTypeRPDO").SelectedIndex = 0;
-                Get<NumericUpDown>(f, "numericUpDown_RPDO_SyncTxType").Value = 10;
-                Get<RadioButton>(f, "radioButton_Settings_Select_RPDO2").Checked = true;
-                Get<CheckBox>(f, "checkBox_RPDO_RTR").Checked = false;
-                Get<CheckBox>(f, "checkBox_RPDO_Ext").Checked = true;
-                Get<Button>(f, "btn_ConfigureRPDO").PerformClick();
-            });
-
-            Assert.Equal(0, shown);
+                f.Field<Button>("btn_Menu2").PerformClick();
+                f.Field<ComboBox>("comboBox_TxTypeRPDO").SelectedIndex = 0;
+                f.Field<NumericUpDown>("numericUpDown_RPDO_SyncTxType").Value = 10;
+                f.Field<RadioButton>("radioButton_Settings_Select_RPDO2").Checked = true;
+                f.Field<CheckBox>("checkBox_RPDO_RTR").Checked = false;
+                f.Field<CheckBox>("checkBox_RPDO_Ext").Checked = true;
+                f.Field<Button>("btn_ConfigureRPDO").PerformClick();
+                Assert.Empty(d.Texts);
+            }
             Assert.Equal(0x60000301u, DriveValue(0x1401, 1));
             Assert.Equal(10u, DriveValue(0x1401, 2));
-            Assert.Equal("0x60000301", Get<Label>(f, "label_value_PDO_1").Text);
+            Assert.Equal("0x60000301", f.Field<Label>("label_value_PDO_1").Text);
             f.Close();
         }
 
@@ -116,23 +95,19 @@ namespace TorbeRel.Tests
         public void AnInvalidCobIdIsRefusedOnce()
         {
             PDOSettings f = Open();
-            TextBox cobid = Get<TextBox>(f, "textBox_RPDO_COBID_value");
-            Dialogs(f, () =>
-            {
-                Get<Button>(f, "btn_Menu2").PerformClick();
-                Get<ComboBox>(f, "comboBox_TxTypeRPDO").SelectedIndex = 2;
-                Get<RadioButton>(f, "radioButton_Settings_Select_RPDO1").Checked = true;
-                Get<CheckBox>(f, "checkBox_RPDO_cobid").Checked = true;
-            });
+            TextBox cobid = f.Field<TextBox>("textBox_RPDO_COBID_value");
+            f.Field<Button>("btn_Menu2").PerformClick();
+            f.Field<ComboBox>("comboBox_TxTypeRPDO").SelectedIndex = 2;
+            f.Field<RadioButton>("radioButton_Settings_Select_RPDO1").Checked = true;
+            f.Field<CheckBox>("checkBox_RPDO_cobid").Checked = true;
 
-            int shown = Dialogs(f, () =>
+            using (DialogCloser d = new DialogCloser())
             {
                 cobid.Text = "2G1";
-                Key(cobid, '\r');
-                typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cobid, new object[] { EventArgs.Empty });
-            });
-
-            Assert.Equal(1, shown);
+                Raise(cobid, "OnKeyPress", new KeyPressEventArgs('\r'));
+                Raise(cobid, "OnLeave", EventArgs.Empty);
+                Assert.Equal(new[] { "value must be a hex value" }, d.Texts);
+            }
             Assert.Equal("201", cobid.Text);
             f.Close();
         }
