@@ -50,6 +50,7 @@ namespace TorbeRel
             AddMenu("Utilities", "Drive datasheet...", (s, e) => new Datasheet().Show());
             AddMenu("Utilities", "Object converter...", (s, e) => new CanObjConverter().Show());
             AddMenu("Utilities", "EDS tools...", (s, e) => new EDSmanagement().Show());
+            AddMenu("Utilities", "Monitor variables...", (s, e) => new frmConfigVariabiliTell().Show());
         }
 
         /// <summary>

@@ -253,5 +253,38 @@ namespace TorbeRel.Tests
             Assert.Contains("[1018sub1]" + Environment.NewLine + "ParameterName=Vendor-ID" + Environment.NewLine + "Value=CDAB0000" + Environment.NewLine, text);
             Assert.Equal(new[] { "Index,SubCount,Name", "0x1000,1,Device type", "0x1018,1,Identity object" }, File.ReadAllLines(csv));
         }
+
+        [Fact]
+        public void MonitorVariablesAreChosenSavedAndShownOnReopening()
+        {
+            string ini = Path.Combine(Application.StartupPath, "myLabelParametersName.INI");
+            byte[] shipped = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
+            try
+            {
+                Form chooser = Open("Monitor variables...", "frmConfigVariabiliTell");
+                Assert.Equal("Disable", Get(() => C<ComboBox>(chooser, "comboBoxTell_var12").Text));
+                Do(() =>
+                {
+                    C<ComboBox>(chooser, "comboBoxTell_var4").SelectedItem = "Motor Speed";
+                    C<ComboBox>(chooser, "comboBoxTell_var12").SelectedItem = "Drive Status";
+                    C<Button>(chooser, "Btn_OK").PerformClick();
+                });
+                Assert.True(GlobalVar.TellInterrogation);
+                string[] lines = File.ReadAllLines(ini);
+                Assert.Contains("TELL_INDEX_3=Motor Speed", lines);
+                Assert.Contains("TELL_INDEX_11=Drive Status", lines);
+
+                chooser = Open("Monitor variables...", "frmConfigVariabiliTell");
+                Assert.Equal("Motor Speed", Get(() => C<ComboBox>(chooser, "comboBoxTell_var4").Text));
+                Assert.Equal("Drive Status", Get(() => C<ComboBox>(chooser, "comboBoxTell_var12").Text));
+                Assert.Equal("Drive Status", GlobalVar.TELL_INDEX_11);
+                lock (messages) Assert.Empty(messages);
+            }
+            finally
+            {
+                GlobalVar.TELL_VARIABLE_SELECTION_LIST_ENABLE = false;
+                if (shipped != null) File.WriteAllBytes(ini, shipped); else File.Delete(ini);
+            }
+        }
     }
 }
