@@ -156,8 +156,8 @@ namespace TorbeRel
         public static string ErrorSaved;
         public static string[] TellOption_DesignLabel;
         public static double[] TexboxScaleArray;
-        public static double[] ArrayListTextboxScaleSelection;
-        public static bool[] myBoolArray;
+        public static double[] ArrayListTextboxScaleSelection = new double[4];
+        public static bool[] myBoolArray = new bool[12];
 
         /// <summary>
         /// This array matches GetLabelParm0 entry for entry. The protocol index sits at position 3
@@ -785,7 +785,11 @@ namespace TorbeRel
                                                          		"Motor Speed",
                                                          		"I2t Motor",
                                                          		"It Recovery",
-                                                         		"Drive Temperature"
+                                                         		"Drive Temperature",
+                                                         		"1",
+                                                         		"1",
+                                                         		"1",
+                                                         		"10"
                                                                 };
         
         /// <summary>

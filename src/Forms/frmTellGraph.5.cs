@@ -1,5 +1,6 @@
 using TorbeRel.Forms;
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
@@ -210,7 +211,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[0]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         // For example, a raw "250" with a scale of 2 gives 250 * 2 / 10 = 50.
                         getValueOperation_1 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[0] / 10;
@@ -220,7 +221,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[1]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_2 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[1];
                        
@@ -228,7 +229,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[2]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_3 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[2];
                         
@@ -236,7 +237,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[3]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_4 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[3];
                         break;
@@ -249,7 +250,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[1]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_2 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[1] / 10;
 
@@ -257,7 +258,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[0]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_1 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[0];
                         
@@ -265,7 +266,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[2]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_3 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[2];
                         
@@ -273,7 +274,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[3]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_4 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[3];
                         break;
@@ -286,7 +287,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[2]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_3 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[2] / 10;
 
@@ -294,7 +295,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[0]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_1 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[0];
                        
@@ -302,7 +303,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[1]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_2 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[1];
                         
@@ -310,7 +311,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[3]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_4 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[3];
                         break;
@@ -326,7 +327,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[3]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_4 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[3] / 10;
 
@@ -334,7 +335,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[0]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_2 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[1];
                         
@@ -342,7 +343,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[1]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_3 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[2];
                        
@@ -350,7 +351,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[2]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_1 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[0];
                         break;
@@ -366,22 +367,22 @@ namespace TorbeRel.Forms
 
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
 
                         if (GetLblToMeasure3.Contains(".") == true)
                         {
-                            GetLblToMeasure3 = GetLblToMeasure3.Replace(".", ",");
+                            GetLblToMeasure3 = GetLblToMeasure3.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
 
                         if (GetLblToMeasure4.Contains(".") == true)
                         {
-                            GetLblToMeasure4 = GetLblToMeasure4.Replace(".", ",");
+                            GetLblToMeasure4 = GetLblToMeasure4.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
 
                         if (GetLblToMeasure5.Contains(".") == true)
                         {
-                            GetLblToMeasure5 = GetLblToMeasure5.Replace(".", ",");
+                            GetLblToMeasure5 = GetLblToMeasure5.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
 
                         // Labels not known to GraphicLabelSelection come back as "0", so an
@@ -403,7 +404,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[0]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         // For example, a raw "250" with a scale of 2 gives 250 * 2 / 100 = 5.
                         getValueOperation_1 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[0] / 100;
@@ -413,7 +414,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[1]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_2 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[1] / 100;
                         break;
@@ -422,7 +423,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[2]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_3 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[2] / 100;
                         break;
@@ -431,7 +432,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[3]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_4 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[3] / 100;
                         break;
@@ -529,7 +530,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[0]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_1 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[0] / 10;
 
@@ -537,7 +538,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[1]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_2 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[1];
 
@@ -545,7 +546,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[2]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_3 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[2];
 
@@ -553,7 +554,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[3]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_4 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[3];
                         break;
@@ -566,7 +567,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[1]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_2 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[1] / 10;
 
@@ -574,7 +575,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[0]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_1 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[0];
 
@@ -582,7 +583,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[2]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_3 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[2];
 
@@ -590,7 +591,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[3]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_4 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[3];
                         break;
@@ -603,7 +604,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[2]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_3 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[2] / 10;
 
@@ -611,7 +612,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[0]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_1 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[0];
 
@@ -619,7 +620,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[1]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_2 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[1];
 
@@ -627,7 +628,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[3]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_4 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[3];
                         break;
@@ -642,7 +643,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[3]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_4 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[3] / 10;
 
@@ -650,7 +651,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[0]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_2 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[1];
 
@@ -658,7 +659,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[1]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_3 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[2];
 
@@ -666,7 +667,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[2]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_1 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[0];
                         break;
@@ -680,22 +681,22 @@ namespace TorbeRel.Forms
 
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
 
                         if (GetLblToMeasure3.Contains(".") == true)
                         {
-                            GetLblToMeasure3 = GetLblToMeasure3.Replace(".", ",");
+                            GetLblToMeasure3 = GetLblToMeasure3.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
 
                         if (GetLblToMeasure4.Contains(".") == true)
                         {
-                            GetLblToMeasure4 = GetLblToMeasure4.Replace(".", ",");
+                            GetLblToMeasure4 = GetLblToMeasure4.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
 
                         if (GetLblToMeasure5.Contains(".") == true)
                         {
-                            GetLblToMeasure5 = GetLblToMeasure5.Replace(".", ",");
+                            GetLblToMeasure5 = GetLblToMeasure5.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
 
                         getValueOperation_1 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[0];
@@ -714,7 +715,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[0]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_1 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[0] / 100;
                         break;
@@ -723,7 +724,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[1]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_2 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[1] / 100;
                         break;
@@ -732,7 +733,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[2]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_3 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[2] / 100;
                         break;
@@ -741,7 +742,7 @@ namespace TorbeRel.Forms
                         GetLblToMeasure2 = GraphicLabelSelection(LabelSelection[3]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
-                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", ",");
+                            GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
                         }
                         getValueOperation_4 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[3] / 100;
                         break;
@@ -872,7 +873,8 @@ namespace TorbeRel.Forms
                     break;
             }
             // The returned string is the raw text of the field, and it may use a dot as the
-            // decimal separator. Callers swap the dot for a comma before converting.
+            // decimal separator. Callers swap the dot for the current culture's decimal separator before
+            // converting.
             return ValueFromLabel;
         }
 

@@ -384,7 +384,7 @@ namespace TorbeRel.Forms
                 // the list contents below must describe the set it enables.
                 varSelect = 100;
                 comboBox_GraphTellVar1.Items.Clear();
-                comboBox_GraphTellVar1.Items.Add("Disabled");
+                comboBox_GraphTellVar1.Items.Add("Disable");
                 comboBox_GraphTellVar1.Items.Add("I2t Motor");
                 comboBox_GraphTellVar1.Items.Add("Drive Temperature");
                 comboBox_GraphTellVar1.Items.Add("Motor Speed");
@@ -400,7 +400,7 @@ namespace TorbeRel.Forms
                 comboBox_GraphTellVar1.SelectedIndex = 3;
 
                 comboBox_GraphTellVar2.Items.Clear();
-                comboBox_GraphTellVar2.Items.Add("Disabled");
+                comboBox_GraphTellVar2.Items.Add("Disable");
                 comboBox_GraphTellVar2.Items.Add("I2t Motor");
                 comboBox_GraphTellVar2.Items.Add("Drive Temperature");
                 comboBox_GraphTellVar2.Items.Add("Motor Speed");
@@ -413,7 +413,7 @@ namespace TorbeRel.Forms
                 comboBox_GraphTellVar2.SelectedIndex = 7;
 
                 comboBox_GraphTellVar3.Items.Clear();
-                comboBox_GraphTellVar3.Items.Add("Disabled");
+                comboBox_GraphTellVar3.Items.Add("Disable");
                 comboBox_GraphTellVar3.Items.Add("I2t Motor");
                 comboBox_GraphTellVar3.Items.Add("Drive Temperature");
                 comboBox_GraphTellVar3.Items.Add("Motor Speed");
@@ -426,7 +426,7 @@ namespace TorbeRel.Forms
                 comboBox_GraphTellVar3.SelectedIndex = 4;
 
                 comboBox_GraphTellVar4.Items.Clear();
-                comboBox_GraphTellVar4.Items.Add("Disabled");
+                comboBox_GraphTellVar4.Items.Add("Disable");
                 comboBox_GraphTellVar4.Items.Add("I2t Motor");
                 comboBox_GraphTellVar4.Items.Add("Drive Temperature");
                 comboBox_GraphTellVar4.Items.Add("Motor Speed");
@@ -452,7 +452,7 @@ namespace TorbeRel.Forms
                 // matches against.
                 varSelect = 0;
                 comboBox_GraphTellVar1.Items.Clear();
-                comboBox_GraphTellVar1.Items.Add("Disabled");
+                comboBox_GraphTellVar1.Items.Add("Disable");
                 comboBox_GraphTellVar1.Items.Add("I2t Motor");
                 comboBox_GraphTellVar1.Items.Add("Drive Temperature");
                 comboBox_GraphTellVar1.Items.Add("Motor Speed");
@@ -468,7 +468,7 @@ namespace TorbeRel.Forms
                 comboBox_GraphTellVar1.Items.Add("Reference");
 
                 comboBox_GraphTellVar2.Items.Clear();
-                comboBox_GraphTellVar2.Items.Add("Disabled");
+                comboBox_GraphTellVar2.Items.Add("Disable");
                 comboBox_GraphTellVar2.Items.Add("I2t Motor");
                 comboBox_GraphTellVar2.Items.Add("Drive Temperature");
                 comboBox_GraphTellVar2.Items.Add("Motor Speed");
@@ -484,7 +484,7 @@ namespace TorbeRel.Forms
                 comboBox_GraphTellVar2.Items.Add("Reference");
 
                 comboBox_GraphTellVar3.Items.Clear();
-                comboBox_GraphTellVar3.Items.Add("Disabled");
+                comboBox_GraphTellVar3.Items.Add("Disable");
                 comboBox_GraphTellVar3.Items.Add("I2t Motor");
                 comboBox_GraphTellVar3.Items.Add("Drive Temperature");
                 comboBox_GraphTellVar3.Items.Add("Motor Speed");
@@ -500,7 +500,7 @@ namespace TorbeRel.Forms
                 comboBox_GraphTellVar3.Items.Add("Reference");
 
                 comboBox_GraphTellVar4.Items.Clear();
-                comboBox_GraphTellVar4.Items.Add("Disabled");
+                comboBox_GraphTellVar4.Items.Add("Disable");
                 comboBox_GraphTellVar4.Items.Add("I2t Motor");
                 comboBox_GraphTellVar4.Items.Add("Drive Temperature");
                 comboBox_GraphTellVar4.Items.Add("Motor Speed");
@@ -642,27 +642,8 @@ namespace TorbeRel.Forms
                     // whatever the system locale is.
                     using (var writer = new System.IO.StreamWriter(SaveFileDialog1.FileName))
                     using (var exportCsv = new CsvHelper.CsvWriter(writer, System.Globalization.CultureInfo.InvariantCulture, false))
-                    using (System.Data.DataTableReader dr = tableG.CreateDataReader())
                     {
-
-                        for (int i = 0; i < dr.FieldCount; i++)
-                        {
-                            exportCsv.WriteField(dr.GetName(i));
-                            // After every header name and every value, a separate field holding
-                            // ";" is written. Each record therefore alternates value and ";"
-                            // fields, split by the writer's own delimiter.
-                            exportCsv.WriteField(";");
-                        }
-                        exportCsv.NextRecord();
-                        foreach (DataRow row in tableG.Rows)
-                        {
-                            for (int i = 0; i < tableG.Columns.Count; i++)
-                            {
-                                exportCsv.WriteField(row[i]);
-                                exportCsv.WriteField(";");
-                            }
-                            exportCsv.NextRecord();
-                        }
+                        ExportDataTable(exportCsv, tableG);
                         exportCsv.Flush();
                     }
                 }

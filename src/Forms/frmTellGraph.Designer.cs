@@ -206,16 +206,16 @@ namespace TorbeRel.Forms
             switch (granoscale)
             {
                 case "1/10":
-                    granoscale = "0,1";
+                    granoscale = "0.1";
                     break;
                 case "1/20":
-                    granoscale = "0,05";
+                    granoscale = "0.05";
                     break;
                 case "1/100":
-                    granoscale = "0,01";
+                    granoscale = "0.01";
                     break;
                 case "1/1000":
-                    granoscale = "0,001";
+                    granoscale = "0.001";
                     break;
             }
             double s1 = System.Convert.ToDouble(comboBoxMaxY.Text);

@@ -1,0 +1,267 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using TorbeRel.Forms;
+using Xunit;
+
+namespace TorbeRel.Tests
+{
+    // Starts the stand-in drive on its own pty pair, seeded with the telemetry words the graph reads, and runs the main
+    // window on a UI thread of its own.
+    public class GraphDrive : IDisposable
+    {
+        public const string Port = "/tmp/torberel-graph-ttyA";
+        readonly Process drive;
+        public Form1 Main;
+
+        public GraphDrive()
+        {
+            string here = Here();
+            string root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", ".."));
+            ProcessStartInfo psi = new ProcessStartInfo("sh", "\"" + Path.Combine(root, "stubs/serial-drive/start.sh") + "\" \""
+                + Path.Combine(Path.GetDirectoryName(here), "GraphSeed.txt") + "\"")
+            { UseShellExecute = false, RedirectStandardOutput = true };
+            psi.EnvironmentVariables["TORBEREL_TTY"] = Port;
+            psi.EnvironmentVariables["TORBEREL_DRIVE_TTY"] = "/tmp/torberel-graph-ttyB";
+            psi.EnvironmentVariables.Remove("LD_PRELOAD");
+            drive = Process.Start(psi);
+            drive.StandardOutput.ReadLine();
+
+            ManualResetEvent shown = new ManualResetEvent(false);
+            Thread ui = new Thread(() =>
+            {
+                Main = new Form1();
+                System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
+                t.Tick += (s, e) => { t.Stop(); shown.Set(); };
+                t.Start();
+                Application.Run(Main);
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            Assert.True(shown.WaitOne(TimeSpan.FromSeconds(30)));
+        }
+
+        static string Here([CallerFilePath] string here = "")
+        {
+            return here;
+        }
+
+        public void Dispose()
+        {
+            Main.Invoke(new MethodInvoker(() => Main.Close()));
+            Process.Start("kill", "-TERM " + drive.Id).WaitForExit();
+        }
+    }
+
+    [Collection("Serial stand-in")]
+    public class GraphTests : IClassFixture<GraphDrive>
+    {
+        readonly GraphDrive drive;
+
+        public GraphTests(GraphDrive drive)
+        {
+            this.drive = drive;
+            // The link as the connection window leaves it.
+            GlobalVar.protocolValue = "RS-232";
+            GlobalVar.comValue = GraphDrive.Port;
+            GlobalVar.baudValue = 9600;
+            GlobalVar.timeoutValue = 500;
+            GlobalVar.retryValue = 2;
+            GlobalVar.fwVersion = "2.4.10 AGV Cortex Smartris";
+            GlobalVar.m_fwVersNum = 241;
+        }
+
+        // Opens the window from the main window's menu.
+        frmTellGraph Open()
+        {
+            frmTellGraph graph = null;
+            drive.Main.Invoke(new MethodInvoker(() =>
+            {
+                ToolStripMenuItem top = drive.Main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == "Diagnostic");
+                top.DropDownItems.Cast<ToolStripItem>().Single(m => m.Text == "Telemetry graph...").PerformClick();
+                graph = Application.OpenForms.OfType<frmTellGraph>().Single();
+            }));
+            return graph;
+        }
+
+        static T Get<T>(Form f, string name) where T : Control
+        {
+            return (T)f.Controls.Find(name, true).Single();
+        }
+
+        static R On<R>(Form f, Func<R> read)
+        {
+            return (R)f.Invoke(read);
+        }
+
+        static void Click(Form f, string button)
+        {
+            f.Invoke(new MethodInvoker(() => Get<Button>(f, button).PerformClick()));
+        }
+
+        static void Select(Form f, string combo, string item)
+        {
+            f.Invoke(new MethodInvoker(() => Get<ComboBox>(f, combo).SelectedItem = item));
+        }
+
+        static void WaitFor(Form f, Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (!On(f, done))
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Thread.Sleep(100);
+            }
+        }
+
+        static double Last(Form f, int series)
+        {
+            return On(f, () => Get<Chart>(f, "cpuChart").Series[series + "° Graphic Show"].Points.Last().YValues[0]);
+        }
+
+        // Plots, pauses and closes the window on Stop.
+        static void Plot(Form f, Func<bool> until)
+        {
+            Click(f, "btnStart");
+            WaitFor(f, until);
+            Click(f, "btnPause");
+            Thread.Sleep(300);
+        }
+
+        // Clicks a button that opens a save dialog, types the file name into it and saves.
+        static void SaveAs(Form f, string button, string file)
+        {
+            f.BeginInvoke(new MethodInvoker(() => Get<Button>(f, button).PerformClick()));
+            Form dialog = null;
+            WaitFor(f, () => (dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.Modal)) != null);
+            dialog.Invoke(new MethodInvoker(() =>
+            {
+                Control[] all = dialog.Controls.Cast<Control>().SelectMany(Flatten).ToArray();
+                all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.Visible).Text = file;
+                all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+            }));
+            WaitFor(f, () => !dialog.Visible);
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Flatten(Control c)
+        {
+            return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Flatten));
+        }
+
+        [Fact]
+        public void StartPlotsTheFourVariablesLivePauseHoldsAndStopCloses()
+        {
+            frmTellGraph f = Open();
+
+            Click(f, "btnStart");
+            WaitFor(f, () => Get<Label>(f, "lblValueTG4").Text == "48");
+
+            Assert.Equal("12.34", On(f, () => Get<Label>(f, "lblValueTG1").Text));
+            Assert.Equal("1000", On(f, () => Get<Label>(f, "lblValueTG2").Text));
+            Assert.Equal("50", On(f, () => Get<Label>(f, "lblValueTG3").Text));
+            Assert.Equal(new[] { 12.0, 1000, 50, 48 }, Enumerable.Range(1, 4).Select(n => Last(f, n)));
+            Assert.Equal(20 * 23, On(f, () => Get<Chart>(f, "cpuChart").Series[0].Points.Count));
+            Assert.False(On(f, () => Get<Button>(f, "btnStart").Visible));
+
+            Click(f, "btnPause");
+            Assert.True(On(f, () => Get<Button>(f, "btnStart").Visible && Get<ComboBox>(f, "comboBoxScale1").Enabled));
+            Thread.Sleep(500);
+            string time = On(f, () => Get<Label>(f, "lblTimerTG1").Text);
+            Thread.Sleep(500);
+            Assert.Equal(time, On(f, () => Get<Label>(f, "lblTimerTG1").Text));
+
+            Click(f, "BtnStop");
+            Assert.True(f.IsDisposed);
+        }
+
+        [Fact]
+        public void VariableScalePointsAndRangeChangeTheNextRunAndDisableTurnsAChannelOff()
+        {
+            frmTellGraph f = Open();
+            Plot(f, () => Get<Label>(f, "lblValueTG4").Text == "48");
+
+            Select(f, "comboBox_GraphTellVar1", "Drive Temperature");
+            Select(f, "comboBoxScale2", "1/10");
+            Select(f, "comboBoxGraphPoint", "50");
+            Select(f, "comboBoxMaxY", "1000");
+            Select(f, "comboBox_GraphTellVar4", "Disable");
+            Plot(f, () => Get<Label>(f, "lblValueTG1").Text == "30");
+
+            Chart chart = Get<Chart>(f, "cpuChart");
+            Assert.Equal(30, Last(f, 1));
+            Assert.Equal(100, Last(f, 2));
+            Assert.True(On(f, () => chart.Series[3].Points.All(p => p.YValues[0] == 0)));
+            Assert.Equal(50 * 23, On(f, () => chart.Series[0].Points.Count));
+            Assert.Equal(1000, On(f, () => chart.ChartAreas[0].AxisY.Maximum));
+            Assert.Equal("10000", On(f, () => Get<Label>(f, "lblMax2").Text));
+            Assert.Equal("Disable ", On(f, () => Get<Label>(f, "labelLegend_4").Text));
+            f.Invoke(new MethodInvoker(f.Close));
+        }
+
+        [Fact]
+        public void CsvExportWritesTheTimeAndTheFourPlottedVariables()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "torberel-graph.csv");
+            File.Delete(file);
+            frmTellGraph f = Open();
+            Plot(f, () => Get<Label>(f, "lblValueTG4").Text == "48");
+
+            SaveAs(f, "btnCSV", file);
+
+            string[] lines = File.ReadAllLines(file);
+            Assert.Equal("Time,Torque Current,Motor Speed,I2t Motor,Voltage Power", lines[0]);
+            Assert.Equal(1 + 20 * 23, lines.Length);
+            Assert.Equal(new[] { "12", "1000", "50", "48" }, lines[1].Split(',').Skip(1));
+            f.Invoke(new MethodInvoker(f.Close));
+        }
+
+        [Fact]
+        public void SaveImageWritesTheChartAsPng()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "torberel-graph.png");
+            File.Delete(file);
+            frmTellGraph f = Open();
+            Plot(f, () => Get<Label>(f, "lblValueTG4").Text == "48");
+
+            SaveAs(f, "btnPrintJpg", file);
+
+            using (Bitmap image = new Bitmap(file))
+            {
+                Assert.Equal(On(f, () => Get<Chart>(f, "cpuChart").Size), image.Size);
+            }
+            f.Invoke(new MethodInvoker(f.Close));
+        }
+
+        [Fact]
+        public void SwitchingToTheReservedSetTellsTheDriveAndPlotsItsBlock()
+        {
+            frmTellGraph f = Open();
+
+            Select(f, "NumUpDown_DummyTellSet", "100");
+            Click(f, "btnReserved");
+
+            Assert.Equal("100", SolsanoVar.Par1_64[SolsanoVar.PAR30]);
+            Assert.Equal(new object[] { "Disable", "I2t Motor", "Drive Temperature", "Motor Speed", "Torque Current", "Board Temperature",
+                "Motor Temperature", "VsetPoint", "Statusword", "State CO" }, On(f, () => Get<ComboBox>(f, "comboBox_GraphTellVar1").Items.Cast<object>().ToArray()));
+            Select(f, "comboBox_GraphTellVar4", "Disable");
+            Plot(f, () => Get<Label>(f, "lblValueTG1").Text == "1500");
+
+            Assert.Equal("1100", On(f, () => Get<Label>(f, "lblValueTG2").Text));
+            Assert.Equal("2.5", On(f, () => Get<Label>(f, "lblValueTG3").Text));
+            Assert.Equal(1500, Last(f, 1));
+            Assert.True(On(f, () => Get<Chart>(f, "cpuChart").Series[3].Points.All(p => p.YValues[0] == 0)));
+
+            Select(f, "NumUpDown_DummyTellSet", "0");
+            Click(f, "btnReserved");
+            Assert.Equal("0", SolsanoVar.Par1_64[SolsanoVar.PAR30]);
+            f.Invoke(new MethodInvoker(f.Close));
+        }
+    }
+}
