@@ -60,7 +60,7 @@ namespace TorbeRel.Tests
         }
     }
 
-    [Collection("Serial stand-in")]
+    [Collection("serial")]
     public class GraphTests : IClassFixture<GraphDrive>
     {
         readonly GraphDrive drive;
