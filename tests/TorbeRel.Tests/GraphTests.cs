@@ -1,9 +1,7 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -12,65 +10,17 @@ using Xunit;
 
 namespace TorbeRel.Tests
 {
-    // Starts the stand-in drive on its own pty pair, seeded with the telemetry words the graph reads, and runs the main
-    // window on a UI thread of its own.
-    public class GraphDrive : IDisposable
-    {
-        public const string Port = "/tmp/torberel-graph-ttyA";
-        readonly Process drive;
-        public Form1 Main;
-
-        public GraphDrive()
-        {
-            string here = Here();
-            string root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", ".."));
-            ProcessStartInfo psi = new ProcessStartInfo("sh", "\"" + Path.Combine(root, "stubs/serial-drive/start.sh") + "\" \""
-                + Path.Combine(Path.GetDirectoryName(here), "GraphSeed.txt") + "\"")
-            { UseShellExecute = false, RedirectStandardOutput = true };
-            psi.EnvironmentVariables["TORBEREL_TTY"] = Port;
-            psi.EnvironmentVariables["TORBEREL_DRIVE_TTY"] = "/tmp/torberel-graph-ttyB";
-            psi.EnvironmentVariables.Remove("LD_PRELOAD");
-            drive = Process.Start(psi);
-            drive.StandardOutput.ReadLine();
-
-            ManualResetEvent shown = new ManualResetEvent(false);
-            Thread ui = new Thread(() =>
-            {
-                Main = new Form1();
-                System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
-                t.Tick += (s, e) => { t.Stop(); shown.Set(); };
-                t.Start();
-                Application.Run(Main);
-            });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.IsBackground = true;
-            ui.Start();
-            Assert.True(shown.WaitOne(TimeSpan.FromSeconds(30)));
-        }
-
-        static string Here([CallerFilePath] string here = "")
-        {
-            return here;
-        }
-
-        public void Dispose()
-        {
-            Main.Invoke(new MethodInvoker(() => Main.Close()));
-            Process.Start("kill", "-TERM " + drive.Id).WaitForExit();
-        }
-    }
-
     [Collection("serial")]
-    public class GraphTests : IClassFixture<GraphDrive>
+    public class GraphTests : IDisposable
     {
-        readonly GraphDrive drive;
+        readonly SerialDrive drive = new SerialDrive("GraphSeed.txt", "graph");
+        readonly MainWindow main = new MainWindow();
 
-        public GraphTests(GraphDrive drive)
+        public GraphTests()
         {
-            this.drive = drive;
             // The link as the connection window leaves it.
             GlobalVar.protocolValue = "RS-232";
-            GlobalVar.comValue = GraphDrive.Port;
+            GlobalVar.comValue = drive.Port;
             GlobalVar.baudValue = 9600;
             GlobalVar.timeoutValue = 500;
             GlobalVar.retryValue = 2;
@@ -78,13 +28,19 @@ namespace TorbeRel.Tests
             GlobalVar.m_fwVersNum = 241;
         }
 
+        public void Dispose()
+        {
+            main.Dispose();
+            drive.Dispose();
+        }
+
         // Opens the window from the main window's menu.
         frmTellGraph Open()
         {
             frmTellGraph graph = null;
-            drive.Main.Invoke(new MethodInvoker(() =>
+            main.Form.Invoke(new MethodInvoker(() =>
             {
-                ToolStripMenuItem top = drive.Main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == "Diagnostic");
+                ToolStripMenuItem top = main.Form.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == "Diagnostic");
                 top.DropDownItems.Cast<ToolStripItem>().Single(m => m.Text == "Telemetry graph...").PerformClick();
                 graph = Application.OpenForms.OfType<frmTellGraph>().Single();
             }));
