@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using TorbeRel.Forms;
 
 namespace TorbeRel
 {
@@ -32,7 +33,17 @@ namespace TorbeRel
         public Form1()
         {
             InitializeComponent();
+            FileManagement.LoadAlarmAndDrivesList();
+            AddMenu("File", "Save drive parameters (.solsano)...", (s, e) => { SolsanoVar.ReadParam_Rs232_Implement(); FileManagement.CreateFileSOLSANO(); });
+            AddMenu("File", "Load parameters (.solsano)...", (s, e) => FileManagement.LoadFileSOLSANO());
+            AddMenu("File", "Compare loaded .solsano with drive...", (s, e) => FileManagement.CompareFile(true));
+            AddMenu("File", "Save general parameters (.par)...", (s, e) => { SolsanoVar.ReadParam_Rs232_Implement(); FileManagement.CreateFilePARGEN(); });
+            AddMenu("File", "Load general parameters (.par)...", (s, e) => FileManagement.LoadFilePARGEN());
+            AddMenu("File", "Compare loaded .par with drive...", (s, e) => FileManagement.CompareFile(false));
+            AddMenu("File", "Write loaded parameters to drive", (s, e) => { if (Communication.WriteDataRamAll()) MessageList.MsgBoxSuccess(MessageList.SUCCESS_PAR_CHANGED); else MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT); });
             InitializeAutoPhasePage();
+            AddMenu("Diagnostic", "Error logger...", (s, e) => new LogAlarm().Show());
+            AddMenu("Diagnostic", "Multi-cycle bench...", (s, e) => new MultiCycle().Show());
         }
 
         /// <summary>
@@ -121,6 +132,31 @@ namespace TorbeRel
             //input 4
             GlobalVar.digIn4Bit = ((GlobalVar.digInHighPar82Value & 0xFF00) >> 8);
             #endregion
+        }
+
+        /// <summary>
+        /// Resets the drive's software over the active link, showing the progress of the reset in
+        /// label_warning.
+        /// </summary>
+        public void ResetSoftware()
+        {
+            bool done;
+            label_warning.Text = MessageList.LBL_OPERATION_RESET_PROGRESS;
+            if (GlobalVar.protocolValue == "Modbus")
+            {
+                done = Modbus.WriteSingleRegister((byte)GlobalVar.Modbus_addressValue, SerialLib.MB_06_RESET_DRIVE_0xA5A5, 1)[1] == 0x06;
+            }
+            else if (GlobalVar.protocolValue == "CANopen")
+            {
+                done = CanOpenLib.NMT_ApplicationReset_Node() == 0;
+            }
+            else
+            {
+                if (!Communication.serialPort1.IsOpen) Communication.serialPort1.Open();
+                done = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00") != "";
+                Communication.serialPort1.Close();
+            }
+            label_warning.Text = done ? MessageList.LBL_OPERATION_RESET_SUCCESS : MessageList.MSGBOX_GEN_OPERATION_FAILED;
         }
 
         /// <summary>
