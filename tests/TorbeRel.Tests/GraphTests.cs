@@ -30,6 +30,7 @@ namespace TorbeRel.Tests
 
         public void Dispose()
         {
+            main.Form.Invoke(new MethodInvoker(() => { foreach (frmTellGraph g in Application.OpenForms.OfType<frmTellGraph>().ToArray()) g.Close(); }));
             main.Dispose();
             drive.Dispose();
         }
@@ -42,7 +43,7 @@ namespace TorbeRel.Tests
             {
                 ToolStripMenuItem top = main.Form.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == "Diagnostic");
                 top.DropDownItems.Cast<ToolStripItem>().Single(m => m.Text == "Telemetry graph...").PerformClick();
-                graph = Application.OpenForms.OfType<frmTellGraph>().Single();
+                graph = Application.OpenForms.OfType<frmTellGraph>().Last();
             }));
             return graph;
         }
@@ -82,13 +83,20 @@ namespace TorbeRel.Tests
             return On(f, () => Get<Chart>(f, "cpuChart").Series[series + "° Graphic Show"].Points.Last().YValues[0]);
         }
 
-        // Plots, pauses and closes the window on Stop.
+        // The newest point of a series is the value.
+        static bool Shows(Form f, int series, double value)
+        {
+            DataPointCollection points = Get<Chart>(f, "cpuChart").Series[series + "° Graphic Show"].Points;
+            return points.Count > 0 && points.Last().YValues[0] == value;
+        }
+
+        // Plots until the chart shows what is awaited, then pauses and waits for the reading threads to end.
         static void Plot(Form f, Func<bool> until)
         {
             Click(f, "btnStart");
             WaitFor(f, until);
             Click(f, "btnPause");
-            Thread.Sleep(300);
+            WaitFor(f, () => !((frmTellGraph)f).cpuThread.IsAlive && !f.Field<Thread>("serverThread").IsAlive);
         }
 
         // Clicks a button that opens a save dialog, types the file name into it and saves.
@@ -117,7 +125,7 @@ namespace TorbeRel.Tests
             frmTellGraph f = Open();
 
             Click(f, "btnStart");
-            WaitFor(f, () => Get<Label>(f, "lblValueTG4").Text == "48");
+            WaitFor(f, () => Get<Label>(f, "lblValueTG4").Text == "48" && Shows(f, 1, 12) && Shows(f, 4, 48));
 
             Assert.Equal("12.34", On(f, () => Get<Label>(f, "lblValueTG1").Text));
             Assert.Equal("1000", On(f, () => Get<Label>(f, "lblValueTG2").Text));
@@ -141,14 +149,14 @@ namespace TorbeRel.Tests
         public void VariableScalePointsAndRangeChangeTheNextRunAndDisableTurnsAChannelOff()
         {
             frmTellGraph f = Open();
-            Plot(f, () => Get<Label>(f, "lblValueTG4").Text == "48");
+            Plot(f, () => Shows(f, 1, 12) && Shows(f, 4, 48));
 
             Select(f, "comboBox_GraphTellVar1", "Drive Temperature");
             Select(f, "comboBoxScale2", "1/10");
             Select(f, "comboBoxGraphPoint", "50");
             Select(f, "comboBoxMaxY", "1000");
             Select(f, "comboBox_GraphTellVar4", "Disable");
-            Plot(f, () => Get<Label>(f, "lblValueTG1").Text == "30");
+            Plot(f, () => Shows(f, 1, 30) && Shows(f, 2, 100));
 
             Chart chart = Get<Chart>(f, "cpuChart");
             Assert.Equal(30, Last(f, 1));
@@ -167,7 +175,7 @@ namespace TorbeRel.Tests
             string file = Path.Combine(Path.GetTempPath(), "torberel-graph.csv");
             File.Delete(file);
             frmTellGraph f = Open();
-            Plot(f, () => Get<Label>(f, "lblValueTG4").Text == "48");
+            Plot(f, () => Shows(f, 1, 12) && Shows(f, 4, 48));
 
             SaveAs(f, "btnCSV", file);
 
@@ -184,7 +192,7 @@ namespace TorbeRel.Tests
             string file = Path.Combine(Path.GetTempPath(), "torberel-graph.png");
             File.Delete(file);
             frmTellGraph f = Open();
-            Plot(f, () => Get<Label>(f, "lblValueTG4").Text == "48");
+            Plot(f, () => Shows(f, 1, 12) && Shows(f, 4, 48));
 
             SaveAs(f, "btnPrintJpg", file);
 
@@ -207,7 +215,7 @@ namespace TorbeRel.Tests
             Assert.Equal(new object[] { "Disable", "I2t Motor", "Drive Temperature", "Motor Speed", "Torque Current", "Board Temperature",
                 "Motor Temperature", "VsetPoint", "Statusword", "State CO" }, On(f, () => Get<ComboBox>(f, "comboBox_GraphTellVar1").Items.Cast<object>().ToArray()));
             Select(f, "comboBox_GraphTellVar4", "Disable");
-            Plot(f, () => Get<Label>(f, "lblValueTG1").Text == "1500");
+            Plot(f, () => Get<Label>(f, "lblValueTG1").Text == "1500" && Shows(f, 1, 1500));
 
             Assert.Equal("1100", On(f, () => Get<Label>(f, "lblValueTG2").Text));
             Assert.Equal("2.5", On(f, () => Get<Label>(f, "lblValueTG3").Text));
