@@ -47,6 +47,7 @@ namespace TorbeRel
             AddMenu("Settings", "PDO settings...", (s, e) => new PDOSettings().Show());
             AddMenu("Diagnostic", "Error logger...", (s, e) => new LogAlarm().Show());
             AddMenu("Diagnostic", "Multi-cycle bench...", (s, e) => new MultiCycle().Show());
+            AddMenu("Diagnostic", "Telemetry graph...", (s, e) => new frmTellGraph().Show());
             AddMenu("Utilities", "Drive datasheet...", (s, e) => new Datasheet().Show());
             AddMenu("Utilities", "Object converter...", (s, e) => new CanObjConverter().Show());
             AddMenu("Utilities", "EDS tools...", (s, e) => new EDSmanagement().Show());

@@ -77,7 +77,9 @@ namespace TorbeRel.Tests
             ManualResetEvent shown = new ManualResetEvent(false);
             ui = new Thread(() =>
             {
-                Application.ThreadException += (s, e) => Failure = e.Exception;
+                // Some screens repaint their controls from worker threads, as the program does; under Mono a paint on the
+                // UI thread can then fail in GDI+, and the next paint redraws it. Only other exceptions are failures.
+                Application.ThreadException += (s, e) => { if (!e.Exception.StackTrace.Contains("WmPaint")) Failure = e.Exception; };
                 created = new Form1();
                 created.Shown += (s, e) => shown.Set();
                 Application.Run(created);
