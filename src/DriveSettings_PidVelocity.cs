@@ -442,7 +442,7 @@ namespace TorbeRel
                     SetTextAdd(Display_DriveSettings, stringDisplay);
                     Refresh();
                     #region CHANGE_KP
-                    response = CanOpenLib.Write_SDO_3201_1((int)(Set_PIDpv));
+                    response = CanOpenLib.Write_SDO_3201_1((Int16)(Set_PIDpv));
                     AppendText(Message_DriveSettings, step + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(Message_DriveSettings, step + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                     if (response == 0)
@@ -472,7 +472,7 @@ namespace TorbeRel
                     stringDisplay = step + DISPLAY_MSG_LOG_NEW + DISPLAY_MSG_LOG_PIDV_NAME_1;
                     SetTextAdd(Display_DriveSettings, stringDisplay);
                     Refresh();
-                    response = CanOpenLib.Write_SDO_3201_2((int)(Set_PIDiv));
+                    response = CanOpenLib.Write_SDO_3201_2((Int16)(Set_PIDiv));
                     AppendText(Message_DriveSettings, step + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(Message_DriveSettings, step + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                     if (response == 0)
@@ -500,7 +500,7 @@ namespace TorbeRel
                     stringDisplay = step + DISPLAY_MSG_LOG_NEW + DISPLAY_MSG_LOG_PIDV_NAME_2;
                     SetTextAdd(Display_DriveSettings, stringDisplay);
                     Refresh();
-                    response = CanOpenLib.Write_SDO_3201_3((int)(Set_PIDkv));
+                    response = CanOpenLib.Write_SDO_3201_3((Int16)(Set_PIDkv));
                     AppendText(Message_DriveSettings, step + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(Message_DriveSettings, step + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                     if (response == 0)

@@ -51,6 +51,17 @@ namespace TorbeRel
             }
         }
 
+        /// <summary>
+        /// Level word of the digital I/O (PAR83/PAR88): function cfg 1..16 owns bit cfg-1, set when
+        /// lev is 1; the result is acc with that bit added (cfg 0 or out of range adds nothing).
+        /// </summary>
+        public int BuildParLevelDigit(short cfg, short lev, int acc)
+        {
+            if (cfg >= 1 && cfg <= 16 && lev == 1)
+                acc |= 1 << (cfg - 1);
+            return acc;
+        }
+
         private void InitializeComponent()
         {
             this.menuStrip1 = new MenuStrip();

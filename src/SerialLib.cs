@@ -1408,6 +1408,12 @@ namespace TorbeRel
         public static string PARLONG34_AbsAcc = "44CB";
         #endregion
         #endregion
+
+        // Pauses between writes (ms), the reset command and the seconds waited for the drive to restart.
+        public static int DELAY_100ms = 100;
+        public static int DELAY_200ms = 200;
+        public static int CMD_RESET_DRIVE_0x270F = 0x270F;
+        public static int Counter_8 = 8;
     }
 
 
