@@ -628,7 +628,7 @@ namespace TorbeRel
                         return;
                     }
 
-                    response = CanOpenLib.Read_SDO_3202_3();
+                    response = CanOpenLib.Read_SDO_3201_3();
                     if (response == 0)
                     {
                         txtboxKvv.Text = CanOpenVar.can_PIDVelocityKV.ToString();
