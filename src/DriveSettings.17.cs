@@ -546,12 +546,13 @@ namespace TorbeRel
 
                         //PAR0084
                         UInt16 value4 = System.Convert.ToUInt16(Set_CfgDigInCfg4);
-                        if (response0083[1] == 6)
+                        byte[] response0084 = Modbus.WriteSingleRegister((byte)GlobalVar.Modbus_addressValue, SerialLib.MB_06_SET_DIGIN_4_CFG_0x0083, value4);
+                        if (response0084[1] == 6)
                         {
                             stemp = "... SUCCESS! ";
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
-                            val2 = Modbus.SplitParamsModbus(response0083, 1)[0];
+                            val2 = Modbus.SplitParamsModbus(response0084, 1)[0];
                         }
                         else
                         {
@@ -626,12 +627,13 @@ namespace TorbeRel
 
                         //PAR0088
                         UInt16 value8 = System.Convert.ToUInt16(Set_CfgDigInLev4);
-                        if (response0087[1] == 6)
+                        byte[] response0088 = Modbus.WriteSingleRegister((byte)GlobalVar.Modbus_addressValue, SerialLib.MB_06_SET_DIGIN_4_LEV_0x008B, value8);
+                        if (response0088[1] == 6)
                         {
                             stemp = "... SUCCESS! ";
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
-                            val2 = Modbus.SplitParamsModbus(response0087, 1)[0];
+                            val2 = Modbus.SplitParamsModbus(response0088, 1)[0];
                         }
                         else
                         {

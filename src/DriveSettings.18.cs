@@ -1138,7 +1138,7 @@ namespace TorbeRel
 
                     // The object is read back after the write and optional reset. A nonzero result
                     // shows the read error and skips the success message.
-                    Read_SDO_3103_0 = CanOpenLib.Read_SDO_3102_0();
+                    Read_SDO_3103_0 = CanOpenLib.Read_SDO_3103_0();
 
                     if (Read_SDO_3103_0 == 0)
                     {

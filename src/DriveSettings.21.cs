@@ -612,10 +612,7 @@ namespace TorbeRel
                 return;
             }
 
-            // The comparison is exact and case-sensitive, so this branch runs only when
-            // protocolValue is spelled "CANOpen"; btnRestore_Click and ReadCurrentConfiguration
-            // test for "CANopen" instead.
-            if (GlobalVar.protocolValue == "CANOpen")
+            if (GlobalVar.protocolValue == "CANopen")
             {   
 
                 ////////////////////Warining if you want write Datastor in flash memory with CANOpen

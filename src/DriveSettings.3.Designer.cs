@@ -375,6 +375,7 @@ namespace TorbeRel
             this.comboBox_CurrentConfig.Name = "comboBox_CurrentConfig";
             this.comboBox_CurrentConfig.Size = new Size(280, 0x18);
             this.comboBox_CurrentConfig.TabIndex = 0x371;
+            this.comboBox_CurrentConfig.SelectedIndexChanged += new EventHandler(this.comboBox_CurrentConfig_SelectedIndexChanged);
             this.button_StoreCurrentParam.BackColor = Color.FromArgb(0x17, 0x9d, 0xc2);
             this.button_StoreCurrentParam.FlatStyle = FlatStyle.Popup;
             this.button_StoreCurrentParam.Font = new Font("Tahoma", 7.2f, FontStyle.Bold);
@@ -384,6 +385,7 @@ namespace TorbeRel
             this.button_StoreCurrentParam.Size = new Size(0x41, 0x19);
             this.button_StoreCurrentParam.TabIndex = 0x397;
             this.button_StoreCurrentParam.Text = "STORE";
+            this.button_StoreCurrentParam.Click += new EventHandler(this.button_SetCurrentParam_Click);
             this.button_StoreCurrentParam.UseVisualStyleBackColor = false;
             this.panel_Acceleration.BackColor = Color.White;
             this.panel_Acceleration.Controls.Add(this.groupBox14);
@@ -458,6 +460,7 @@ namespace TorbeRel
             this.comboBox_AccelerationConfig.Name = "comboBox_AccelerationConfig";
             this.comboBox_AccelerationConfig.Size = new Size(280, 0x18);
             this.comboBox_AccelerationConfig.TabIndex = 0x384;
+            this.comboBox_AccelerationConfig.SelectedIndexChanged += new EventHandler(this.comboBox_AccelerationConfig_SelectedIndexChanged);
             this.textBox_60C5_0_Dec.Location = new Point(0xa4, 0x40);
             this.textBox_60C5_0_Dec.Name = "textBox_60C5_0_Dec";
             this.textBox_60C5_0_Dec.ReadOnly = true;

@@ -109,11 +109,11 @@ namespace TorbeRel
 
                 string tmpStringNomeSW;
 
-                // The combo is reselected by name, so the item shown matches the value about to be
-                // written, including the fallback to 0 for an unknown index.
+                // The combo is reselected by the "[n]" that starts the mode's name, so the item shown
+                // matches the value about to be written, including the fallback to 0 for an unknown index.
                 tmpStringNomeSW = name_SW_Sel(SerialLib.ser_Par105_Cfg_Statusword);
 
-                comboBox_StatuswordMode.SelectedItem = tmpStringNomeSW;
+                comboBox_StatuswordMode.SelectedIndex = comboBox_StatuswordMode.FindString(tmpStringNomeSW.Split(' ')[0]);
 
                 OpenSerialPort();
 
@@ -293,7 +293,7 @@ namespace TorbeRel
 
                 tmpStringNomeSW = name_SW_Sel(CanOpenVar.can_Cfg1_statusword);
 
-                comboBox_StatuswordMode.SelectedItem = tmpStringNomeSW;
+                comboBox_StatuswordMode.SelectedIndex = comboBox_StatuswordMode.FindString(tmpStringNomeSW.Split(' ')[0]);
 
                 Display = DISPLAY_MSG_LOG_SPACE + DISPLAY_MSG_LOG_NEWCFG + DISPLAY_MSG_LOG_STATUSWORD;
                 SetTextAdd(Display_DriveSettings, Display + Environment.NewLine);
@@ -435,7 +435,7 @@ namespace TorbeRel
                 if (i == 0)
                 {
                     tmpStringNomeSW = name_SW_Sel(CanOpenVar.can_Cfg1_statusword);
-                    comboBox_StatuswordMode.SelectedItem = tmpStringNomeSW;
+                    comboBox_StatuswordMode.SelectedIndex = comboBox_StatuswordMode.FindString(tmpStringNomeSW.Split(' ')[0]);
                     lbl_SW.Text = name_SW_Sel(CanOpenVar.can_Cfg1_statusword);
                 }
                 else
@@ -589,9 +589,9 @@ namespace TorbeRel
             else
             {
                 // DIRECTLY SW EEprom
-                SolsanoVar.Par65_128[SolsanoVar.PAR76] = i.ToString("X4"); ;                      /// NEW 29 OCT 2020  -  1 NOV 2020
+                SolsanoVar.Par65_128[SolsanoVar.PAR76] = i.ToString(); ;                      /// NEW 29 OCT 2020  -  1 NOV 2020
                 // Both local copies of the parameter are kept equal after a successful write.
-                SolsanoVar.strPar76 = i.ToString("X4"); ;                      /// NEW 29 OCT 2020  -  1 NOV 2020
+                SolsanoVar.strPar76 = i.ToString(); ;                      /// NEW 29 OCT 2020  -  1 NOV 2020
 
                 Display = "... " + "SUCCESS! ";
                 SetTextAdd(Display_DriveSettings, Display + Environment.NewLine);
