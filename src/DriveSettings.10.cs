@@ -406,8 +406,10 @@ namespace TorbeRel
                 {
                     ReadCurrentConfiguration();
 
-                    // Only bit 6 (0x40) of Set_Polarity changes and the other bits are kept. For
-                    // example, 0xC1 becomes 0x81 for positive and stays 0xC1 for negative.
+                    // Only bit 6 (0x40) of the drive's polarity (607E, just read) changes and the
+                    // other bits are kept. For example, 0xC1 becomes 0x81 for positive and stays
+                    // 0xC1 for negative.
+                    Set_Polarity = CanOpenVar.can_Polarity;
                     if (radioBtn_PolPos.Checked == true) // Value Polarity
                     {
                         // Change Value Polarity BIT 6

@@ -448,13 +448,14 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "Modbus")
             {
-                txtboxKpv.Text = GlobalVar.PidSpeed_Kp.ToString();
-                txtboxKiv.Text = GlobalVar.PidSpeed_Ki.ToString();
-                txtboxKvv.Text = GlobalVar.PidSpeed_Kv.ToString();
+                // The Modbus read of all parameters fills the same fields as the RS-232 one.
+                txtboxKpv.Text = SerialLib.ser_Pid_Vel_Kp.ToString();
+                txtboxKiv.Text = SerialLib.ser_Pid_Vel_Ki.ToString();
+                txtboxKvv.Text = SerialLib.ser_Pid_Vel_Kv.ToString();
 
-                lbl_KpRead.Text = GlobalVar.PidSpeed_Kp.ToString();
-                lbl_KiRead.Text = GlobalVar.PidSpeed_Ki.ToString();
-                lbl_KvRead.Text = GlobalVar.PidSpeed_Kv.ToString();
+                lbl_KpRead.Text = SerialLib.ser_Pid_Vel_Kp.ToString();
+                lbl_KiRead.Text = SerialLib.ser_Pid_Vel_Ki.ToString();
+                lbl_KvRead.Text = SerialLib.ser_Pid_Vel_Kv.ToString();
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
