@@ -34,6 +34,8 @@ namespace TorbeRel
         {
             InitializeComponent();
             FileManagement.LoadAlarmAndDrivesList();
+            AddMenu("Communication", "Connection...", (s, e) => new CommunicationForm().Show());
+            AddMenu("Communication", "Modbus settings...", (s, e) => new ModbusSettings().Show());
             AddMenu("File", "Save drive parameters (.solsano)...", (s, e) => { SolsanoVar.ReadParam_Rs232_Implement(); FileManagement.CreateFileSOLSANO(); });
             AddMenu("File", "Load parameters (.solsano)...", (s, e) => FileManagement.LoadFileSOLSANO());
             AddMenu("File", "Compare loaded .solsano with drive...", (s, e) => FileManagement.CompareFile(true));
@@ -42,8 +44,12 @@ namespace TorbeRel
             AddMenu("File", "Compare loaded .par with drive...", (s, e) => FileManagement.CompareFile(false));
             AddMenu("File", "Write loaded parameters to drive", (s, e) => { if (Communication.WriteDataRamAll()) MessageList.MsgBoxSuccess(MessageList.SUCCESS_PAR_CHANGED); else MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT); });
             InitializeAutoPhasePage();
+            AddMenu("Settings", "PDO settings...", (s, e) => new PDOSettings().Show());
             AddMenu("Diagnostic", "Error logger...", (s, e) => new LogAlarm().Show());
             AddMenu("Diagnostic", "Multi-cycle bench...", (s, e) => new MultiCycle().Show());
+            AddMenu("Utilities", "Drive datasheet...", (s, e) => new Datasheet().Show());
+            AddMenu("Utilities", "Object converter...", (s, e) => new CanObjConverter().Show());
+            AddMenu("Utilities", "EDS tools...", (s, e) => new EDSmanagement().Show());
         }
 
         /// <summary>
