@@ -45,6 +45,7 @@ namespace TorbeRel
             AddMenu("File", "Write loaded parameters to drive", (s, e) => { if (Communication.WriteDataRamAll()) MessageList.MsgBoxSuccess(MessageList.SUCCESS_PAR_CHANGED); else MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT); });
             InitializeAutoPhasePage();
             AddMenu("Settings", "PDO settings...", (s, e) => new PDOSettings().Show());
+            AddMenu("Diagnostic", "Monitor...", (s, e) => new DummyTellfrm().Show());
             AddMenu("Diagnostic", "Error logger...", (s, e) => new LogAlarm().Show());
             AddMenu("Diagnostic", "Multi-cycle bench...", (s, e) => new MultiCycle().Show());
             AddMenu("Diagnostic", "Telemetry graph...", (s, e) => new frmTellGraph().Show());
