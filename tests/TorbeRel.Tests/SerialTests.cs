@@ -140,11 +140,13 @@ namespace TorbeRel.Tests
             string boxes;
             WithDialogs(file, FileManagement.CreateFileSOLSANO, out boxes);
             WithDialogs(file, () => FileManagement.LoadSOLSANOParameterFromFile(new ManagementINI(file)), out boxes);
-            Assert.Equal(0, WithDialogs(report, () => FileManagement.CompareFile(true), out boxes));
+            // Values that other tests left in the process-wide store may differ as well: the drive's change adds one.
+            int before = WithDialogs(report, () => FileManagement.CompareFile(true), out boxes);
 
             if (!Communication.serialPort1.IsOpen) Communication.serialPort1.Open();
             Communication.WriteBlocktoRam(ConstClass.START_ADDRESS_RAM_PAR_1, "0001", "007B");
-            Assert.Equal(1, WithDialogs(report + "2", () => FileManagement.CompareFile(true), out boxes));
+            Assert.Equal(before + 1, WithDialogs(report + "2", () => FileManagement.CompareFile(true), out boxes));
+            Assert.Contains("read=123", File.ReadAllText(report + "2"));
         }
 
         [Fact]
