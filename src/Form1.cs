@@ -44,6 +44,7 @@ namespace TorbeRel
             AddMenu("File", "Compare loaded .par with drive...", (s, e) => FileManagement.CompareFile(false));
             AddMenu("File", "Write loaded parameters to drive", (s, e) => { if (Communication.WriteDataRamAll()) MessageList.MsgBoxSuccess(MessageList.SUCCESS_PAR_CHANGED); else MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT); });
             InitializeAutoPhasePage();
+            AddMenu("Settings", "Drive settings...", (s, e) => new DriveSettings().Show());
             AddMenu("Settings", "PDO settings...", (s, e) => new PDOSettings().Show());
             AddMenu("Diagnostic", "Error logger...", (s, e) => new LogAlarm().Show());
             AddMenu("Diagnostic", "Multi-cycle bench...", (s, e) => new MultiCycle().Show());

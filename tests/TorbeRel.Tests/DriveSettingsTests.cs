@@ -1,0 +1,485 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Peak.Can.Basic;
+using Xunit;
+
+namespace TorbeRel.Tests
+{
+    /// <summary>
+    /// The drive settings window opened from the main window's menu; its dialogs answered by DialogCloser.
+    /// </summary>
+    public abstract class DriveSettingsWindow : IDisposable
+    {
+        protected readonly MainWindow main = new MainWindow();
+        protected readonly DialogCloser boxes = new DialogCloser();
+        protected DriveSettings ds;
+
+        /// <summary>Opens the window with the main window's menu entry Settings - Drive settings...</summary>
+        protected void Open()
+        {
+            ds = main.Ui(() =>
+            {
+                ToolStripMenuItem top = main.Form.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "Settings");
+                top.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Drive settings...").PerformClick();
+                return Application.OpenForms.Cast().OfType<DriveSettings>().Last();
+            });
+        }
+
+        /// <summary>Raises the control's Click event, so the handler runs as the designer wired it (pages hide their buttons).</summary>
+        protected void Click(string control)
+        {
+            main.Ui(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ds.Field<Control>(control), new object[] { EventArgs.Empty }));
+        }
+
+        protected string Text(string control)
+        {
+            return main.Ui(() => ds.Field<Control>(control).Text);
+        }
+
+        protected void Type(string control, string text)
+        {
+            main.Ui(() => ds.Field<Control>(control).Text = text);
+        }
+
+        protected T Ui<T>(Func<T> f)
+        {
+            return main.Ui(f);
+        }
+
+        protected string Log { get { return Text("Message_DriveSettings"); } }
+
+        public virtual void Dispose()
+        {
+            boxes.Dispose();
+            main.Ui(() => { foreach (DriveSettings f in Application.OpenForms.Cast().OfType<DriveSettings>().ToList()) f.Close(); return 0; });
+            main.Dispose();
+        }
+    }
+
+    // The window on the CANopen link, against the PCAN stand-in (one process-wide drive).
+    [Collection("PCAN stand-in")]
+    public class DriveSettingsCanTests : DriveSettingsWindow
+    {
+        public DriveSettingsCanTests()
+        {
+            Environment.SetEnvironmentVariable("PCAN_STANDIN_NODE", "1");
+            Environment.SetEnvironmentVariable("PCAN_STANDIN_SEED", Seed());
+            CanOpenVar.m_PcanHandle = 0x51;
+            CanOpenVar.m_BaudrateInterface = TPCANBaudrate.PCAN_BAUD_1M;
+            CanOpenVar.m_BaudrateApplication = 1000;
+            CanOpenVar.m_IdnodeApplication = "1";
+            PCANBasic.Initialize(CanOpenVar.m_PcanHandle, CanOpenVar.m_BaudrateInterface, CanOpenVar.m_HwType, CanOpenVar.m_PcanPort, CanOpenVar.m_PcanInterrupt);
+            GlobalVar.protocolValue = "CANopen";
+            CanOpenVar.can_ProtocolType = (short)GlobalVar.COMM_PROT_CANOPEN;
+            CanOpenLib.Init_ReadAllObject();
+            Open();
+        }
+
+        static string Seed([CallerFilePath] string here = "")
+        {
+            return Path.Combine(Path.GetDirectoryName(here), "CanSeed.txt");
+        }
+
+        // The PI gains of the velocity loop (3201:1..3) as the drive holds them.
+        static short[] Gains()
+        {
+            CanOpenLib.Read_SDO_3201_1();
+            CanOpenLib.Read_SDO_3201_2();
+            CanOpenLib.Read_SDO_3201_3();
+            return new[] { CanOpenVar.can_PIDVelocityKP, CanOpenVar.can_PIDVelocityKI, CanOpenVar.can_PIDVelocityKV };
+        }
+
+        void TypeGains()
+        {
+            Click("btn_Menu9");
+            Type("txtboxKpv", "300");
+            Type("txtboxKiv", "20");
+            Type("txtboxKvv", "7");
+        }
+
+        [Fact]
+        public void OpensFromTheMenuLaidOutForCanopen()
+        {
+            Assert.True(Ui(() => ds.Visible));
+            Assert.True(Ui(() => ds.Field<Control>("ExportObjDict").Visible));
+        }
+
+        [Fact]
+        public void ReadAllShowsWhatTheDriveHolds()
+        {
+            CanOpenLib.Write_SDO_3201_1(250);
+            Click("ReadButton");
+            Click("btn_Menu9");
+            Assert.Equal("250", Text("txtboxKpv"));
+            Assert.Contains(MessageList.MSGBOX_GEN_READ_ALL_SUCCESS, boxes.Texts);
+        }
+
+        [Fact]
+        public void VelocityGainsGoToRamAndAreReadBack()
+        {
+            TypeGains();
+            Click("btn_RamPidVel");
+            Assert.Equal(new short[] { 300, 20, 7 }, Gains());
+            Assert.Equal("7", Text("txtboxKvv"));
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            CanOpenLib.NMT_ApplicationReset_Node();
+            Assert.Equal(new short[] { 1, 1, 1 }, Gains());
+        }
+
+        [Fact]
+        public void VelocityGainsStoredOutlastAReset()
+        {
+            TypeGains();
+            Click("btn_StorePidVel");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            CanOpenLib.NMT_ApplicationReset_Node();
+            Assert.Equal(new short[] { 300, 20, 7 }, Gains());
+        }
+
+        [Fact]
+        public void RestoreFactoryBringsBackTheFactoryValues()
+        {
+            CanOpenLib.Write_SDO_3201_1(300);
+            CanOpenLib.Write_SDO_1010_1(CanOpenLib.SDO_1010_SAVE);
+            Click("btnRestore");
+            Assert.Equal(1, Gains()[0]);
+        }
+
+        [Fact]
+        public void ExportWritesTheMessageLogToATextFile()
+        {
+            boxes.FileName = Path.Combine(Path.GetTempPath(), "drivesettings-log.txt");
+            File.Delete(boxes.FileName);
+            Click("btn_Menu9");
+            Click("btn_RamPidVel");
+            Click("btnExport");
+            Assert.Equal(Log, File.ReadAllText(boxes.FileName));
+            Assert.Contains(GlobalVar.MsgTxWriteSDO, Log);
+            Assert.Contains(MessageList.MSGBOX_GEN_EXPORT_DISPLAY_SUCCESS, boxes.Texts);
+        }
+
+        [Fact]
+        public void ClearEmptiesBothLogPanes()
+        {
+            Click("btn_Menu9");
+            Click("btn_RamPidVel");
+            Click("btnClearDisplay");
+            Assert.Equal("", Log.Trim());
+            Assert.Equal("", Text("Display_DriveSettings").Trim());
+        }
+
+        [Fact]
+        public void OkClosesTheWindow()
+        {
+            Click("OkButton");
+            Assert.True(Ui(() => ds.IsDisposed));
+            Assert.Null(Ui(() => Application.OpenForms["DriveSettings"]));
+        }
+
+        // An object of the drive (expedited upload); resp is the answer's command byte, by the object's size.
+        static uint Sdo(ushort index, byte sub, byte resp)
+        {
+            uint value;
+            Assert.Equal(0, CanOpenLib.ReadSDO(0u, index, sub, 0x40, resp, out value));
+            return value;
+        }
+
+        void Check(string radio)
+        {
+            Ui(() => ((RadioButton)ds.Field<Control>(radio)).Checked = true);
+        }
+
+        [Fact]
+        public void StatuswordModeGoesToRam()
+        {
+            Click("btn_Menu5");
+            Ui(() => ds.Field<ComboBox>("comboBox_StatuswordMode").SelectedIndex = 2);
+            Click("btn_StatuswordRam");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            Assert.Equal(2u, Sdo(0x3100, 0, 0x4B));
+            Assert.Equal(2, Ui(() => ds.Field<ComboBox>("comboBox_StatuswordMode").SelectedIndex));
+        }
+
+        [Fact]
+        public void HeartbeatGoesToRam()
+        {
+            Click("btn_Menu5");
+            Type("txtHBTime", "500");
+            Check("rbHeartbeat");
+            Click("btn_ControlMonRam");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            Assert.Equal(500u, Sdo(0x1017, 0, 0x4B));
+        }
+
+        [Fact]
+        public void VelocityProfileTypeGoesToRam()
+        {
+            Click("btn_Menu6");
+            Check("radioBtn_RampDisable");
+            Click("btn_RamProfileParam");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            Assert.Equal(0xFFFFu, Sdo(0x6086, 0, 0x4B));
+        }
+
+        [Fact]
+        public void PolarityGoesToRam()
+        {
+            Click("btn_Menu4");
+            Check("radioBtn_PolNeg");
+            Click("button_RamPolarityParam");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            Assert.Equal(0x41u, Sdo(0x607E, 0, 0x4F));
+        }
+
+        [Fact]
+        public void BrakeGoesToRam()
+        {
+            Click("btn_Menu7");
+            Check("radioBtn_BrakeEn_notpresent");
+            Check("radioBtn_BrakeMode_Man");
+            Click("button_StoreBrakeRam");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            Assert.Equal(0u, Sdo(0x3002, 1, 0x4B));
+            Assert.Equal(1u, Sdo(0x3002, 5, 0x4B));
+        }
+
+        [Fact]
+        public void AnalogOutputStored()
+        {
+            Click("btn_Menu10");
+            Check("rbAnOut3");
+            Click("btnStoreAnOut");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            CanOpenLib.NMT_ApplicationReset_Node();
+            Assert.Equal(2u, Sdo(0x3050, 1, 0x4B));
+        }
+
+        [Fact]
+        public void SafetyReactionGoesToRamAndIsReadBack()
+        {
+            Click("btn_Menu12");
+            Check("radioButton_Safety_cfg_Fault");
+            Click("btn_RamSafetyMan");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            Assert.Equal(2u, Sdo(0x3103, 0, 0x4B));
+            Assert.Equal(1u, Sdo(0x3102, 0, 0x4B));
+        }
+
+        [Fact]
+        public void StoBehaviourGoesToRam()
+        {
+            Click("btn_Menu12");
+            Check("radioButton_STO_cfg_Std");
+            Click("btn_RamStoConfig");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            Assert.Equal(0u, Sdo(0x3102, 0, 0x4B));
+        }
+
+        [Fact]
+        public void FactoryImageStoreSendsTheStoreRequest()
+        {
+            Click("btnStore");
+            // The stand-in knows no factory image: the drive answering the 1010:5 write is what can be seen.
+            Assert.Contains("Store NEW Values in EEprom ... SUCCESS!", Text("Display_DriveSettings"));
+        }
+
+        [Fact]
+        public void ObjectDictionaryExportWritesTheObcFile()
+        {
+            boxes.FileName = Path.Combine(Path.GetTempPath(), "drivesettings.obc");
+            File.Delete(boxes.FileName);
+            Click("ExportObjDict");
+            Assert.Contains("[Info_Device]", File.ReadAllText(boxes.FileName));
+        }
+
+        [Fact]
+        public void NodeIdAndBitRateStoredAndTheLinkFollows()
+        {
+            Click("btn_Menu1");
+            Ui(() => ds.Field<ComboBox>("comboBox_SetNewBaudRate").SelectedIndex = 2);
+            Click("btn_StoreConfigNetwork_CANopen");
+            Assert.StartsWith("Successfully Connected to CAN protocol", Assert.Single(boxes.Texts));
+            // The stand-in starts over from its seed at Initialize, so 2001:0 can't be seen after the link moved.
+            Assert.Equal(TPCANBaudrate.PCAN_BAUD_500K, CanOpenVar.m_BaudrateInterface);
+        }
+
+        [Fact]
+        public void UserUnitsReadShowTheDriveFactors()
+        {
+            Click("btn_Menu2");
+            Click("button_ReadUserUnit");
+            Assert.Equal(Sdo(0x6096, 1, 0x43).ToString(), Text("textBox_6096_1_Dec"));
+            Assert.Equal(Sdo(0x3004, 2, 0x4B).ToString(), Text("textBox_3004_2_Dec"));
+        }
+
+        [Fact]
+        public void StoppingModesGoToRam()
+        {
+            Click("btn_Menu8");
+            Ui(() => ds.Field<ComboBox>("comboBox_RunStby_cw").SelectedIndex = 3);
+            Click("btn_RamTransitionConfig");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            Assert.Equal(0xFFFEu, Sdo(0x605C, 0, 0x4B));
+        }
+    }
+
+    // The window on the RS-232 link, against the serial stand-in.
+    public class DriveSettingsRs232Tests : DriveSettingsWindow
+    {
+        readonly SerialDrive drive = new SerialDrive("drivesettings-rs232-seed.txt", "drivesettings");
+
+        public DriveSettingsRs232Tests()
+        {
+            GlobalVar.protocolValue = "RS-232";
+            Open();
+        }
+
+        public override void Dispose()
+        {
+            base.Dispose();
+            drive.Dispose();
+        }
+
+        // The PI gains of the velocity loop as the drive holds them after a reset (RAM reloaded from EEPROM).
+        short[] GainsAfterReset()
+        {
+            return Ui(() =>
+            {
+                Communication.serialPort1.Open();
+                Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
+                Communication.serialPort1.Close();
+                SolsanoVar.ReadParam_Rs232_Implement();
+                Communication.serialPort1.Close();
+                return new[] { SerialLib.ser_Pid_Vel_Kp, SerialLib.ser_Pid_Vel_Ki, SerialLib.ser_Pid_Vel_Kv };
+            });
+        }
+
+        [Fact]
+        public void OpensAndReadsAllParameters()
+        {
+            Click("ReadButton");
+            Click("btn_Menu9");
+            Assert.Equal("100", Text("txtboxKpv"));
+            Assert.Equal("10", Text("txtboxKiv"));
+            Assert.Contains(MessageList.MSGBOX_GEN_READ_ALL_SUCCESS, boxes.Texts);
+        }
+
+        [Fact]
+        public void VelocityGainsStoredOutlastAReset()
+        {
+            Click("btn_Menu9");
+            Type("txtboxKpv", "300");
+            Type("txtboxKiv", "20");
+            Type("txtboxKvv", "7");
+            Click("btn_StorePidVel");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            Assert.Equal(new short[] { 300, 20, 7 }, GainsAfterReset());
+        }
+
+        [Fact]
+        public void OverspeedStoredIsShownAsStored()
+        {
+            Click("btn_Menu5");
+            Type("numericUpDown1", "25");
+            Click("btn_Store_OverSpeed");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            Click("btn_Menu5");
+            Assert.Equal("25", Text("numericUpDown1"));
+        }
+
+        [Fact]
+        public void OverspeedOutOfRangeIsRejected()
+        {
+            Click("btn_Menu5");
+            Type("numericUpDown1", "51");
+            Click("btn_Store_OverSpeed");
+            Assert.Equal(new[] { "OUT OF RANGE [0;50]" }, boxes.Texts);
+            Assert.Equal("10", Text("numericUpDown1"));
+        }
+
+        [Fact]
+        public void AnalogInputRangeStored()
+        {
+            Click("btn_Menu10");
+            Ui(() => ((RadioButton)ds.Field<Control>("rbAnIn3")).Checked = true);
+            Click("btnStoreAnIn");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            Assert.Equal(2, Ui(() => { SolsanoVar.ReadParam_Rs232_Implement(); Communication.serialPort1.Close(); return SerialLib.ser_Par84_CfgAdcRef; }));
+        }
+    }
+
+    // The window on the Modbus RTU link, against two drives of the serial stand-in; the link starts at the first.
+    public class DriveSettingsModbusTests : DriveSettingsWindow
+    {
+        readonly SerialDrive drive = new SerialDrive("drivesettings-modbus-seed.txt", "drivesettings-mb");
+
+        public DriveSettingsModbusTests()
+        {
+            GlobalVar.Modbus_baudValue = 19200;
+            GlobalVar.protocolValue = "Modbus";
+            // The firmware number the window lays its stopping modes out by: no Modbus read sets it (0x0200 goes
+            // only into the version text), so it is the drive's own, as a connection would have left it.
+            GlobalVar.m_fwVersNum = 241;
+            Open();
+        }
+
+        public override void Dispose()
+        {
+            base.Dispose();
+            drive.Dispose();
+        }
+
+        // A holding register as the drive at that address holds it.
+        int Register(byte slave, ushort register)
+        {
+            return Ui(() =>
+            {
+                Communication.serialPort1.Open();
+                int value = Modbus.SplitParamsModbus(Modbus.ReadSingleHoldingRegister(slave, register), 1)[0];
+                Communication.serialPort1.Close();
+                return value;
+            });
+        }
+
+        [Fact]
+        public void ReadAllShowsWhatTheDriveHolds()
+        {
+            Click("ReadButton");
+            Click("btn_Menu9");
+            Assert.Equal("100", Text("txtboxKpv"));
+            Assert.Equal("5", Text("txtboxKvv"));
+            Assert.Contains(MessageList.MSGBOX_GEN_READ_ALL_SUCCESS, boxes.Texts);
+        }
+
+        [Fact]
+        public void VelocityGainsGoToRam()
+        {
+            Click("btn_Menu9");
+            Type("txtboxKpv", "300");
+            Type("txtboxKiv", "20");
+            Type("txtboxKvv", "7");
+            Click("btn_RamPidVel");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            Assert.Equal(new[] { 300, 20, 7 }, new[] { Register(1, 0x3C), Register(1, 0x3D), Register(1, 0x3E) });
+        }
+
+        [Fact]
+        public void AddressAndBaudStoredMoveTheLinkToTheNewAddress()
+        {
+            Click("btn_Menu1");
+            Ui(() => ds.Field<NumericUpDown>("NumUpDown_SetNewNodeIdModbus").Value = 2);
+            Ui(() => ds.Field<ComboBox>("comboBox_SetNewBaudRateModbus").SelectedIndex = 2);
+            Click("btn_StoreConfigNetwork_Modbus");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            Assert.Equal(2, Register(1, 0x28));
+            Assert.Equal(384, Register(1, 0x35));
+            Assert.Equal(2, GlobalVar.Modbus_addressValue);
+            Assert.Equal(38400, GlobalVar.Modbus_baudValue);
+            Assert.Equal(200, SerialLib.ser_Pid_Vel_Kp);
+        }
+    }
+}
