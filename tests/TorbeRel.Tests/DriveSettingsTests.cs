@@ -194,6 +194,18 @@ namespace TorbeRel.Tests
         }
 
         [Fact]
+        public void UserUnitsSwitchedToRpmAndStored()
+        {
+            Click("btn_Menu2");
+            Check("radioButton_UserUnit_RPM");
+            Click("button_StoreUserUnit");
+            CanOpenLib.NMT_ApplicationReset_Node();
+            Assert.Equal(Sdo(0x3004, 2, 0x4B), Sdo(0x6096, 1, 0x43));
+            Assert.Equal(60u, Sdo(0x6096, 2, 0x43));
+            Assert.Contains(MessageList.SUCCESS_PAR_CHANGED, boxes.Texts);
+        }
+
+        [Fact]
         public void StatuswordModeGoesToRam()
         {
             Click("btn_Menu5");
@@ -324,6 +336,19 @@ namespace TorbeRel.Tests
             Click("btn_RamTransitionConfig");
             Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
             Assert.Equal(0xFFFEu, Sdo(0x605C, 0, 0x4B));
+        }
+
+        [Fact]
+        public void DigitalOutputStoredOutlastsAReset()
+        {
+            Click("btn_Menu11");
+            Ui(() => ds.Field<ComboBox>("comboBox_SetFuncDigOut2").SelectedIndex = 2);
+            Ui(() => ds.Field<ComboBox>("comboBox_SetPolDigOut2").SelectedIndex = 0);
+            Click("btn_DigOutputStore");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            CanOpenLib.NMT_ApplicationReset_Node();
+            Assert.Equal(2u, Sdo(0x3032, 1, 0x4B));
+            Assert.Equal(0u, Sdo(0x3032, 3, 0x4B));
         }
     }
 
