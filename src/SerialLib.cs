@@ -840,7 +840,9 @@ namespace TorbeRel
 
             try
             {
-
+                // The register read is the firmware release, e.g. 241, which the screens' feature
+                // gates read from m_fwVersNum.
+                GlobalVar.m_fwVersNum = Modbus.SplitParamsModbus(RxByte, 1)[0];
             }
             catch (ArgumentOutOfRangeException)
             {

@@ -141,6 +141,7 @@ namespace TorbeRel.Tests
             ConnectModbus(1);
             Assert.Equal(MessageList.MODBUS_SUCCESS_DRIVE_CONNECTED, LastMessage);
             Assert.True(GlobalVar.DriveIsConnectedModbusProtocol);
+            Assert.Equal(241, GlobalVar.m_fwVersNum);
             Assert.Equal("1", main.Ui(() => main.Form.label_MenuHome_IdNodeConnectApp.Text));
             Assert.False(Communication.serialPort1.IsOpen);
         }
