@@ -27,55 +27,23 @@ namespace TorbeRel.Tests
         }
 
         /// <summary>
-        /// Runs job on a UI thread; a timer answers its file dialogs with path and closes its
-        /// message boxes, whose texts it collects.
+        /// Runs job on a UI thread of its own while its file dialogs get path and its message boxes are
+        /// answered; their texts come back in messages.
         /// </summary>
         static T WithDialogs<T>(string path, Func<T> job, out string messages)
         {
             T result = default(T);
-            string seen = "";
             Exception error = null;
-            Thread ui = new Thread(() =>
+            using (DialogCloser dialogs = new DialogCloser { FileName = path })
             {
-                System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 200 };
-                t.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    {
-                        Control[] all = Controls(f).ToArray();
-                        ComboBox name = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                        Button ok = all.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open");
-                        if (name != null && ok != null)
-                        {
-                            name.Text = path;
-                            ok.PerformClick();
-                        }
-                        else if (f.GetType().Name.Contains("MessageBox"))
-                        {
-                            seen += string.Join(" ", all.Select(c => c.Text)) + f.Text + "\n";
-                            f.Close();
-                        }
-                    }
-                };
-                t.Start();
-                try { result = job(); } catch (Exception ex) { error = ex; }
-                t.Stop();
-            });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            ui.Join();
-            messages = seen;
+                Thread ui = new Thread(() => { try { result = job(); } catch (Exception ex) { error = ex; } });
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.Start();
+                ui.Join();
+                lock (dialogs.Texts) messages = string.Join("\n", dialogs.Texts);
+            }
             if (error != null) throw new Exception("job", error);
             return result;
-        }
-
-        static System.Collections.Generic.IEnumerable<Control> Controls(Control c)
-        {
-            foreach (Control child in c.Controls)
-            {
-                yield return child;
-                foreach (Control d in Controls(child)) yield return d;
-            }
         }
 
         [Fact]

@@ -139,7 +139,7 @@ namespace TorbeRel.Tests
             else
             {
                 All(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileName;
-                All(f).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
             }
         }
 
