@@ -41,7 +41,6 @@ namespace TorbeRel
             AddMenu("File", "Compare loaded .solsano with drive...", (s, e) => FileManagement.CompareFile(true));
             AddMenu("File", "Save general parameters (.par)...", (s, e) => { SolsanoVar.ReadParam_Rs232_Implement(); FileManagement.CreateFilePARGEN(); });
             AddMenu("File", "Load general parameters (.par)...", (s, e) => FileManagement.LoadFilePARGEN());
-            AddMenu("File", "Compare loaded .par with drive...", (s, e) => FileManagement.CompareFile(false));
             AddMenu("File", "Write loaded parameters to drive", (s, e) => { if (Communication.WriteDataRamAll()) MessageList.MsgBoxSuccess(MessageList.SUCCESS_PAR_CHANGED); else MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT); });
             InitializeAutoPhasePage();
             AddMenu("Settings", "Drive settings...", (s, e) => new DriveSettings().Show());
