@@ -345,12 +345,12 @@ namespace TorbeRel
 			tabControl_DriveSettings.Size		= new Size(500,2000);
 
 			// The splitter distance is set both before and after resizing and fixing the panel, so
-			// the left panel stays 400 pixels wide after the size change.
-			splitContainer_Body_Right.SplitterDistance	= 400;
+			// the left panel stays as wide as the tab control it holds (500 pixels) after the size change.
+			splitContainer_Body_Right.SplitterDistance	= 500;
 			splitContainer_Body_Right.Size = new Size(1479, 699);
 			splitContainer_Body_Right.IsSplitterFixed	= true;
 			splitContainer_Body_Right.FixedPanel = FixedPanel.Panel1;
-			splitContainer_Body_Right.SplitterDistance = 400;
+			splitContainer_Body_Right.SplitterDistance = 500;
 
 			//Save tab_DriveSettings
 			tab_DriveSettings = tabControl_DriveSettings.SelectedIndex;
