@@ -432,7 +432,7 @@ namespace TorbeRel
                     User_Vel = 1;
                     User_Acc = 1;
                 }
-                else if (GlobalVar.st_UserUnit_Vel == "Custom")
+                else if (GlobalVar.st_UserUnit_Vel == "custom")
                 {
                     User_Vel = 2;
                     User_Acc = 2;

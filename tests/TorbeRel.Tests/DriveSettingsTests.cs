@@ -387,6 +387,7 @@ namespace TorbeRel.Tests
         public void OpensAndReadsAllParameters()
         {
             Click("ReadButton");
+            Assert.True(Ui(() => ((RadioButton)ds.Field<Control>("radioButton_UserUnit_Custom")).Checked));
             Click("btn_Menu9");
             Assert.Equal("100", Text("txtboxKpv"));
             Assert.Equal("10", Text("txtboxKiv"));
