@@ -1311,7 +1311,7 @@ namespace TorbeRel
                     //
                     newVal = CanOpenLib.Read_SDO_6086_0();
                     //
-                    iRampOnOff = newVal;
+                    iRampOnOff = CanOpenVar.can_MotionProfileType;
                     //
                     switch (comboBox_RunStby_cw.SelectedIndex)
                     {

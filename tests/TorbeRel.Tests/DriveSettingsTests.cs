@@ -331,11 +331,14 @@ namespace TorbeRel.Tests
         [Fact]
         public void StoppingModesGoToRam()
         {
+            CanOpenLib.Write_SDO_6086_0(0xFFFE);
             Click("btn_Menu8");
             Ui(() => ds.Field<ComboBox>("comboBox_RunStby_cw").SelectedIndex = 3);
+            Ui(() => ds.Field<ComboBox>("comboBox_RunStby_emrgy").SelectedIndex = 6);
             Click("btn_RamTransitionConfig");
             Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
             Assert.Equal(0xFFFEu, Sdo(0x605C, 0, 0x4B));
+            Assert.Equal(0xFFFBu, Sdo(0x3008, 4, 0x4B));
         }
 
         [Fact]
