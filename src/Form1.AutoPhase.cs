@@ -1,4 +1,4 @@
-using System.Drawing;
+using System;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -10,68 +10,21 @@ namespace TorbeRel
     /// </summary>
     public partial class Form1
     {
-        public Label fwVerDescLbl, currFscDescLbl, ratCurrDescLbl, peakCurrDescLbl, polePairsDescLbl;
-        public Label transTypeDescLbl, resDescLbl, hallPhasIncDescLbl, edge01DescLbl, alignCurrDescLbl;
-        public Label progress1Lbl, mechPosDescLbl, zeroElecPosDescLbl, resDectDescLbl, PhsValDescLbl;
-        public AutoPhaseProgressBar aPhaseProgressBar;
-        public Label label_AutoPhaseResult;
-        private TableLayoutPanel panel_AutoPhase;
-
-        private void InitializeAutoPhasePage()
+        private void autoPhaseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.panel_AutoPhase = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, Padding = new Padding(10), Visible = false };
-            this.fwVerDescLbl = AutoPhaseRow("Firmware version");
-            this.currFscDescLbl = AutoPhaseRow("Current full scale");
-            this.ratCurrDescLbl = AutoPhaseRow("Rated current");
-            this.peakCurrDescLbl = AutoPhaseRow("Peak current");
-            this.polePairsDescLbl = AutoPhaseRow("Pole pairs");
-            this.transTypeDescLbl = AutoPhaseRow("Feedback type");
-            this.resDescLbl = AutoPhaseRow("Resolution");
-            this.hallPhasIncDescLbl = AutoPhaseRow("Hall phase increment");
-            this.edge01DescLbl = AutoPhaseRow("Edge 0-1");
-            this.alignCurrDescLbl = AutoPhaseRow("Align current");
-            this.progress1Lbl = AutoPhaseRow("Link");
-            this.mechPosDescLbl = AutoPhaseRow("Mechanical position");
-            this.resDectDescLbl = AutoPhaseRow("Resolution detected");
-            this.zeroElecPosDescLbl = AutoPhaseRow("Zero electrical position");
-            this.PhsValDescLbl = AutoPhaseRow("Phase (mean)");
-            this.aPhaseProgressBar = new AutoPhaseProgressBar { Width = 300 };
-            this.panel_AutoPhase.Controls.Add(new Label { Text = "Progress", AutoSize = true });
-            this.panel_AutoPhase.Controls.Add(this.aPhaseProgressBar);
-            this.label_AutoPhaseResult = AutoPhaseRow("Result");
-
-            FlowLayoutPanel buttons = new FlowLayoutPanel { AutoSize = true };
-            buttons.Controls.Add(AutoPhaseButton("Prepare", (s, e) => ShowAutoPhaseResult(AutoPhase.InitAutophase())));
-            buttons.Controls.Add(AutoPhaseButton("Start", (s, e) => StartAutoPhaseThread()));
-            buttons.Controls.Add(AutoPhaseButton("Save phase", (s, e) => SavePhase()));
-            buttons.Controls.Add(AutoPhaseButton("Restore", (s, e) => ShowAutoPhaseResult(AutoPhase.RestoreParameter())));
-            this.panel_AutoPhase.Controls.Add(buttons);
-            this.panel_AutoPhase.SetColumnSpan(buttons, 2);
-
-            this.Controls.Add(this.panel_AutoPhase);
-            this.panel_AutoPhase.BringToFront();
-            AddMenu("Advanced", "AutoPhase", (s, e) => { this.panel_Home.Visible = false; this.panel_AutoPhase.Visible = true; });
+            this.panel_Home.Visible = false;
+            this.panel_AutoPhase.Visible = true;
         }
 
-        private Label AutoPhaseRow(string caption)
+        private void prepareButton_Click(object sender, EventArgs e)
         {
-            Label value = new Label { AutoSize = true, Text = "-" };
-            this.panel_AutoPhase.Controls.Add(new Label { Text = caption, AutoSize = true });
-            this.panel_AutoPhase.Controls.Add(value);
-            return value;
-        }
-
-        private static Button AutoPhaseButton(string text, System.EventHandler click)
-        {
-            Button b = new Button { Text = text, AutoSize = true };
-            b.Click += click;
-            return b;
+            ShowAutoPhaseResult(AutoPhase.InitAutophase());
         }
 
         /// <summary>
         /// The sequence marshals its updates through Invoke, so it runs on a worker thread.
         /// </summary>
-        private void StartAutoPhaseThread()
+        private void startButton_Click(object sender, EventArgs e)
         {
             Thread t = new Thread(() =>
             {
@@ -82,12 +35,17 @@ namespace TorbeRel
             t.Start();
         }
 
-        private void SavePhase()
+        private void savePhaseButton_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Save phase " + AutoPhase.PhaseMean + " to the drive's EEPROM?", "AutoPhase", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 this.label_AutoPhaseResult.Text = AutoPhase.SavePhaseToEEprom(AutoPhase.PhaseMean) ? "Phase saved" : "Save failed";
             }
+        }
+
+        private void restoreButton_Click(object sender, EventArgs e)
+        {
+            ShowAutoPhaseResult(AutoPhase.RestoreParameter());
         }
 
         /// <summary>

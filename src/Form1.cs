@@ -1,28 +1,15 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 using TorbeRel.Forms;
 
 namespace TorbeRel
 {
     /// <summary>
-    /// Main window. The screens find it by name ("Form1") and write the home labels below; its menu
+    /// Main window. The screens find it by name ("Form1") and write its home labels; its menu
     /// opens every screen.
     /// </summary>
     public partial class Form1 : Form
     {
-        public Label label_warning;
-        public Label CommandLbl;
-        public Label CurrentProfileLbl;
-        public Label setPointLbl;
-        public Label label_MenuHome_IdNodeConnectApp;
-        public Label label_MenuHome_baudrateConnectApp;
-        public Panel panel_Vref;
-        public Panel panel_CMD_Mode;
-        public Panel panel_CMD_Mode_comboBox;
-        private MenuStrip menuStrip1;
-        private FlowLayoutPanel panel_Home;
-
         [STAThread]
         static void Main()
         {
@@ -34,25 +21,6 @@ namespace TorbeRel
         {
             InitializeComponent();
             FileManagement.LoadAlarmAndDrivesList();
-            AddMenu("Communication", "Connection...", (s, e) => new CommunicationForm().Show());
-            AddMenu("Communication", "Modbus settings...", (s, e) => new ModbusSettings().Show());
-            AddMenu("File", "Save drive parameters (.solsano)...", (s, e) => { SolsanoVar.ReadParam_Rs232_Implement(); FileManagement.CreateFileSOLSANO(); });
-            AddMenu("File", "Load parameters (.solsano)...", (s, e) => FileManagement.LoadFileSOLSANO());
-            AddMenu("File", "Compare loaded .solsano with drive...", (s, e) => FileManagement.CompareFile(true));
-            AddMenu("File", "Save general parameters (.par)...", (s, e) => { SolsanoVar.ReadParam_Rs232_Implement(); FileManagement.CreateFilePARGEN(); });
-            AddMenu("File", "Load general parameters (.par)...", (s, e) => FileManagement.LoadFilePARGEN());
-            AddMenu("File", "Write loaded parameters to drive", (s, e) => { if (Communication.WriteDataRamAll()) MessageList.MsgBoxSuccess(MessageList.SUCCESS_PAR_CHANGED); else MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT); });
-            InitializeAutoPhasePage();
-            AddMenu("Settings", "Drive settings...", (s, e) => new DriveSettings().Show());
-            AddMenu("Settings", "PDO settings...", (s, e) => new PDOSettings().Show());
-            AddMenu("Diagnostic", "Monitor...", (s, e) => new DummyTellfrm().Show());
-            AddMenu("Diagnostic", "Error logger...", (s, e) => new LogAlarm().Show());
-            AddMenu("Diagnostic", "Multi-cycle bench...", (s, e) => new MultiCycle().Show());
-            AddMenu("Diagnostic", "Telemetry graph...", (s, e) => new frmTellGraph().Show());
-            AddMenu("Utilities", "Drive datasheet...", (s, e) => new Datasheet().Show());
-            AddMenu("Utilities", "Object converter...", (s, e) => new CanObjConverter().Show());
-            AddMenu("Utilities", "EDS tools...", (s, e) => new EDSmanagement().Show());
-            AddMenu("Utilities", "Monitor variables...", (s, e) => new frmConfigVariabiliTell().Show());
         }
 
         /// <summary>
@@ -81,53 +49,6 @@ namespace TorbeRel
             if (cfg >= 1 && cfg <= 16 && lev == 1)
                 acc |= 1 << (cfg - 1);
             return acc;
-        }
-
-        private void InitializeComponent()
-        {
-            this.menuStrip1 = new MenuStrip();
-            this.panel_Home = new FlowLayoutPanel();
-            this.label_MenuHome_IdNodeConnectApp = HomeLabel("-");
-            this.label_MenuHome_baudrateConnectApp = HomeLabel("-");
-            this.CommandLbl = HomeLabel("-");
-            this.CurrentProfileLbl = HomeLabel("-");
-            this.setPointLbl = HomeLabel("-");
-            this.label_warning = HomeLabel("");
-            this.label_warning.ForeColor = Color.Red;
-            this.panel_Vref = HomePanel("Vref");
-            this.panel_CMD_Mode = HomePanel("Command mode");
-            this.panel_CMD_Mode_comboBox = HomePanel("Command");
-
-            this.panel_Home.Dock = DockStyle.Fill;
-            this.panel_Home.FlowDirection = FlowDirection.TopDown;
-            this.panel_Home.Padding = new Padding(10);
-            this.panel_Home.Controls.AddRange(new Control[] {
-                HomeLabel("Id node:"), this.label_MenuHome_IdNodeConnectApp,
-                HomeLabel("Baudrate:"), this.label_MenuHome_baudrateConnectApp,
-                HomeLabel("Command:"), this.CommandLbl,
-                HomeLabel("Profile:"), this.CurrentProfileLbl,
-                HomeLabel("Set point:"), this.setPointLbl,
-                this.panel_Vref, this.panel_CMD_Mode, this.panel_CMD_Mode_comboBox,
-                this.label_warning });
-
-            this.Controls.Add(this.panel_Home);
-            this.Controls.Add(this.menuStrip1);
-            this.MainMenuStrip = this.menuStrip1;
-            this.Name = "Form1";
-            this.Text = "TorbeRel";
-            this.ClientSize = new Size(800, 560);
-        }
-
-        private static Label HomeLabel(string text)
-        {
-            return new Label { Text = text, AutoSize = true };
-        }
-
-        private static Panel HomePanel(string text)
-        {
-            Panel p = new Panel { Size = new Size(200, 24), Visible = false };
-            p.Controls.Add(HomeLabel(text));
-            return p;
         }
 
         /// <summary>
@@ -179,22 +100,103 @@ namespace TorbeRel
             label_warning.Text = done ? MessageList.LBL_OPERATION_RESET_SUCCESS : MessageList.MSGBOX_GEN_OPERATION_FAILED;
         }
 
-        /// <summary>
-        /// Adds the entry "item" under the top menu "menu", creating the top menu on first use.
-        /// </summary>
-        private void AddMenu(string menu, string item, EventHandler click)
+        private void connectionToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ToolStripMenuItem top = null;
-            foreach (ToolStripMenuItem m in this.menuStrip1.Items)
+            new CommunicationForm().Show();
+        }
+
+        private void modbusSettingsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new ModbusSettings().Show();
+        }
+
+        private void saveDriveParametersToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SolsanoVar.ReadParam_Rs232_Implement();
+            FileManagement.CreateFileSOLSANO();
+        }
+
+        private void loadParametersToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FileManagement.LoadFileSOLSANO();
+        }
+
+        private void compareLoadedSolsanoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FileManagement.CompareFile(true);
+        }
+
+        private void saveGeneralParametersToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SolsanoVar.ReadParam_Rs232_Implement();
+            FileManagement.CreateFilePARGEN();
+        }
+
+        private void loadGeneralParametersToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FileManagement.LoadFilePARGEN();
+        }
+
+        private void writeLoadedParametersToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (Communication.WriteDataRamAll())
             {
-                if (m.Text == menu) top = m;
+                MessageList.MsgBoxSuccess(MessageList.SUCCESS_PAR_CHANGED);
             }
-            if (top == null)
+            else
             {
-                top = new ToolStripMenuItem(menu);
-                this.menuStrip1.Items.Add(top);
+                MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
             }
-            top.DropDownItems.Add(item, null, click);
+        }
+
+        private void driveSettingsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new DriveSettings().Show();
+        }
+
+        private void pdoSettingsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new PDOSettings().Show();
+        }
+
+        private void monitorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new DummyTellfrm().Show();
+        }
+
+        private void errorLoggerToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new LogAlarm().Show();
+        }
+
+        private void multiCycleBenchToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new MultiCycle().Show();
+        }
+
+        private void telemetryGraphToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new frmTellGraph().Show();
+        }
+
+        private void driveDatasheetToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new Datasheet().Show();
+        }
+
+        private void objectConverterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new CanObjConverter().Show();
+        }
+
+        private void edsToolsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new EDSmanagement().Show();
+        }
+
+        private void monitorVariablesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new frmConfigVariabiliTell().Show();
         }
     }
 }
