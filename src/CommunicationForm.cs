@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Drawing;
 using System.IO;
 using System.IO.Ports;
 using System.Windows.Forms;
@@ -15,26 +14,6 @@ namespace TorbeRel
     /// </summary>
     public partial class CommunicationForm : Form
     {
-        public ComboBox Modbus_cbbBaudRate;
-        public FlatComboBorder Modbus_parityBitsFlatComboBox;
-        public FlatComboBorder Modbus_stopBitsFlatComboBox;
-        public NumericUpDown Modbus_mBusAddressNumericUpDown;
-        private FlatComboBorder Modbus_dataBitsFlatComboBox;
-        private TextBox Modbus_portTextBox;
-        private NumericUpDown Modbus_timeoutNumericUpDown;
-        private NumericUpDown Modbus_retryNumericUpDown;
-        private ComboBox linkComboBox;
-        private TextBox rs232PortTextBox;
-        private ComboBox rs232BaudComboBox;
-        private NumericUpDown rs232TimeoutNumericUpDown;
-        private NumericUpDown rs232RetryNumericUpDown;
-        private NumericUpDown canChannelNumericUpDown;
-        private ComboBox canBaudComboBox;
-        private NumericUpDown canIdNodeNumericUpDown;
-        private GroupBox rs232GroupBox;
-        private GroupBox modbusGroupBox;
-        private GroupBox canGroupBox;
-
         /// <summary>
         /// The CAN bit rates in kbit/s, in the order of canBaudComboBox, which is DriveSettings' order of
         /// CanOpenVar.m_CanInterfaceSel_baudrate.
@@ -44,108 +23,6 @@ namespace TorbeRel
         public CommunicationForm()
         {
             InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            object[] bauds = { "9600", "19200", "38400", "57600", "115200" };
-            this.linkComboBox = List("linkComboBox", new object[] { "RS-232", "Modbus", "CANopen" });
-            this.linkComboBox.SelectedIndexChanged += new EventHandler(this.linkComboBox_SelectedIndexChanged);
-
-            this.rs232PortTextBox = new TextBox { Name = "rs232PortTextBox", Text = "COM1", Width = 200 };
-            this.rs232BaudComboBox = List("rs232BaudComboBox", bauds);
-            this.rs232TimeoutNumericUpDown = Number("rs232TimeoutNumericUpDown", 1, 60000, 1000);
-            this.rs232RetryNumericUpDown = Number("rs232RetryNumericUpDown", 0, 10, 3);
-            this.rs232GroupBox = Group("RS-232", new string[] { "Port", "Baud rate", "Timeout (ms)", "Retry" },
-                new Control[] { this.rs232PortTextBox, this.rs232BaudComboBox, this.rs232TimeoutNumericUpDown, this.rs232RetryNumericUpDown });
-
-            this.Modbus_portTextBox = new TextBox { Name = "Modbus_portTextBox", Text = "COM1", Width = 200 };
-            this.Modbus_cbbBaudRate = List("Modbus_cbbBaudRate", bauds);
-            this.Modbus_parityBitsFlatComboBox = FlatList("Modbus_parityBitsFlatComboBox", new object[] { "None", "Odd", "Even" });
-            this.Modbus_stopBitsFlatComboBox = FlatList("Modbus_stopBitsFlatComboBox", new object[] { "1", "2" });
-            this.Modbus_dataBitsFlatComboBox = FlatList("Modbus_dataBitsFlatComboBox", new object[] { "7", "8" });
-            this.Modbus_dataBitsFlatComboBox.SelectedIndex = 1;
-            this.Modbus_mBusAddressNumericUpDown = Number("Modbus_mBusAddressNumericUpDown", 1, 247, 1);
-            this.Modbus_timeoutNumericUpDown = Number("Modbus_timeoutNumericUpDown", 1, 60000, 1000);
-            this.Modbus_retryNumericUpDown = Number("Modbus_retryNumericUpDown", 0, 10, 3);
-            this.modbusGroupBox = Group("Modbus", new string[] { "Port", "Baud rate", "Parity", "Stop bits", "Data bits", "Address", "Timeout (ms)", "Retry" },
-                new Control[] { this.Modbus_portTextBox, this.Modbus_cbbBaudRate, this.Modbus_parityBitsFlatComboBox, this.Modbus_stopBitsFlatComboBox,
-                    this.Modbus_dataBitsFlatComboBox, this.Modbus_mBusAddressNumericUpDown, this.Modbus_timeoutNumericUpDown, this.Modbus_retryNumericUpDown });
-
-            // The PCAN channel handle, in hex as PCAN-Basic numbers them (0x51 is the first USB channel).
-            this.canChannelNumericUpDown = Number("canChannelNumericUpDown", 1, 0xFFFF, 0x51);
-            this.canChannelNumericUpDown.Hexadecimal = true;
-            this.canBaudComboBox = List("canBaudComboBox", new object[] { TPCANBaudrate.PCAN_BAUD_1M, TPCANBaudrate.PCAN_BAUD_800K, TPCANBaudrate.PCAN_BAUD_500K,
-                TPCANBaudrate.PCAN_BAUD_250K, TPCANBaudrate.PCAN_BAUD_125K, TPCANBaudrate.PCAN_BAUD_100K, TPCANBaudrate.PCAN_BAUD_50K,
-                TPCANBaudrate.PCAN_BAUD_20K, TPCANBaudrate.PCAN_BAUD_10K });
-            this.canBaudComboBox.SelectedIndex = 2;
-            this.canIdNodeNumericUpDown = Number("canIdNodeNumericUpDown", 1, 127, 1);
-            this.canGroupBox = Group("CANopen", new string[] { "Channel (hex)", "Bit rate", "Id node" },
-                new Control[] { this.canChannelNumericUpDown, this.canBaudComboBox, this.canIdNodeNumericUpDown });
-
-            Button connectButton = new Button { Name = "connectButton", Text = "Connect" };
-            connectButton.Click += new EventHandler(this.connectButton_Click);
-            Button saveButton = new Button { Name = "saveButton", Text = "Save" };
-            saveButton.Click += new EventHandler(this.saveButton_Click);
-            Button closeButton = new Button { Name = "closeButton", Text = "Close" };
-            closeButton.Click += (s, e) => this.Close();
-
-            FlowLayoutPanel top = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 36, Padding = new Padding(6) };
-            top.Controls.Add(new Label { Text = "Link", AutoSize = true, Margin = new Padding(3, 6, 3, 3) });
-            top.Controls.Add(this.linkComboBox);
-            FlowLayoutPanel bottom = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 40, Padding = new Padding(6) };
-            bottom.Controls.AddRange(new Control[] { connectButton, saveButton, closeButton });
-
-            this.Controls.Add(this.rs232GroupBox);
-            this.Controls.Add(this.modbusGroupBox);
-            this.Controls.Add(this.canGroupBox);
-            this.Controls.Add(top);
-            this.Controls.Add(bottom);
-            this.linkComboBox_SelectedIndexChanged(null, EventArgs.Empty);
-            this.Name = "CommunicationForm";
-            this.Text = "TorbeRel - Communication";
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.ClientSize = new Size(380, 340);
-            this.Load += new EventHandler(this.CommunicationForm_Load);
-        }
-
-        private static ComboBox List(string name, object[] items)
-        {
-            ComboBox c = new ComboBox { Name = name, DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
-            c.Items.AddRange(items);
-            c.SelectedIndex = 0;
-            return c;
-        }
-
-        private static FlatComboBorder FlatList(string name, object[] items)
-        {
-            FlatComboBorder c = new FlatComboBorder { Name = name, DropDownStyle = ComboBoxStyle.DropDownList, FlatStyle = FlatStyle.Flat, Width = 200 };
-            c.Items.AddRange(items);
-            c.SelectedIndex = 0;
-            return c;
-        }
-
-        private static NumericUpDown Number(string name, int min, int max, int value)
-        {
-            return new NumericUpDown { Name = name, Minimum = min, Maximum = max, Value = value, Width = 200 };
-        }
-
-        /// <summary>
-        /// One link's settings: a caption beside each control, filling the window between the link choice and the
-        /// buttons.
-        /// </summary>
-        private static GroupBox Group(string text, string[] captions, Control[] controls)
-        {
-            TableLayoutPanel t = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoSize = true };
-            for (int i = 0; i < controls.Length; i++)
-            {
-                t.Controls.Add(new Label { Text = captions[i], AutoSize = true, Margin = new Padding(3, 6, 3, 3) }, 0, i);
-                t.Controls.Add(controls[i], 1, i);
-            }
-            GroupBox g = new GroupBox { Text = text, Dock = DockStyle.Fill, Padding = new Padding(8) };
-            g.Controls.Add(t);
-            return g;
         }
 
         private void linkComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -334,6 +211,11 @@ namespace TorbeRel
             {
                 MessageList.MsgBoxSuccess(MessageList.MODBUS_SUCCESS_SAVED_EEPROM);
             }
+        }
+
+        private void closeButton_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
     }
 }
