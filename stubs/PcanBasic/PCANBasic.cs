@@ -1,9 +1,10 @@
 // Stand-in for the PCAN-Basic .NET API (the CAN adapter) together with ONE CANopen drive on the bus behind it.
 // No adapter or drive is used: Write hands each frame to the simulated node, Read returns the node's answer.
 //
-// Environment variables, read when the class is first used and again at every Initialize (so a test can set them and
-// call Initialize to start over with a fresh object table):
-//   PCAN_STANDIN_NODE  node id of the drive, decimal, default 1: SDO requests on 0x600+id, replies on 0x580+id.
+// Environment variables, read when the class is first used and again at "load" to 1011:1 (the drive keeps its table
+// through Initialize, as a real one does; a test sets them, writes "load" and resets the node to start over):
+//   PCAN_STANDIN_NODE  node id of the drive, decimal, default 1: SDO requests on 0x600+id, replies on 0x580+id. A reset
+//                      moves the node to the id that 2000:0 of the stored table holds, when it holds one.
 //   PCAN_STANDIN_SEED  path of a text file that fills the drive's object table; without it the table starts empty.
 //
 // Seed file: one object a line; blank lines and lines starting with # are skipped. Index and subindex in hex.
@@ -19,9 +20,9 @@
 //   abort 80 iL iH ss + code: 06020000 object does not exist, 05030000 toggle bit not alternated, 05040001 command not valid,
 //     08000020 wrong signature for 1010:1 / 1011:1.
 // Store and restore (CiA 301): "save" (65766173) written to 1010:1 makes the current table the one the drive comes up with
-//   at its next reset; "load" (64616F6C) written to 1011:1 makes that the seed table (the factory values). Neither is kept
-//   as an object. The reset is an NMT reset application (all objects) or reset communication (objects 1000-1FFF only);
-//   Initialize starts over from the seed.
+//   at its next reset; "load" (64616F6C) written to 1011:1 reads the seed again and makes it that table (the factory
+//   values). Neither is kept as an object. The reset is an NMT reset application (all objects) or reset communication
+//   (objects 1000-1FFF only).
 // NMT frames (ID 0, [command, node id or 0 for all]) get no answer: 02 stops the node (it then answers no SDO), 01 and 80
 // start it again, 81 and 82 reset it as above. A frame for another id gets no answer. Only the answer to the latest
 // frame waits to be read: Write drops any unread one.
@@ -82,6 +83,7 @@ namespace Peak.Can.Basic
         static Dictionary<uint, byte[]> defaults;   // the seed table: factory values
         static bool stopped;
         static uint nodeId;
+        static uint seedNode;           // PCAN_STANDIN_NODE
         static byte[] pending;          // the unread answer, or null
         static byte[] upload;           // text of the segmented upload under way, or null
         static int uploadPos;
@@ -91,12 +93,15 @@ namespace Peak.Can.Basic
         static PCANBasic()
         {
             Load();
+            foreach (KeyValuePair<uint, byte[]> o in defaults)
+                objects[o.Key] = o.Value;
+            nodeId = seedNode;
         }
 
         public static TPCANStatus Initialize(ushort channel, TPCANBaudrate btr0btr1, TPCANType hwType, uint ioPort, ushort interrupt)
         {
             lock (sync)
-                Load();
+                pending = null;
             return TPCANStatus.PCAN_ERROR_OK;
         }
 
@@ -146,22 +151,20 @@ namespace Peak.Can.Basic
             }
         }
 
+        // The seed (factory) table and node id, as the environment names them; the table the drive comes up with is then
+        // the seed table.
         static void Load()
         {
             string node = Environment.GetEnvironmentVariable("PCAN_STANDIN_NODE");
-            nodeId = string.IsNullOrEmpty(node) ? 1 : uint.Parse(node, CultureInfo.InvariantCulture);
-            objects.Clear();
-            pending = null;
-            upload = null;
-            stopped = false;
+            seedNode = string.IsNullOrEmpty(node) ? 1 : uint.Parse(node, CultureInfo.InvariantCulture);
+            defaults = new Dictionary<uint, byte[]>();
             string seed = Environment.GetEnvironmentVariable("PCAN_STANDIN_SEED");
             if (!string.IsNullOrEmpty(seed))
-                Parse(seed);
-            defaults = new Dictionary<uint, byte[]>(objects);
-            stored = new Dictionary<uint, byte[]>(objects);
+                Parse(seed, defaults);
+            stored = new Dictionary<uint, byte[]>(defaults);
         }
 
-        static void Parse(string seed)
+        static void Parse(string seed, Dictionary<uint, byte[]> table)
         {
             foreach (string raw in File.ReadAllLines(seed))
             {
@@ -174,12 +177,12 @@ namespace Peak.Can.Basic
                 string val = line.Substring(eq + 1).Trim();
                 if (val.StartsWith("\""))
                 {
-                    objects[key] = Encoding.ASCII.GetBytes(val.Substring(1, val.LastIndexOf('"') - 1));
+                    table[key] = Encoding.ASCII.GetBytes(val.Substring(1, val.LastIndexOf('"') - 1));
                 }
                 else
                 {
                     string[] sizeHex = val.Split(':');
-                    objects[key] = Bytes(uint.Parse(sizeHex[1], NumberStyles.HexNumber), int.Parse(sizeHex[0], CultureInfo.InvariantCulture));
+                    table[key] = Bytes(uint.Parse(sizeHex[1], NumberStyles.HexNumber), int.Parse(sizeHex[0], CultureInfo.InvariantCulture));
                 }
             }
         }
@@ -199,6 +202,8 @@ namespace Peak.Can.Basic
             foreach (KeyValuePair<uint, byte[]> o in stored)
                 if (command == 0x81 || o.Key >> 20 == 1)
                     objects[o.Key] = o.Value;
+            byte[] id;
+            nodeId = stored.TryGetValue(0x200000, out id) ? id[0] : seedNode;
         }
 
         // Answer of the node to one SDO request, or null for none.
@@ -267,7 +272,7 @@ namespace Peak.Can.Basic
                     if (key == 0x101001 && signature == 0x65766173)
                         stored = new Dictionary<uint, byte[]>(objects);
                     else if (key == 0x101101 && signature == 0x64616F6C)
-                        stored = new Dictionary<uint, byte[]>(defaults);
+                        Load();
                     else
                         return Abort(req, 0x08000020);
                     reply[0] = 0x60;

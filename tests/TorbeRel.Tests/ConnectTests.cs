@@ -286,6 +286,7 @@ namespace TorbeRel.Tests
         {
             Environment.SetEnvironmentVariable("PCAN_STANDIN_NODE", "1");
             Environment.SetEnvironmentVariable("PCAN_STANDIN_SEED", Path.Combine(SerialDrive.Root, "tests/TorbeRel.Tests/CanSeed.txt"));
+            CanDrive.Restart();
             Form f = Open("Connection...", "CommunicationForm");
             Do(() =>
             {

@@ -109,6 +109,7 @@ namespace TorbeRel.Tests
             CanOpenVar.m_BaudrateApplication = 1000;
             CanOpenVar.m_IdnodeApplication = "1";
             PCANBasic.Initialize(CanOpenVar.m_PcanHandle, CanOpenVar.m_BaudrateInterface, CanOpenVar.m_HwType, CanOpenVar.m_PcanPort, CanOpenVar.m_PcanInterrupt);
+            CanDrive.Restart();
             GlobalVar.protocolValue = "CANopen";
         }
 

@@ -73,6 +73,7 @@ namespace TorbeRel.Tests
             CanOpenVar.m_BaudrateApplication = 1000;
             CanOpenVar.m_IdnodeApplication = "1";
             PCANBasic.Initialize(CanOpenVar.m_PcanHandle, CanOpenVar.m_BaudrateInterface, CanOpenVar.m_HwType, CanOpenVar.m_PcanPort, CanOpenVar.m_PcanInterrupt);
+            CanDrive.Restart();
             GlobalVar.protocolValue = "CANopen";
             CanOpenVar.can_ProtocolType = (short)GlobalVar.COMM_PROT_CANOPEN;
             CanOpenLib.Init_ReadAllObject();
@@ -312,11 +313,16 @@ namespace TorbeRel.Tests
         public void NodeIdAndBitRateStoredAndTheLinkFollows()
         {
             Click("btn_Menu1");
+            Ui(() => ds.Field<NumericUpDown>("NumUpDown_SetNewNodeId").Value = 5);
             Ui(() => ds.Field<ComboBox>("comboBox_SetNewBaudRate").SelectedIndex = 2);
             Click("btn_StoreConfigNetwork_CANopen");
-            Assert.StartsWith("Successfully Connected to CAN protocol", Assert.Single(boxes.Texts));
-            // The stand-in starts over from its seed at Initialize, so 2001:0 can't be seen after the link moved.
-            Assert.Equal(TPCANBaudrate.PCAN_BAUD_500K, CanOpenVar.m_BaudrateInterface);
+            Assert.Equal(new[] { MessageList.CAN_SUCCESS_IDNODE_CONNECTED + "5" }, boxes.Texts);
+            Assert.Equal(500u, Sdo(0x2001, 0, 0x4B));
+            Click("OkButton");
+            Open();
+            Click("btn_Menu1");
+            Assert.Equal(5m, Ui(() => ds.Field<NumericUpDown>("NumUpDown_SetNewNodeId").Value));
+            Assert.Equal(2, Ui(() => ds.Field<ComboBox>("comboBox_SetNewBaudRate").SelectedIndex));
         }
 
         [Fact]

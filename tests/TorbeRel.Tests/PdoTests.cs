@@ -22,6 +22,7 @@ namespace TorbeRel.Tests
             CanOpenVar.m_BaudrateApplication = 1000;
             CanOpenVar.m_IdnodeApplication = "1";
             PCANBasic.Initialize(CanOpenVar.m_PcanHandle, CanOpenVar.m_BaudrateInterface, CanOpenVar.m_HwType, CanOpenVar.m_PcanPort, CanOpenVar.m_PcanInterrupt);
+            CanDrive.Restart();
             PDOSettings f = new PDOSettings();
             f.Show();
             return f;

@@ -158,6 +158,27 @@ namespace TorbeRel.Tests
         }
     }
 
+    /// <summary>
+    /// The PCAN stand-in's drive (one a process, kept through Initialize) brought back to the seed and node id that
+    /// PCAN_STANDIN_SEED and PCAN_STANDIN_NODE name: "load" to 1011:1 at every node id, then an NMT reset of all nodes.
+    /// </summary>
+    public static class CanDrive
+    {
+        public static void Restart()
+        {
+            Send(0, 0x01, 0);
+            for (uint node = 1; node < 128; node++)
+                Send(0x600 + node, 0x23, 0x11, 0x10, 0x01, 0x6C, 0x6F, 0x61, 0x64);
+            Send(0, 0x81, 0);
+        }
+
+        static void Send(uint id, params byte[] data)
+        {
+            Peak.Can.Basic.TPCANMsg msg = new Peak.Can.Basic.TPCANMsg { ID = id, LEN = (byte)data.Length, DATA = data };
+            Peak.Can.Basic.PCANBasic.Write(CanOpenVar.m_PcanHandle, ref msg);
+        }
+    }
+
     static class FormCollectionExtensions
     {
         /// <summary>A window's own control or field, by its name.</summary>

@@ -237,6 +237,7 @@ namespace TorbeRel.Tests
             CanOpenVar.m_BaudrateInterface = TPCANBaudrate.PCAN_BAUD_1M;
             CanOpenVar.m_IdnodeApplication = "3";
             PCANBasic.Initialize(CanOpenVar.m_PcanHandle, CanOpenVar.m_BaudrateInterface, CanOpenVar.m_HwType, CanOpenVar.m_PcanPort, CanOpenVar.m_PcanInterrupt);
+            CanDrive.Restart();
 
             string dcf = Path.Combine(dir, "drive.dcf");
             string csv = Path.Combine(dir, "drive.csv");
