@@ -562,6 +562,9 @@ namespace TorbeRel.Forms
                     // the same COB-ID are skipped until the 500 ms run out.
                     if (recvMsg.ID == rxId && recvMsg.DATA[1] == req[1] && recvMsg.DATA[2] == req[2] && recvMsg.DATA[3] == req[3])
                     {
+                            // 0x80 is an SDO abort: the node has no such object or sub, a failed read.
+                            if (recvMsg.DATA[0] == 0x80)
+                                return false;
                             // Bits 2-3 of the command byte give the count of unused data bytes,
                             // e.g. 0x43 gives 4 bytes, 0x4B gives 2 and 0x4F gives 1. When that
                             // count is 0 all four bytes are copied.

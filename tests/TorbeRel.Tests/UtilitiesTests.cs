@@ -230,7 +230,7 @@ namespace TorbeRel.Tests
         public void DriveObjectsListedInTheEdsAreReadAndWrittenAsDcfAndCsv()
         {
             string seed = Path.Combine(dir, "seed.txt");
-            File.WriteAllText(seed, "1000:00=4:00020192\n1018:00=1:01\n1018:01=4:0000ABCD\n");
+            File.WriteAllText(seed, "1018:00=1:01\n1018:01=4:0000ABCD\n");
             Environment.SetEnvironmentVariable("PCAN_STANDIN_NODE", "3");
             Environment.SetEnvironmentVariable("PCAN_STANDIN_SEED", seed);
             CanOpenVar.m_PcanHandle = 0x51;
@@ -249,7 +249,9 @@ namespace TorbeRel.Tests
 
             Assert.Equal("Read from drive completed ", WaitMessage("Read from drive"));
             string text = File.ReadAllText(dcf);
-            Assert.Contains("[1000sub0]" + Environment.NewLine + "ParameterName=Device type (sub0)" + Environment.NewLine + "Value=92010200" + Environment.NewLine, text);
+            // 1000 is not in the node's table: its SDO abort is a failed read.
+            Assert.Contains("; Errore lettura 0x1000sub0" + Environment.NewLine, text);
+            Assert.DoesNotContain("[1000sub0]", text);
             Assert.Contains("[1018sub0]" + Environment.NewLine + "ParameterName=Identity object (sub0)" + Environment.NewLine + "Value=01" + Environment.NewLine, text);
             Assert.Contains("[1018sub1]" + Environment.NewLine + "ParameterName=Vendor-ID" + Environment.NewLine + "Value=CDAB0000" + Environment.NewLine, text);
             Assert.Equal(new[] { "Index,SubCount,Name", "0x1000,1,Device type", "0x1018,1,Identity object" }, File.ReadAllLines(csv));
