@@ -441,6 +441,31 @@ namespace TorbeRel.Tests
             Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
             Assert.Equal(2, Ui(() => { SolsanoVar.ReadParam_Rs232_Implement(); Communication.serialPort1.Close(); return SerialLib.ser_Par84_CfgAdcRef; }));
         }
+
+        void SetDig(string io, int function, int polarity)
+        {
+            Ui(() => ds.Field<ComboBox>("comboBox_SetFunc" + io).SelectedIndex = function);
+            Ui(() => ds.Field<ComboBox>("comboBox_SetPol" + io).SelectedIndex = polarity);
+        }
+
+        [Fact]
+        public void DigitalInputsAndOutputsStored()
+        {
+            Click("btn_Menu11");
+            SetDig("DigIn1", 3, 0); SetDig("DigIn2", 5, 1); SetDig("DigIn3", 1, 1); SetDig("DigIn4", 2, 0);
+            Click("btn_DigInputStore");
+            SetDig("DigOut1", 1, 1); SetDig("DigOut2", 2, 0); SetDig("DigOut3", 3, 1); SetDig("DigOut4", 0, 0);
+            Click("btn_DigOutputStore");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED, MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            // PAR81-83 and PAR88-90 after the STORE's reset: two functions a word, then a bit a function of polarity Low.
+            Assert.Equal(new short[] { 0x0503, 0x0201, 0x0011, 0x0201, 0x0003, 0x0005 }, Ui(() =>
+            {
+                SolsanoVar.ReadParam_Rs232_Implement();
+                Communication.serialPort1.Close();
+                return new[] { SerialLib.ser_Par81_DigIn_12_Cfg, SerialLib.ser_Par82_DigIn_34_Cfg, SerialLib.ser_Par83_DigIn_Lev,
+                    SerialLib.ser_Par88_DigOut_12_Cfg, SerialLib.ser_Par89_DigOut_34_Cfg, SerialLib.ser_Par90_DigOut_Lev };
+            }));
+        }
     }
 
     // The window on the Modbus RTU link, against two drives of the serial stand-in; the link starts at the first.
