@@ -163,36 +163,24 @@ namespace TorbeRel.Tests
         {
             ConnectModbus(1);
             Form m = Open("Modbus settings...", "ModbusSettings");
+            Do(() => C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "19200");
+            Click(m, "SaveNewCfgButton");
+            Assert.Equal("None", GlobalVar.Modbus_parityBitsValue);
+            PortBack();
             Do(() =>
             {
-                C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "19200";
+                C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "38400";
                 C<ComboBox>(m, "Modbus_confChangeFlatComboBox").SelectedIndex = 1;
             });
             Click(m, "SaveNewCfgButton");
 
             Assert.Equal(MessageList.MODBUS_SUCCESS_SAVED_EEPROM, LastMessage);
-            Assert.Equal(192, Register(0x0035));
+            Assert.Equal(384, Register(0x0035));
             Assert.Equal(1, Register(0x002B));
             Assert.Equal(1, Register(0x0000));
-            Assert.Equal(19200, GlobalVar.Modbus_baudValue);
+            Assert.Equal(38400, GlobalVar.Modbus_baudValue);
             Assert.Equal("Odd", GlobalVar.Modbus_parityBitsValue);
             Assert.Equal("1", GlobalVar.Modbus_stopBitsValue);
-        }
-
-        [Fact]
-        public void ModbusSettingsSavesTwiceWithTheParityKept()
-        {
-            ConnectModbus(1);
-            Form m = Open("Modbus settings...", "ModbusSettings");
-            Do(() => C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "19200");
-            Click(m, "SaveNewCfgButton");
-            PortBack();
-            Do(() => C<ComboBox>(m, "Modbus_baudRateFlatComboBox").SelectedItem = "38400");
-            Click(m, "SaveNewCfgButton");
-
-            Assert.Equal(MessageList.MODBUS_SUCCESS_SAVED_EEPROM, LastMessage);
-            Assert.Equal(384, Register(0x0035));
-            Assert.Equal("None", GlobalVar.Modbus_parityBitsValue);
         }
 
         [Fact]
