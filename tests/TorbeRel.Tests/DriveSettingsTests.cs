@@ -73,6 +73,7 @@ namespace TorbeRel.Tests
             CanOpenVar.m_BaudrateApplication = 1000;
             CanOpenVar.m_IdnodeApplication = "1";
             PCANBasic.Initialize(CanOpenVar.m_PcanHandle, CanOpenVar.m_BaudrateInterface, CanOpenVar.m_HwType, CanOpenVar.m_PcanPort, CanOpenVar.m_PcanInterrupt);
+            CanDrive.Restart();
             GlobalVar.protocolValue = "CANopen";
             CanOpenVar.can_ProtocolType = (short)GlobalVar.COMM_PROT_CANOPEN;
             CanOpenLib.Init_ReadAllObject();
@@ -312,11 +313,16 @@ namespace TorbeRel.Tests
         public void NodeIdAndBitRateStoredAndTheLinkFollows()
         {
             Click("btn_Menu1");
+            Ui(() => ds.Field<NumericUpDown>("NumUpDown_SetNewNodeId").Value = 5);
             Ui(() => ds.Field<ComboBox>("comboBox_SetNewBaudRate").SelectedIndex = 2);
             Click("btn_StoreConfigNetwork_CANopen");
-            Assert.StartsWith("Successfully Connected to CAN protocol", Assert.Single(boxes.Texts));
-            // The stand-in starts over from its seed at Initialize, so 2001:0 can't be seen after the link moved.
-            Assert.Equal(TPCANBaudrate.PCAN_BAUD_500K, CanOpenVar.m_BaudrateInterface);
+            Assert.Equal(new[] { MessageList.CAN_SUCCESS_IDNODE_CONNECTED + "5" }, boxes.Texts);
+            Assert.Equal(500u, Sdo(0x2001, 0, 0x4B));
+            Click("OkButton");
+            Open();
+            Click("btn_Menu1");
+            Assert.Equal(5m, Ui(() => ds.Field<NumericUpDown>("NumUpDown_SetNewNodeId").Value));
+            Assert.Equal(2, Ui(() => ds.Field<ComboBox>("comboBox_SetNewBaudRate").SelectedIndex));
         }
 
         [Fact]
@@ -438,6 +444,31 @@ namespace TorbeRel.Tests
             Click("btnStoreAnIn");
             Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
             Assert.Equal(2, Ui(() => { SolsanoVar.ReadParam_Rs232_Implement(); Communication.serialPort1.Close(); return SerialLib.ser_Par84_CfgAdcRef; }));
+        }
+
+        void SetDig(string io, int function, int polarity)
+        {
+            Ui(() => ds.Field<ComboBox>("comboBox_SetFunc" + io).SelectedIndex = function);
+            Ui(() => ds.Field<ComboBox>("comboBox_SetPol" + io).SelectedIndex = polarity);
+        }
+
+        [Fact]
+        public void DigitalInputsAndOutputsStored()
+        {
+            Click("btn_Menu11");
+            SetDig("DigIn1", 3, 0); SetDig("DigIn2", 5, 1); SetDig("DigIn3", 1, 1); SetDig("DigIn4", 2, 0);
+            Click("btn_DigInputStore");
+            SetDig("DigOut1", 1, 1); SetDig("DigOut2", 2, 0); SetDig("DigOut3", 3, 1); SetDig("DigOut4", 0, 0);
+            Click("btn_DigOutputStore");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED, MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            // PAR81-83 and PAR88-90 after the STORE's reset: two functions a word, then a bit a function of polarity Low.
+            Assert.Equal(new short[] { 0x0503, 0x0201, 0x0011, 0x0201, 0x0003, 0x0005 }, Ui(() =>
+            {
+                SolsanoVar.ReadParam_Rs232_Implement();
+                Communication.serialPort1.Close();
+                return new[] { SerialLib.ser_Par81_DigIn_12_Cfg, SerialLib.ser_Par82_DigIn_34_Cfg, SerialLib.ser_Par83_DigIn_Lev,
+                    SerialLib.ser_Par88_DigOut_12_Cfg, SerialLib.ser_Par89_DigOut_34_Cfg, SerialLib.ser_Par90_DigOut_Lev };
+            }));
         }
     }
 
