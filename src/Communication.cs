@@ -241,7 +241,7 @@ namespace TorbeRel
             strMot_Ip_SEND = Convert.ToString(dTemp);
             // FCI
             Int32 currI = Convert.ToInt32(SolsanoVar.strFci);
-            blocco = blocco + Utils.AllineaStringaDWORD(Utils.DWordToHexString((UInt16)currI));
+            blocco = blocco + Utils.AllineaStringaDWORD(Utils.DWordToHexString((uint)currI));
 
             Int16 currU;
             // PID PPOS 
@@ -737,18 +737,21 @@ namespace TorbeRel
             u1 = (Int32)Utils.HexToDWord(curr);
             curr = u1.ToString();
             SolsanoVar.strTollPosTemp = curr;
+            SolsanoVar.strTollPos = curr;
             loc += 8;
 
             curr = data.Substring(loc, 8);
             u1 = (Int32)Utils.HexToDWord(curr);
             curr = u1.ToString();
             SolsanoVar.strRotaryTemp = curr;
+            SolsanoVar.strRotary = curr;
             loc += 8;
 
             curr = data.Substring(loc, 8);
             u1 = (Int32)Utils.HexToDWord(curr);
             curr = u1.ToString();
             SolsanoVar.strFcsTemp = curr;
+            SolsanoVar.strFcs = curr;
             loc += 8;
 
             curr = data.Substring(loc, 4);
@@ -799,6 +802,7 @@ namespace TorbeRel
             s1 = (Int16)((x * s1) + 0.5);
             curr = s1.ToString();
             SolsanoVar.strMotFSCVelTemp = curr;
+            SolsanoVar.strMotFSCVel = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
@@ -863,9 +867,9 @@ namespace TorbeRel
 
 
         /// <summary>
-        /// Parses a BLOCCO2 reply into SolsanoVar, one DWORD and then 30 WORDs from offset 7. Most
-        /// fields fill only their Temp copy. In and Ip also fill the value that WriteDataRamBLOCCO2
-        /// sends.
+        /// Parses a BLOCCO2 reply into SolsanoVar, one DWORD and then 30 WORDs from offset 7. Each
+        /// field fills its Temp copy, and the ones WriteDataRamBLOCCO2 or the .solsano writer take
+        /// from the plain field (FCI to Filler, In and Ip) fill that one too.
         /// </summary>
         public static int ExtractDataRamBLOCCO_2(string data) //3F4W
         {
@@ -885,66 +889,77 @@ namespace TorbeRel
             u1 = (Int32)Utils.HexToDWord(curr);
             curr = u1.ToString();
             SolsanoVar.strFciTemp = curr;
+            SolsanoVar.strFci = curr;
             loc += 8;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strPid_PPosTemp = curr;
+            SolsanoVar.strPid_PPos = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strPid_IPosTemp = curr;
+            SolsanoVar.strPid_IPos = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strPid_VPosTemp = curr;
+            SolsanoVar.strPid_VPos = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strFF_Ra_VTemp = curr;
+            SolsanoVar.strFF_Ra_V = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strFF_Ra_ATemp = curr;
+            SolsanoVar.strFF_Ra_A = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strFF_Vr_VTemp = curr;
+            SolsanoVar.strFF_Vr_V = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strFF_Rd_VTemp = curr;
+            SolsanoVar.strFF_Rd_V = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strFF_Rd_ATemp = curr;
+            SolsanoVar.strFF_Rd_A = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strTC_PosTemp = curr;
+            SolsanoVar.strTC_Pos = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strFiller2Temp = curr;
+            SolsanoVar.strFiller2 = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
