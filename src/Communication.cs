@@ -340,7 +340,7 @@ namespace TorbeRel
         }
 
         /// <summary>
-        /// Builds the BLOCCO3 write of six words. ExtractDataRamBLOCCO_3 reads only the first five.
+        /// Builds the BLOCCO3 write of six words, the ones ExtractDataRamBLOCCO_3 reads.
         /// </summary>
         public static string WriteDataRamBLOCCO3() //2F5W
         {
@@ -359,11 +359,9 @@ namespace TorbeRel
             currU = Convert.ToInt16(SolsanoVar.strTimerReleTemp);
             blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)currU));
             //Rd_Dynamic
-            currU = Convert.ToInt16(SolsanoVar.strRdDynamicSEND);
             // Rd_Dynamic is stored on the drive multiplied by 4. For example, 25 is sent as 100
-            // (0064). The read side divides by 4 with truncation, so 102 reads back as 25. A value
-            // above 8191 overflows the short multiplication.
-            currU *= 4;
+            // (0064) and 25.5 as 102 (0066). A value above 8191 overflows the short cast.
+            currU = (Int16)(int)(Convert.ToDouble(SolsanoVar.strRdDynamicSEND, System.Globalization.CultureInfo.InvariantCulture) * 4);
             blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)currU));
 
             // An empty threshold is sent as 0 and the field is also updated to "0".
@@ -1092,8 +1090,7 @@ namespace TorbeRel
         }
 
         /// <summary>
-        /// Parses the first five BLOCCO3 words. SogliaTimerOV, the sixth word sent by
-        /// WriteDataRamBLOCCO3, is not read here.
+        /// Parses the six BLOCCO3 words, in the order WriteDataRamBLOCCO3 sends them.
         /// </summary>
         public static int ExtractDataRamBLOCCO_3(string data) //2F5W
         {
@@ -1134,13 +1131,19 @@ namespace TorbeRel
             loc += 4;
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
-            // Undoes the ×4 applied on write, using integer division that truncates toward zero.
-            // For example, 0x0066 (102) gives 25, and -6 gives -1.
+            // Undoes the ×4 applied on write. The value that is saved and sent back keeps the
+            // quarters, so 0x0066 (102) gives 25.5 and is sent again as 102; the Temp copy takes
+            // the integer division that truncates toward zero, so 102 gives 25 and -6 gives -1.
+            SolsanoVar.strRdDynamicSEND = (s1 / 4.0).ToString(System.Globalization.CultureInfo.InvariantCulture);
             s1 /= 4;
             curr = s1.ToString();
             SolsanoVar.strRdDynamicSENDTemp = curr;
-            SolsanoVar.strRdDynamicSEND = curr;
 
+            loc += 4;
+            // SogliaTimerOV
+            curr = data.Substring(loc, 4);
+            s1 = (Int16)Utils.HexToWord(curr);
+            SolsanoVar.strSogliaTimerOVTemp = s1.ToString();
             loc += 4;
 
 
