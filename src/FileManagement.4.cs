@@ -362,14 +362,14 @@ namespace TorbeRel
                 valStr = SolsanoVar.strMotPolo1PidVTemp;
                 nameGroup = "Filtro";
                 valueFix = "Polo1Pidv";
-                result = iniManagement.WriteFile(nameGroup, valueFix, "0");
+                result = iniManagement.WriteFile(nameGroup, valueFix, valStr);
                 if (!result)
                     errorCount++;
 
                 valStr = SolsanoVar.strMotPolo2PidVTemp;
                 nameGroup = "Filtro";
                 valueFix = "Polo2Pidv";
-                result = iniManagement.WriteFile(nameGroup, valueFix, "0");
+                result = iniManagement.WriteFile(nameGroup, valueFix, valStr);
                 if (!result)
                     errorCount++;
 

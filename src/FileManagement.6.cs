@@ -21,10 +21,10 @@ namespace TorbeRel
             // An empty read value is not counted as a mismatch. It is replaced by "0" in SolsanoVarCMP
             // and the comparison is skipped. This changes SolsanoVarCMP, so anything that reads it
             // later sees "0" instead of "". Non-empty values must match the file text exactly.
-            if (SolsanoVarCMP.strTollPos == "") SolsanoVarCMP.strTollPos = "0"; else if (SolsanoVarCMP.strTollPos != SolsanoVar.strTollPos) { cntErr++; str = "TollPos error: read=" + SolsanoVarCMP.strTollPos + " file=" + SolsanoVar.strTollPos; sw.WriteLine(str); };
-            if (SolsanoVarCMP.strRotary == "") SolsanoVarCMP.strRotary = "0"; else if (SolsanoVarCMP.strRotary != SolsanoVar.strRotary) { cntErr++; str = "strRotary error: read=" + SolsanoVarCMP.strRotary + " file=" + SolsanoVar.strRotary; sw.WriteLine(str); };
-            if (SolsanoVarCMP.strFcs == "") SolsanoVarCMP.strFcs = "0"; else if (SolsanoVarCMP.strFcs != SolsanoVar.strFcs) { cntErr++; str = "strFcs error: read=" + SolsanoVarCMP.strFcs + " file=" + SolsanoVar.strFcs; sw.WriteLine(str); };
-            if (SolsanoVarCMP.strFiller == "") SolsanoVarCMP.strFiller = "0"; else if (SolsanoVarCMP.strFiller != SolsanoVar.strFiller) { cntErr++; str = "strFiller error: read=" + SolsanoVarCMP.strFiller + " file=" + SolsanoVar.strFiller; sw.WriteLine(str); };
+            if (SolsanoVarCMP.strTollPosTemp == "") SolsanoVarCMP.strTollPosTemp = "0"; else if (SolsanoVarCMP.strTollPosTemp != SolsanoVar.strTollPos) { cntErr++; str = "TollPos error: read=" + SolsanoVarCMP.strTollPosTemp + " file=" + SolsanoVar.strTollPos; sw.WriteLine(str); };
+            if (SolsanoVarCMP.strRotaryTemp == "") SolsanoVarCMP.strRotaryTemp = "0"; else if (SolsanoVarCMP.strRotaryTemp != SolsanoVar.strRotary) { cntErr++; str = "strRotary error: read=" + SolsanoVarCMP.strRotaryTemp + " file=" + SolsanoVar.strRotary; sw.WriteLine(str); };
+            if (SolsanoVarCMP.strFcsTemp == "") SolsanoVarCMP.strFcsTemp = "0"; else if (SolsanoVarCMP.strFcsTemp != SolsanoVar.strFcs) { cntErr++; str = "strFcs error: read=" + SolsanoVarCMP.strFcsTemp + " file=" + SolsanoVar.strFcs; sw.WriteLine(str); };
+            if (SolsanoVarCMP.strFillerTemp == "") SolsanoVarCMP.strFillerTemp = "0"; else if (SolsanoVarCMP.strFillerTemp != SolsanoVar.strFillerTemp) { cntErr++; str = "strFiller error: read=" + SolsanoVarCMP.strFillerTemp + " file=" + SolsanoVar.strFillerTemp; sw.WriteLine(str); };
 
             double tmp;
 
@@ -55,12 +55,12 @@ namespace TorbeRel
             vi = (short)(Utils.GetValueDecimal(SolsanoVar.strMotFSCVelLTemp));
             if (Math.Abs(vc - vi) > 1) { cntErr++; str = "strMotFSCVelLTemp error: read=" + SolsanoVar.strMotFSCVelLTemp + " file=" + SolsanoVar.strMotFSCVelLTemp; sw.WriteLine(str); };
             // Same rule as above: an empty read value becomes "0" and is not counted.
-            if (SolsanoVarCMP.strMotPolo1VTemp == "") SolsanoVarCMP.strMotPolo1VTemp = "0"; else if (SolsanoVarCMP.strMotPolo1VTemp != SolsanoVar.strMotPolo1VTemp) { cntErr++; str = "strMotPolo1VTemp error: read=" + SolsanoVarCMP.strMotPolo1VTemp + " file=" + SolsanoVar.strMotPolo1VTemp; sw.WriteLine(str); };
-            if (SolsanoVarCMP.strMotPolo2VTemp == "") SolsanoVarCMP.strMotPolo2VTemp = "0"; else if (SolsanoVarCMP.strMotPolo2VTemp != SolsanoVar.strMotPolo2VTemp) { cntErr++; str = "strMotPolo2VTemp error: read=" + SolsanoVarCMP.strMotPolo2VTemp + " file=" + SolsanoVar.strMotPolo2VTemp; sw.WriteLine(str); };
+            if (SolsanoVarCMP.strMotPolo1PidVTemp == "") SolsanoVarCMP.strMotPolo1PidVTemp = "0"; else if (SolsanoVarCMP.strMotPolo1PidVTemp != SolsanoVar.strMotPolo1VTemp) { cntErr++; str = "strMotPolo1VTemp error: read=" + SolsanoVarCMP.strMotPolo1PidVTemp + " file=" + SolsanoVar.strMotPolo1VTemp; sw.WriteLine(str); };
+            if (SolsanoVarCMP.strMotPolo2PidVTemp == "") SolsanoVarCMP.strMotPolo2PidVTemp = "0"; else if (SolsanoVarCMP.strMotPolo2PidVTemp != SolsanoVar.strMotPolo2VTemp) { cntErr++; str = "strMotPolo2VTemp error: read=" + SolsanoVarCMP.strMotPolo2PidVTemp + " file=" + SolsanoVar.strMotPolo2VTemp; sw.WriteLine(str); };
             if (SolsanoVarCMP.strMotPolo3VTemp == "") SolsanoVarCMP.strMotPolo3VTemp = "0"; else if (SolsanoVarCMP.strMotPolo3VTemp != SolsanoVar.strMotPolo3VTemp) { cntErr++; str = "strMotPolo3VTemp error: read=" + SolsanoVarCMP.strMotPolo3VTemp + " file=" + SolsanoVar.strMotPolo3VTemp; sw.WriteLine(str); };
             if (SolsanoVarCMP.strMotPolo1RTemp == "") SolsanoVarCMP.strMotPolo1RTemp = "0"; else if (SolsanoVarCMP.strMotPolo1RTemp != SolsanoVar.strMotPolo1RTemp) { cntErr++; str = "strMotPolo1RTemp error: read=" + SolsanoVarCMP.strMotPolo1RTemp + " file=" + SolsanoVar.strMotPolo1RTemp; sw.WriteLine(str); };
-            if (SolsanoVarCMP.strMotPolo1VTemp == "") SolsanoVarCMP.strMotPolo1VTemp = "0"; else if (SolsanoVarCMP.strMotPolo1VTemp != SolsanoVar.strMotPolo1VTemp) { cntErr++; str = "strMotPolo1VTemp error: read=" + SolsanoVarCMP.strMotPolo1VTemp + " file=" + SolsanoVar.strMotPolo1VTemp; sw.WriteLine(str); };
-            if (SolsanoVarCMP.strMotPolo2VTemp == "") SolsanoVarCMP.strMotPolo2VTemp = "0"; else if (SolsanoVarCMP.strMotPolo2VTemp != SolsanoVar.strMotPolo2VTemp) { cntErr++; str = "strMotPolo2VTemp error: read=" + SolsanoVarCMP.strMotPolo2VTemp + " file=" + SolsanoVar.strMotPolo2VTemp; sw.WriteLine(str); };
+            if (SolsanoVarCMP.strMotPolo1PidVTemp == "") SolsanoVarCMP.strMotPolo1PidVTemp = "0"; else if (SolsanoVarCMP.strMotPolo1PidVTemp != SolsanoVar.strMotPolo1PidVTemp) { cntErr++; str = "strMotPolo1PidVTemp error: read=" + SolsanoVarCMP.strMotPolo1PidVTemp + " file=" + SolsanoVar.strMotPolo1PidVTemp; sw.WriteLine(str); };
+            if (SolsanoVarCMP.strMotPolo2PidVTemp == "") SolsanoVarCMP.strMotPolo2PidVTemp = "0"; else if (SolsanoVarCMP.strMotPolo2PidVTemp != SolsanoVar.strMotPolo2PidVTemp) { cntErr++; str = "strMotPolo2PidVTemp error: read=" + SolsanoVarCMP.strMotPolo2PidVTemp + " file=" + SolsanoVar.strMotPolo2PidVTemp; sw.WriteLine(str); };
 
             // Plain text comparisons like this one are case-sensitive and ignore no whitespace, so
             // " 5" and "5" count as a mismatch.
@@ -86,7 +86,7 @@ namespace TorbeRel
             };
 
             // An empty read value becomes "0" and is skipped, as for the fields at the top.
-            if (SolsanoVarCMP.strFci == "") SolsanoVarCMP.strFci = "0"; else if (SolsanoVarCMP.strFci != SolsanoVar.strFci) { cntErr++; str = "strFci error: read=" + SolsanoVarCMP.strFci + " file=" + SolsanoVar.strFci; sw.WriteLine(str); };
+            if (SolsanoVarCMP.strFciTemp == "") SolsanoVarCMP.strFciTemp = "0"; else if (SolsanoVarCMP.strFciTemp != SolsanoVar.strFci) { cntErr++; str = "strFci error: read=" + SolsanoVarCMP.strFciTemp + " file=" + SolsanoVar.strFci; sw.WriteLine(str); };
 
             // From here on, several read-side fields carry a Temp suffix that the file-side field
             // lacks. The pairing is by name and must stay in step with where each value is filled

@@ -88,6 +88,10 @@ namespace TorbeRel.Tests
             string[] lines = File.ReadAllLines(file, System.Text.Encoding.GetEncoding(28591));
             Assert.StartsWith("EiFsc=", lines[32]);
             Assert.StartsWith("EiI2tM=", lines[35]);
+            // The drive's own values, as the read leaves them for the writer.
+            Assert.Equal("Kp=100", lines[lines.ToList().IndexOf("[Pid di Posizione]") + 1]);
+            Assert.Contains("Polo1Pidv=5", lines);
+            Assert.Contains("RPM=101.5", lines);
 
             string kp = SolsanoVar.strPid_PCurTemp;
             string inMax = SolsanoVar.strMotInMax;
@@ -108,12 +112,11 @@ namespace TorbeRel.Tests
             string boxes;
             WithDialogs(file, FileManagement.CreateFileSOLSANO, out boxes);
             WithDialogs(file, () => FileManagement.LoadSOLSANOParameterFromFile(new ManagementINI(file)), out boxes);
-            // Values that other tests left in the process-wide store may differ as well: the drive's change adds one.
-            int before = WithDialogs(report, () => FileManagement.CompareFile(true), out boxes);
+            Assert.Equal(0, WithDialogs(report, () => FileManagement.CompareFile(true), out boxes));
 
             if (!Communication.serialPort1.IsOpen) Communication.serialPort1.Open();
             Communication.WriteBlocktoRam(ConstClass.START_ADDRESS_RAM_PAR_1, "0001", "007B");
-            Assert.Equal(before + 1, WithDialogs(report + "2", () => FileManagement.CompareFile(true), out boxes));
+            Assert.Equal(1, WithDialogs(report + "2", () => FileManagement.CompareFile(true), out boxes));
             Assert.Contains("read=123", File.ReadAllText(report + "2"));
         }
 
@@ -137,6 +140,10 @@ namespace TorbeRel.Tests
         public void WriteAllSendsTheLoadedSetAndStoresIt()
         {
             Communication.Connect();
+            Func<string> blocks = () => Communication.ReadBlockFromRAM(ConstClass.START_ADDRESS_RAM_BLOCCO_1, "0014") +
+                Communication.ReadBlockFromRAM(ConstClass.START_ADDRESS_RAM_BLOCCO_2, "0020") + Communication.ReadBlockFromRAM(ConstClass.START_ADDRESS_RAM_BLOCCO_3, "0006");
+            if (!Communication.serialPort1.IsOpen) Communication.serialPort1.Open();
+            string drive = blocks();
             SolsanoVar.ReadParam_Rs232_Implement();
             string file = Path.Combine(dir, "set.solsano");
             string boxes;
@@ -151,6 +158,7 @@ namespace TorbeRel.Tests
             Communication.serialPort1.Open();
             Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
             Assert.Equal("@00RD00007B", Communication.ReadBlockFromRAM(ConstClass.START_ADDRESS_RAM_PAR_1, "0001").Substring(0, 11));
+            Assert.Equal(drive, blocks());
         }
 
         [Fact]
