@@ -11,9 +11,11 @@ namespace TorbeRel
         /// <summary>
         /// Connect, ConnectForUpdate and GetFwVersion set the line format here to 7 data bits, even
         /// parity and two stop bits before opening the port. Any other code that opens this port
-        /// relies on those settings already being in place.
+        /// relies on those settings already being in place. Until a connection sets its own, a read
+        /// times out after the connection screen's default of 1000 ms, so a screen opened before
+        /// connecting gets no reply instead of waiting for ever on the default port.
         /// </summary>
-        public static SerialPort serialPort1 = new SerialPort();
+        public static SerialPort serialPort1 = new SerialPort { ReadTimeout = 1000 };
         /// <summary>
         /// This counter is shared across calls, so ReadData resets it at the start. Without that
         /// reset, timeouts left over from an earlier call would use up the retries of the next one.
