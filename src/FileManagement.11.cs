@@ -153,7 +153,8 @@ namespace TorbeRel
         /// <summary>
         /// Asks for a report file, reads the drive over RS-232 into SolsanoVarCMP (for .solsano)
         /// and writes one line per value that differs from the loaded set, then shows how many
-        /// differ. Returns that number, or -2 when cancelled.
+        /// differ. Returns that number, -2 when cancelled, or -1 after the timeout message when the
+        /// drive does not answer the read.
         /// </summary>
         public static int CompareFile(bool solsano)
         {
@@ -166,7 +167,15 @@ namespace TorbeRel
                 // The read of the drive's set runs on the port as the connection left it set up.
                 if (!Communication.serialPort1.IsOpen)
                     Communication.serialPort1.Open();
+                // The read stops at the first block without a reply, so the first block's words
+                // stay empty when the drive does not answer.
+                SolsanoVarCMP.strTollPosTemp = "";
                 SolsanoVarCMP.ReadParam_Implement();
+                if (SolsanoVarCMP.strTollPosTemp == "")
+                {
+                    MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
+                    return -1;
+                }
             }
             using (StreamWriter sw = new StreamWriter(dialog.FileName))
                 errors = solsano ? CompareVarSolsano(sw) : CompareVarParGen(sw);
