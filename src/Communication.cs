@@ -11,9 +11,11 @@ namespace TorbeRel
         /// <summary>
         /// Connect, ConnectForUpdate and GetFwVersion set the line format here to 7 data bits, even
         /// parity and two stop bits before opening the port. Any other code that opens this port
-        /// relies on those settings already being in place.
+        /// relies on those settings already being in place. Until a connection sets its own, a read
+        /// times out after the connection screen's default of 1000 ms, so a screen opened before
+        /// connecting gets no reply instead of waiting for ever on the default port.
         /// </summary>
-        public static SerialPort serialPort1 = new SerialPort();
+        public static SerialPort serialPort1 = new SerialPort { ReadTimeout = 1000 };
         /// <summary>
         /// This counter is shared across calls, so ReadData resets it at the start. Without that
         /// reset, timeouts left over from an earlier call would use up the retries of the next one.
@@ -241,7 +243,7 @@ namespace TorbeRel
             strMot_Ip_SEND = Convert.ToString(dTemp);
             // FCI
             Int32 currI = Convert.ToInt32(SolsanoVar.strFci);
-            blocco = blocco + Utils.AllineaStringaDWORD(Utils.DWordToHexString((UInt16)currI));
+            blocco = blocco + Utils.AllineaStringaDWORD(Utils.DWordToHexString((uint)currI));
 
             Int16 currU;
             // PID PPOS 
@@ -340,7 +342,7 @@ namespace TorbeRel
         }
 
         /// <summary>
-        /// Builds the BLOCCO3 write of six words. ExtractDataRamBLOCCO_3 reads only the first five.
+        /// Builds the BLOCCO3 write of six words, the ones ExtractDataRamBLOCCO_3 reads.
         /// </summary>
         public static string WriteDataRamBLOCCO3() //2F5W
         {
@@ -359,11 +361,9 @@ namespace TorbeRel
             currU = Convert.ToInt16(SolsanoVar.strTimerReleTemp);
             blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)currU));
             //Rd_Dynamic
-            currU = Convert.ToInt16(SolsanoVar.strRdDynamicSEND);
             // Rd_Dynamic is stored on the drive multiplied by 4. For example, 25 is sent as 100
-            // (0064). The read side divides by 4 with truncation, so 102 reads back as 25. A value
-            // above 8191 overflows the short multiplication.
-            currU *= 4;
+            // (0064) and 25.5 as 102 (0066). A value above 8191 overflows the short cast.
+            currU = (Int16)(int)(Convert.ToDouble(SolsanoVar.strRdDynamicSEND, System.Globalization.CultureInfo.InvariantCulture) * 4);
             blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)currU));
 
             // An empty threshold is sent as 0 and the field is also updated to "0".
@@ -737,18 +737,21 @@ namespace TorbeRel
             u1 = (Int32)Utils.HexToDWord(curr);
             curr = u1.ToString();
             SolsanoVar.strTollPosTemp = curr;
+            SolsanoVar.strTollPos = curr;
             loc += 8;
 
             curr = data.Substring(loc, 8);
             u1 = (Int32)Utils.HexToDWord(curr);
             curr = u1.ToString();
             SolsanoVar.strRotaryTemp = curr;
+            SolsanoVar.strRotary = curr;
             loc += 8;
 
             curr = data.Substring(loc, 8);
             u1 = (Int32)Utils.HexToDWord(curr);
             curr = u1.ToString();
             SolsanoVar.strFcsTemp = curr;
+            SolsanoVar.strFcs = curr;
             loc += 8;
 
             curr = data.Substring(loc, 4);
@@ -799,6 +802,7 @@ namespace TorbeRel
             s1 = (Int16)((x * s1) + 0.5);
             curr = s1.ToString();
             SolsanoVar.strMotFSCVelTemp = curr;
+            SolsanoVar.strMotFSCVel = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
@@ -863,9 +867,9 @@ namespace TorbeRel
 
 
         /// <summary>
-        /// Parses a BLOCCO2 reply into SolsanoVar, one DWORD and then 30 WORDs from offset 7. Most
-        /// fields fill only their Temp copy. In and Ip also fill the value that WriteDataRamBLOCCO2
-        /// sends.
+        /// Parses a BLOCCO2 reply into SolsanoVar, one DWORD and then 30 WORDs from offset 7. Each
+        /// field fills its Temp copy, and the ones WriteDataRamBLOCCO2 or the .solsano writer take
+        /// from the plain field (FCI to Filler, In and Ip) fill that one too.
         /// </summary>
         public static int ExtractDataRamBLOCCO_2(string data) //3F4W
         {
@@ -885,66 +889,77 @@ namespace TorbeRel
             u1 = (Int32)Utils.HexToDWord(curr);
             curr = u1.ToString();
             SolsanoVar.strFciTemp = curr;
+            SolsanoVar.strFci = curr;
             loc += 8;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strPid_PPosTemp = curr;
+            SolsanoVar.strPid_PPos = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strPid_IPosTemp = curr;
+            SolsanoVar.strPid_IPos = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strPid_VPosTemp = curr;
+            SolsanoVar.strPid_VPos = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strFF_Ra_VTemp = curr;
+            SolsanoVar.strFF_Ra_V = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strFF_Ra_ATemp = curr;
+            SolsanoVar.strFF_Ra_A = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strFF_Vr_VTemp = curr;
+            SolsanoVar.strFF_Vr_V = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strFF_Rd_VTemp = curr;
+            SolsanoVar.strFF_Rd_V = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strFF_Rd_ATemp = curr;
+            SolsanoVar.strFF_Rd_A = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strTC_PosTemp = curr;
+            SolsanoVar.strTC_Pos = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
             SolsanoVar.strFiller2Temp = curr;
+            SolsanoVar.strFiller2 = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
@@ -1077,8 +1092,7 @@ namespace TorbeRel
         }
 
         /// <summary>
-        /// Parses the first five BLOCCO3 words. SogliaTimerOV, the sixth word sent by
-        /// WriteDataRamBLOCCO3, is not read here.
+        /// Parses the six BLOCCO3 words, in the order WriteDataRamBLOCCO3 sends them.
         /// </summary>
         public static int ExtractDataRamBLOCCO_3(string data) //2F5W
         {
@@ -1119,13 +1133,19 @@ namespace TorbeRel
             loc += 4;
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
-            // Undoes the ×4 applied on write, using integer division that truncates toward zero.
-            // For example, 0x0066 (102) gives 25, and -6 gives -1.
+            // Undoes the ×4 applied on write. The value that is saved and sent back keeps the
+            // quarters, so 0x0066 (102) gives 25.5 and is sent again as 102; the Temp copy takes
+            // the integer division that truncates toward zero, so 102 gives 25 and -6 gives -1.
+            SolsanoVar.strRdDynamicSEND = (s1 / 4.0).ToString(System.Globalization.CultureInfo.InvariantCulture);
             s1 /= 4;
             curr = s1.ToString();
             SolsanoVar.strRdDynamicSENDTemp = curr;
-            SolsanoVar.strRdDynamicSEND = curr;
 
+            loc += 4;
+            // SogliaTimerOV
+            curr = data.Substring(loc, 4);
+            s1 = (Int16)Utils.HexToWord(curr);
+            SolsanoVar.strSogliaTimerOVTemp = s1.ToString();
             loc += 4;
 
 
