@@ -3,6 +3,7 @@ namespace TorbeRel.Forms
     partial class frmTellGraph
     {
         private System.Windows.Forms.Timer timer_LedActive;
+        private System.Windows.Forms.Button btnResetTell;
 
         private void InitializeComponent()
         {
@@ -110,6 +111,7 @@ namespace TorbeRel.Forms
             this.lblSetGraph = new System.Windows.Forms.Label();
             this.NumUpDown_DummyTellSet = new System.Windows.Forms.ComboBox();
             this.btnReserved = new System.Windows.Forms.Button();
+            this.btnResetTell = new System.Windows.Forms.Button();
             this.lblSetgraphFW = new System.Windows.Forms.Label();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.timer3 = new System.Windows.Forms.Timer(this.components);
@@ -954,6 +956,13 @@ namespace TorbeRel.Forms
             this.btnReserved.Size = new System.Drawing.Size(90, 26);
             this.btnReserved.Text = "Switch set";
             // 
+            // btnResetTell
+            // 
+            this.btnResetTell.Location = new System.Drawing.Point(323, 5);
+            this.btnResetTell.Name = "btnResetTell";
+            this.btnResetTell.Size = new System.Drawing.Size(90, 26);
+            this.btnResetTell.Text = "Reset drive";
+            // 
             // lblSetgraphFW
             // 
             this.lblSetgraphFW.AutoSize = true;
@@ -1074,6 +1083,7 @@ namespace TorbeRel.Forms
             this.panel7.Controls.Add(this.lblSetGraph);
             this.panel7.Controls.Add(this.NumUpDown_DummyTellSet);
             this.panel7.Controls.Add(this.btnReserved);
+            this.panel7.Controls.Add(this.btnResetTell);
             this.panel7.Controls.Add(this.lblSetgraphFW);
             // 
             // timer1
@@ -1103,6 +1113,7 @@ namespace TorbeRel.Forms
             this.btnCSV.Click += new System.EventHandler(this.btnCSV_Click);
             this.btnPrintJpg.Click += new System.EventHandler(this.btnPrintJpg_Click);
             this.btnReserved.Click += new System.EventHandler(this.btnReserved_Click);
+            this.btnResetTell.Click += new System.EventHandler(this.btnResetTell_Click);
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             this.timer_LedActive.Tick += new System.EventHandler(this.timer_LedActive_Tick);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTellClosing);
