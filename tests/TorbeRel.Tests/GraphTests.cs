@@ -166,6 +166,12 @@ namespace TorbeRel.Tests
             Assert.Equal(1000, On(f, () => chart.ChartAreas[0].AxisY.Maximum));
             Assert.Equal("10000", On(f, () => Get<Label>(f, "lblMax2").Text));
             Assert.Equal("Disable ", On(f, () => Get<Label>(f, "labelLegend_4").Text));
+
+            // Drive Temperature as variable 4: each trace still follows its own variable.
+            Select(f, "comboBox_GraphTellVar1", "Torque Current");
+            Select(f, "comboBox_GraphTellVar4", "Drive Temperature");
+            Plot(f, () => Shows(f, 1, 12) && Shows(f, 4, 30));
+            Assert.Equal(new[] { 12.0, 100, 50, 30 }, Enumerable.Range(1, 4).Select(n => Last(f, n)));
             f.Invoke(new MethodInvoker(f.Close));
         }
 
