@@ -538,9 +538,8 @@ namespace TorbeRel
             }
 
             dataFromRS232 = Communication.SendCommand(GlobalVar.CMD_TEST_NODO, "00");
-            // The reply must carry TESTNODO at offset 5. A short reply throws here instead of
-            // taking the error path.
-            if (dataFromRS232.Substring(5, 8) != "TESTNODO")
+            // The reply must carry TESTNODO at offset 5; a shorter reply takes the error path.
+            if ((dataFromRS232.Length < 13) || (dataFromRS232.Substring(5, 8) != "TESTNODO"))
             {
                 MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                 Communication.serialPort1.Close();
@@ -734,7 +733,7 @@ namespace TorbeRel
             //1. SET UP DEFAULT PARAMETERS
             tmpString = AlignCurrent.ToString("X4");
             dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_RAM_PAR63, "0001", tmpString);
-            if (dataFromRS232.Substring(0, 9) != "@00WD0053")
+            if ((dataFromRS232.Length < 9) || (dataFromRS232.Substring(0, 9) != "@00WD0053"))
             {
                 MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                 Communication.serialPort1.Close();
@@ -1556,6 +1555,19 @@ namespace TorbeRel
         /// </summary>
         public static bool SavePhaseToEEprom(short PhaseValue)
         {
+            // The port is opened here as in RestoreParameter, and a port that fails to open
+            // counts as a failed save.
+            if (!Communication.serialPort1.IsOpen)
+            {
+                try
+                {
+                    Communication.serialPort1.Open();
+                }
+                catch
+                {
+                    return false;
+                }
+            }
             string rx = Communication.WriteBlocktoRam(START_ADDRESS_RAM_PAR54, "0001", PhaseValue.ToString("X4"));
             rx = Communication.TxSaveToEEpromCmd();
             if ((rx == "") || (rx.Substring(5, 2) != "00"))

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Windows.Forms;
 using Xunit;
 
@@ -56,9 +57,34 @@ namespace TorbeRel.Tests
         }
 
         [Fact]
+        public void PrepareAndStartWithNoDriveAnsweringEndInTheCommError()
+        {
+            using (DialogCloser dialogs = new DialogCloser())
+            {
+                // The stand-in's processes are stopped: the port opens, nothing answers.
+                Signal("STOP");
+                try
+                {
+                    Assert.Equal(2, AutoPhase.InitAutophase());
+                    Assert.Equal(2, AutoPhase.StartAutoPhase());
+                }
+                finally
+                {
+                    Signal("CONT");
+                }
+                Assert.Equal(new[] { MessageList.RS232_ERR_CONN_TIMEOUT, MessageList.RS232_ERR_CONN_TIMEOUT }, dialogs.Texts);
+            }
+        }
+
+        void Signal(string name)
+        {
+            Process.Start(new ProcessStartInfo("kill", "-" + name + " -- -" + drive.Field<Process>("process").Id) { UseShellExecute = false }).WaitForExit();
+        }
+
+        [Fact]
         public void SaveWritesThePhaseAndStoresIt()
         {
-            Assert.Equal(0, AutoPhase.InitAutophase());
+            // The port is closed, as the connection window leaves it.
             Assert.True(AutoPhase.SavePhaseToEEprom(0x0F00));
             Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
             Assert.Equal("@00RD000F00", Communication.ReadBlockFromRAM("3ED7", "0001").Substring(0, 11));
