@@ -32,29 +32,27 @@ namespace TorbeRel
             if (GlobalVar.protocolValue == "RS-232")
             {              
                 dataSet.ReadXml(xmlFilePath);
-                // The grid is bound from a separate low priority thread after ReadXml has already
-                // run on the UI thread, and dataTable is assigned only after Start, so the binding
-                // relies on the Invoke running after the Load handler returns.
+                // Only the first table of the XML file is edited; ReadXml throws if the file is
+                // missing, and Tables[0] needs at least one table in it. It is set before the
+                // grid is bound from a separate low priority thread.
+                dataTable = dataSet.Tables[0];
                 System.Threading.Thread thrd = new System.Threading.Thread(new System.Threading.ThreadStart(FilterHw2Thread));
                 thrd.IsBackground = true;
                 thrd.Priority = System.Threading.ThreadPriority.Lowest;
                 thrd.Start();
 
                 dbSaveBtn.Enabled = true;
-                // Only the first table of the XML file is edited; ReadXml throws if the file is
-                // missing, and Tables[0] needs at least one table in it.
-                dataTable = dataSet.Tables[0];
             }
             else if (GlobalVar.protocolValue == "Modbus")
             {             
                 dataSet.ReadXml(xmlFilePath);
+                dataTable = dataSet.Tables[0];
                 System.Threading.Thread thrd = new System.Threading.Thread(new System.Threading.ThreadStart(FilterHw2Thread));
                 thrd.IsBackground = true;
                 thrd.Priority = System.Threading.ThreadPriority.Lowest;
                 thrd.Start();
 
                 dbSaveBtn.Enabled = true;
-                dataTable = dataSet.Tables[0];
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
@@ -203,14 +201,14 @@ namespace TorbeRel
             int selectedRows = dataGridView1.SelectedRows.Count;
             if (selectedRows > 0)
             {
+                // The selected rows' DataRows are collected first, because each removal from
+                // dataTable changes the grid's selection; then they are removed from the table
+                // the grid is bound to, so they are gone from the view and from the saved file.
+                DataRow[] rows = new DataRow[selectedRows];
                 for (int i = 0; i < selectedRows; i++)
-                {
-                    // Each removal shifts the selection, so index 0 of SelectedRows is taken on
-                    // every pass rather than i; the count is read once before the loop because it
-                    // shrinks as rows go. Removing a grid row bound to a DataView deletes the
-                    // matching DataRow in dataTable.
-                    dataGridView1.Rows.RemoveAt(dataGridView1.SelectedRows[0].Index);
-                }
+                    rows[i] = ((DataRowView)dataGridView1.SelectedRows[i].DataBoundItem).Row;
+                foreach (DataRow row in rows)
+                    dataTable.Rows.Remove(row);
             }
             else if (selectedRows == 0)
             {
