@@ -17,6 +17,8 @@ namespace TorbeRel
         public const byte MODBUS_EXCEPTION_04 = 0x04;
         public const byte MODBUS_EXCEPTION_06 = 0x06;
 
+        static readonly object portLock = new object();
+
         public static byte[] ReadSingleHoldingRegister(byte slave, ushort register)
         {
             return Request(slave, 3, register, 1);
@@ -80,6 +82,9 @@ namespace TorbeRel
             byte[] reply = new byte[256];
             int expected = function == 6 ? 8 : 5 + (2 * value);
             int n = 0;
+            // One request at a time owns the port from its write to the end of its reply, so a
+            // second thread's frame never goes out while a reply is still on the line.
+            lock (portLock)
             try
             {
                 Communication.serialPort1.DiscardInBuffer();

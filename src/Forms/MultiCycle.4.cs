@@ -118,6 +118,7 @@ namespace TorbeRel.Forms
                 }
                 int fscVel2 = SplitParamsMCModbus(ret, 1)[0];
                 GlobalVar.mot_FscVel2 = fscVel2;
+                circularProgressBar3.Maximum = GlobalVar.mot_FscVel2;
                 ref2CircularProgressBar.Maximum = GlobalVar.mot_FscVel2;
                 if (GlobalVar.mot_FscVel2 != Mot_FscVel2_Old)
                 {
@@ -512,11 +513,12 @@ namespace TorbeRel.Forms
             }
         }
         /// <summary>
-        /// On a failed reset only the port is closed. The menu item stays disabled.
+        /// On a failed reset the port is closed and the menu item enabled again for a retry.
         /// </summary>
         public void ResetButton_Exit_Modbus_Error()
         {
             Communication.serialPort1.Close();
+            resetToolStripMenuItem.Enabled = true;
         }
         #endregion
 
@@ -793,6 +795,7 @@ namespace TorbeRel.Forms
                     }
                     param = SplitParamsMCModbus(ret, 1)[0];
                     GlobalVar.mot_FscVel2 = param;
+                    circularProgressBar3.Maximum = GlobalVar.mot_FscVel2;
                     ref2CircularProgressBar.Maximum = GlobalVar.mot_FscVel2;
                     maxSpd2Lbl.Text = param.ToString() + " RPM";
 
@@ -806,8 +809,10 @@ namespace TorbeRel.Forms
                         Communication.serialPort1.Close();
                         return;
                     }
+                    // 0x0141 holds the peak current in hundredths of an amp, the unit of the
+                    // current readings (Smartris.Convert_IPeak_Modbus), so it is the maximum as is.
                     param = SplitParamsMCModbus(ret, 1)[0];
-                    circularProgressBar2.Maximum = param * 10;
+                    circularProgressBar2.Maximum = param;
 
                     //drive 2
 
@@ -820,7 +825,7 @@ namespace TorbeRel.Forms
                         return;
                     }
                     int param2 = SplitParamsMCModbus(ret, 1)[0];
-                    circularProgressBar4.Maximum = param2 * 10;
+                    circularProgressBar4.Maximum = param2;
 
                     // The port is closed right after the reads so that the cycle commands can open
                     // it again later.

@@ -66,7 +66,7 @@ namespace TorbeRel.Forms
         private static int STANDBY = 2;
         private static int RUN = 3;
         private static int RESETCOMMAND = 4;
-        private static int NEGATIVE_MINIMUM_SPEED = 65535;
+        private static int NEGATIVE_MINIMUM_SPEED = 65536;
         private static int MAX_SPEED_UI = 32268;
         /// <summary>
         /// 32768 is 2 to the power of 15.
