@@ -122,8 +122,9 @@ namespace TorbeRel.Tests
             Assert.Equal("Modbus", GlobalVar.protocolValue);
             Assert.Equal("3000 RPM", Text(bench, "maxSpdLbl"));
             Assert.Equal("2500 RPM", Text(bench, "maxSpd2Lbl"));
-            Assert.Equal(100, C<CircularProgressBar>(bench, "circularProgressBar2").Maximum);
-            Assert.Equal(120, C<CircularProgressBar>(bench, "circularProgressBar4").Maximum);
+            Assert.Equal(2500, C<CircularProgressBar>(bench, "circularProgressBar3").Maximum);
+            Assert.Equal(1000, C<CircularProgressBar>(bench, "circularProgressBar2").Maximum);
+            Assert.Equal(1200, C<CircularProgressBar>(bench, "circularProgressBar4").Maximum);
             Assert.False(Communication.serialPort1.IsOpen);
             lock (messages) Assert.Empty(messages);
         }
@@ -139,7 +140,7 @@ namespace TorbeRel.Tests
             // Run phase (Time1 - 0.8 s), then the 2 s stop phase, then 0.2 s before the table wraps and Repeat = 0 stops.
             Assert.True(sw.Elapsed.TotalSeconds >= 2.4, sw.Elapsed.ToString());
             Assert.Equal("1490", Text(bench, "speed1Lbl").Trim());
-            Assert.Equal("1190", Text(bench, "speed2Lbl").Trim());
+            Assert.Equal("-1000", Text(bench, "speed2Lbl").Trim());
             Assert.Equal("2.50", Text(bench, "currCoppia1Lbl").Trim());
             Assert.Equal("4.00", Text(bench, "currCoppia2Lbl").Trim());
             Assert.Equal("Run", Text(bench, "statusLbl"));
@@ -164,9 +165,15 @@ namespace TorbeRel.Tests
         }
 
         [Fact]
-        public void ResetGoesToDriveOne()
+        public void ResetGoesToDriveOneAlsoAfterAFailedReset()
         {
             OpenBench();
+            Do(() => C<NumericUpDown>(bench, "Modbus1_mBusAddressNumericUpDown").Value = 9);
+            Click(bench, "button1");
+            Do(() => ((ToolStripMenuItem)bench.MainMenuStrip.Items.Find("resetToolStripMenuItem", true)[0]).PerformClick());
+            WaitMessage("Connection Modbus/USB error Timeout", 10);
+            Do(() => C<NumericUpDown>(bench, "Modbus1_mBusAddressNumericUpDown").Value = 1);
+            Click(bench, "button1");
             Do(() => ((ToolStripMenuItem)bench.MainMenuStrip.Items.Find("resetToolStripMenuItem", true)[0]).PerformClick());
             Assert.Equal("Reset Sent to Drive!", WaitMessage("Reset", 10));
             Assert.Equal(new[] { 1, 0 }, Registers(1, 0xA5A5, 2, 0xA5A5));
@@ -177,11 +184,19 @@ namespace TorbeRel.Tests
         {
             WriteTable(Row(1, 1000, 100, 1000, 100, 5, 2, 1) + Row(2, -1000, 100, -1000, 100, 5, 2, 1));
             OpenBench();
-            Click(bench, "cycleSettBtn");
-            Form list = Get(() => Application.OpenForms.Cast<Form>().Last(x => x.Name == "ListMulticycleModbus"));
-            DataGridView grid = C<DataGridView>(list, "dataGridView1");
-            Stopwatch sw = Stopwatch.StartNew();
-            while (Get(() => grid.Rows.Count) != 2 && sw.Elapsed.TotalSeconds < 10) Thread.Sleep(50);
+            Form list = null;
+            DataGridView grid = null;
+            // The editor binds its grid from a thread of its own: reopened, it must neither end the program nor come up empty.
+            for (int i = 0; i < 10; i++)
+            {
+                if (list != null) Click(list, "btnOKList");
+                Click(bench, "cycleSettBtn");
+                list = Get(() => Application.OpenForms.Cast<Form>().Last(x => x.Name == "ListMulticycleModbus"));
+                grid = C<DataGridView>(list, "dataGridView1");
+                Stopwatch sw = Stopwatch.StartNew();
+                while (Get(() => grid.Rows.Count) != 2 && sw.Elapsed.TotalSeconds < 10) Thread.Sleep(50);
+                Assert.Equal(2, Get(() => grid.Rows.Count));
+            }
 
             Do(() =>
             {
@@ -208,13 +223,20 @@ namespace TorbeRel.Tests
             });
             Click(list, "deleteRowsBtn");
             Assert.Equal(1, Get(() => grid.Rows.Count));
+            Assert.Equal("1200", Get(() => grid.Rows[0].Cells["Speed1"].Value.ToString()));
             Click(list, "dbSaveBtn");
             WaitMessage("Database Saved", 5);
+            string saved = File.ReadAllText(Table);
+            Assert.Single(saved.Split(new[] { "<Table>" }, StringSplitOptions.None).Skip(1));
+            Assert.Contains("<Speed1>1200</Speed1>", saved);
             Click(list, "btnOKList");
             Assert.False(Get(() => Application.OpenForms.Cast<Form>().Any(x => x.Name == "ListMulticycleModbus")));
 
+            Stopwatch run = Stopwatch.StartNew();
             Click(bench, "mcycleStartBtn");
             WaitMessage("Averange Current rms", 30);
+            // Only the remaining 1 s step with its 1 s stop runs; the deleted 5 s steps would take over 14 s.
+            Assert.True(run.Elapsed.TotalSeconds < 8, run.Elapsed.ToString());
             Assert.Equal(new[] { 70, 50 }, Registers(1, 0x44, 2, 0x44));
         }
     }
