@@ -165,6 +165,29 @@ namespace TorbeRel.Tests
         }
 
         [Fact]
+        public void ARequestFromAnotherThreadWaitsUntilTheReplyOnTheLineIsRead()
+        {
+            // The stop sequence's first read can go out while the cycle thread's last poll is still on the line.
+            OpenBench();
+            Communication.serialPort1.Open();
+            try
+            {
+                int[] answered = new int[2];
+                Thread poll = new Thread(() =>
+                {
+                    for (int i = 0; i < 20; i++)
+                        if (Modbus.SplitParamsModbus(Modbus.ReadSingleHoldingRegister(2, 0x0003), 1)[0] == 2500) answered[1]++;
+                });
+                poll.Start();
+                for (int i = 0; i < 20; i++)
+                    if (Modbus.SplitParamsModbus(Modbus.ReadSingleHoldingRegister(1, 0x0003), 1)[0] == 3000) answered[0]++;
+                poll.Join();
+                Assert.Equal(new[] { 20, 20 }, answered);
+            }
+            finally { Communication.serialPort1.Close(); }
+        }
+
+        [Fact]
         public void ResetGoesToDriveOneAlsoAfterAFailedReset()
         {
             OpenBench();
