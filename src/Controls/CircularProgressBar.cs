@@ -47,7 +47,9 @@ namespace TorbeRel
             set
             {
                 m_Value = value;
-                Invalidate();
+                // The bench and the monitor set Value from their poll threads and then refresh it through
+                // Invoke; under Mono an Invalidate off the UI thread corrupts the drawing buffers.
+                if (!InvokeRequired) Invalidate();
             }
         }
 
@@ -57,7 +59,7 @@ namespace TorbeRel
             set
             {
                 m_Maximum = value;
-                Invalidate();
+                if (!InvokeRequired) Invalidate();
             }
         }
 

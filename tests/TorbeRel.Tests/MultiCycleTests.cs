@@ -187,15 +187,21 @@ namespace TorbeRel.Tests
             finally { Communication.serialPort1.Close(); }
         }
 
+        /// <summary>Types drive 1's address into the text field of its box, as a user's keys do.</summary>
+        void TypeAddress(int address)
+        {
+            Do(() => C<NumericUpDown>(bench, "Modbus1_mBusAddressNumericUpDown").Controls.OfType<TextBox>().Single().Text = address.ToString());
+        }
+
         [Fact]
         public void ResetGoesToDriveOneAlsoAfterAFailedReset()
         {
             OpenBench();
-            Do(() => C<NumericUpDown>(bench, "Modbus1_mBusAddressNumericUpDown").Value = 9);
+            TypeAddress(9);
             Click(bench, "button1");
             Do(() => ((ToolStripMenuItem)bench.MainMenuStrip.Items.Find("resetToolStripMenuItem", true)[0]).PerformClick());
             WaitMessage("Connection Modbus/USB error Timeout", 10);
-            Do(() => C<NumericUpDown>(bench, "Modbus1_mBusAddressNumericUpDown").Value = 1);
+            TypeAddress(1);
             Click(bench, "button1");
             Do(() => ((ToolStripMenuItem)bench.MainMenuStrip.Items.Find("resetToolStripMenuItem", true)[0]).PerformClick());
             Assert.Equal("Reset Sent to Drive!", WaitMessage("Reset", 10));
