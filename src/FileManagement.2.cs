@@ -786,6 +786,21 @@ namespace TorbeRel
                              }
                          }
                      }
+
+                     /* OIM *//////////////////////////
+                     SolsanoVar.strTollPos = "0";
+                     SolsanoVar.strRotary = "0";
+                     SolsanoVar.strFcs = "0";
+                     SolsanoVar.strFiller = "0";
+                     SolsanoVar.strFci = "0";
+                     SolsanoVar.strFiller2 = "0";
+                    /////////// Functions removed /////////////
+                     SolsanoVar.strMotModelloTemp = "0";
+                     SolsanoVar.strMotOffsetTemp = "0";
+                     SolsanoVar.strPid_FliTemp = "0";
+                     SolsanoVar.strPid_EfemTemp = "0";
+                     SolsanoVar.strSogliaTimerOVTemp = "0";
+                     /*OIM*/
                 }
                 else
                 {

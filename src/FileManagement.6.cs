@@ -24,7 +24,7 @@ namespace TorbeRel
             if (SolsanoVarCMP.strTollPosTemp == "") SolsanoVarCMP.strTollPosTemp = "0"; else if (SolsanoVarCMP.strTollPosTemp != SolsanoVar.strTollPos) { cntErr++; str = "TollPos error: read=" + SolsanoVarCMP.strTollPosTemp + " file=" + SolsanoVar.strTollPos; sw.WriteLine(str); };
             if (SolsanoVarCMP.strRotaryTemp == "") SolsanoVarCMP.strRotaryTemp = "0"; else if (SolsanoVarCMP.strRotaryTemp != SolsanoVar.strRotary) { cntErr++; str = "strRotary error: read=" + SolsanoVarCMP.strRotaryTemp + " file=" + SolsanoVar.strRotary; sw.WriteLine(str); };
             if (SolsanoVarCMP.strFcsTemp == "") SolsanoVarCMP.strFcsTemp = "0"; else if (SolsanoVarCMP.strFcsTemp != SolsanoVar.strFcs) { cntErr++; str = "strFcs error: read=" + SolsanoVarCMP.strFcsTemp + " file=" + SolsanoVar.strFcs; sw.WriteLine(str); };
-            if (SolsanoVarCMP.strFillerTemp == "") SolsanoVarCMP.strFillerTemp = "0"; else if (SolsanoVarCMP.strFillerTemp != SolsanoVar.strFillerTemp) { cntErr++; str = "strFiller error: read=" + SolsanoVarCMP.strFillerTemp + " file=" + SolsanoVar.strFillerTemp; sw.WriteLine(str); };
+            if (SolsanoVarCMP.strFillerTemp == "") SolsanoVarCMP.strFillerTemp = "0"; else if (SolsanoVarCMP.strFillerTemp != SolsanoVar.strFiller) { cntErr++; str = "strFiller error: read=" + SolsanoVarCMP.strFillerTemp + " file=" + SolsanoVar.strFiller; sw.WriteLine(str); };
 
             double tmp;
 

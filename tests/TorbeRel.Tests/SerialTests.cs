@@ -46,6 +46,13 @@ namespace TorbeRel.Tests
             return result;
         }
 
+        /// <summary>The stores as the program starts: no drive read has filled them.</summary>
+        static void NewSession()
+        {
+            typeof(SolsanoVar).TypeInitializer.Invoke(null, null);
+            typeof(ParGen).TypeInitializer.Invoke(null, null);
+        }
+
         [Fact]
         public void ConnectIdentifiesTheDrive()
         {
@@ -111,7 +118,12 @@ namespace TorbeRel.Tests
             string report = Path.Combine(dir, "compare.txt");
             string boxes;
             WithDialogs(file, FileManagement.CreateFileSOLSANO, out boxes);
+            NewSession();
             WithDialogs(file, () => FileManagement.LoadSOLSANOParameterFromFile(new ManagementINI(file)), out boxes);
+            // The drive holds 0 where the loaded set carries 0 for the removed functions: FCI and motor model.
+            if (!Communication.serialPort1.IsOpen) Communication.serialPort1.Open();
+            Communication.WriteBlocktoRam(ConstClass.START_ADDRESS_RAM_BLOCCO_2, "0002", "00000000");
+            Communication.WriteBlocktoRam("3EEE", "0001", "0000");
             Assert.Equal(0, WithDialogs(report, () => FileManagement.CompareFile(true), out boxes));
 
             if (!Communication.serialPort1.IsOpen) Communication.serialPort1.Open();
@@ -140,17 +152,19 @@ namespace TorbeRel.Tests
         public void WriteAllSendsTheLoadedSetAndStoresIt()
         {
             Communication.Connect();
-            Func<string> blocks = () => Communication.ReadBlockFromRAM(ConstClass.START_ADDRESS_RAM_BLOCCO_1, "0014") +
-                Communication.ReadBlockFromRAM(ConstClass.START_ADDRESS_RAM_BLOCCO_2, "0020") + Communication.ReadBlockFromRAM(ConstClass.START_ADDRESS_RAM_BLOCCO_3, "0006");
+            Func<string, string, string> words = (a, n) => Communication.ReadBlockFromRAM(a, n).Substring(7, Convert.ToInt32(n, 16) * 4);
+            Func<string> blocks = () => words(ConstClass.START_ADDRESS_RAM_BLOCCO_1, "0014") +
+                words(ConstClass.START_ADDRESS_RAM_BLOCCO_2, "0020") + words(ConstClass.START_ADDRESS_RAM_BLOCCO_3, "0006");
             if (!Communication.serialPort1.IsOpen) Communication.serialPort1.Open();
             string drive = blocks();
             SolsanoVar.ReadParam_Rs232_Implement();
             string file = Path.Combine(dir, "set.solsano");
             string boxes;
             WithDialogs(file, FileManagement.CreateFileSOLSANO, out boxes);
-            Assert.True(WithDialogs(file, () => FileManagement.LoadSOLSANOParameterFromFile(new ManagementINI(file)), out boxes), boxes);
             string par = Path.Combine(dir, "set.par");
             WithDialogs(par, FileManagement.CreateFilePARGEN, out boxes);
+            NewSession();
+            Assert.True(WithDialogs(file, () => FileManagement.LoadSOLSANOParameterFromFile(new ManagementINI(file)), out boxes), boxes);
             WithDialogs(par, () => { FileManagement.LoadPARGENParameterFromFile(new ManagementINI(par)); return 0; }, out boxes);
             SolsanoVar.Par1_64[0] = "123";
 
@@ -158,6 +172,8 @@ namespace TorbeRel.Tests
             Communication.serialPort1.Open();
             Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
             Assert.Equal("@00RD00007B", Communication.ReadBlockFromRAM(ConstClass.START_ADDRESS_RAM_PAR_1, "0001").Substring(0, 11));
+            // The words of the removed functions, which a loaded set carries as 0: 3E80-3E86, 3EE2/3EE3, 3EED-3EEF, 3EFA/3EFB, 3FB3.
+            foreach (int w in new[] { 0, 1, 2, 3, 4, 5, 6, 20, 21, 31, 32, 33, 44, 45, 57 }) drive = drive.Remove(w * 4, 4).Insert(w * 4, "0000");
             Assert.Equal(drive, blocks());
         }
 
