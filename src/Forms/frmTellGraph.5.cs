@@ -648,7 +648,7 @@ namespace TorbeRel.Forms
                         getValueOperation_4 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[3] / 10;
 
                         //Label2
-                        GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[0]);
+                        GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[1]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
                             GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
@@ -656,7 +656,7 @@ namespace TorbeRel.Forms
                         getValueOperation_2 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[1];
 
                         //Label3
-                        GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[1]);
+                        GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[2]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
                             GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
@@ -664,7 +664,7 @@ namespace TorbeRel.Forms
                         getValueOperation_3 = Convert.ToDouble(GetLblToMeasure2) * GlobalVar.ArrayListTextboxScaleSelection[2];
 
                         //Label1
-                        GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[2]);
+                        GetLblToMeasure2 = GraphicLabelReservedSelection(LabelSelection[0]);
                         if (GetLblToMeasure2.Contains(".") == true)
                         {
                             GetLblToMeasure2 = GetLblToMeasure2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);

@@ -689,6 +689,14 @@ namespace TorbeRel.Forms
 
             LoadGraphicLegend();
 
+            // The port is closed so that the new settings take effect when it is reopened. DTR is
+            // cleared before closing.
+            if (Communication.serialPort1.IsOpen)
+            {
+                Communication.serialPort1.DtrEnable = false;
+                Communication.serialPort1.Close();
+            }
+
             // RS-232 always uses 7 data bits, even parity and 2 stop bits. Modbus takes every
             // setting from the stored values. A Modbus value that is not listed leaves that port
             // setting unchanged, and any other protocol leaves the port exactly as it was.
@@ -742,14 +750,6 @@ namespace TorbeRel.Forms
 
             // SerialPort.ReadTimeout is in milliseconds.
             Communication.serialPort1.ReadTimeout = GlobalVar.timeoutValue;
-
-            // The port is closed so that the new settings take effect when it is reopened. DTR is
-            // cleared before closing.
-            if (Communication.serialPort1.IsOpen)
-            {
-                Communication.serialPort1.DtrEnable = false;
-                Communication.serialPort1.Close();
-            }
 
 
             FileManagement.LoadAlarmAndDrivesList();

@@ -122,7 +122,10 @@ namespace TorbeRel.Tests
         [Fact]
         public void StartPlotsTheFourVariablesLivePauseHoldsAndStopCloses()
         {
+            // AutoPhase Prepare leaves the port open.
+            Assert.Equal(0, AutoPhase.InitAutophase());
             frmTellGraph f = Open();
+            Assert.Null(main.Failure);
 
             Click(f, "btnStart");
             WaitFor(f, () => Get<Label>(f, "lblValueTG4").Text == "48" && Shows(f, 1, 12) && Shows(f, 4, 48));
@@ -227,6 +230,14 @@ namespace TorbeRel.Tests
             Assert.Equal("2.5", On(f, () => Get<Label>(f, "lblValueTG3").Text));
             Assert.Equal(1500, Last(f, 1));
             Assert.True(On(f, () => Get<Chart>(f, "cpuChart").Series[3].Points.All(p => p.YValues[0] == 0)));
+
+            // State CO as variable 4: each trace still follows its own variable.
+            Select(f, "comboBox_GraphTellVar1", "Torque Current");
+            Select(f, "comboBox_GraphTellVar2", "Motor Speed");
+            Select(f, "comboBox_GraphTellVar3", "VsetPoint");
+            Select(f, "comboBox_GraphTellVar4", "State CO");
+            Plot(f, () => Shows(f, 1, 2) && Shows(f, 2, 1500) && Shows(f, 3, 1100));
+            Assert.Equal(new[] { 2.0, 1500, 1100, 0 }, Enumerable.Range(1, 4).Select(n => Last(f, n)));
 
             Select(f, "NumUpDown_DummyTellSet", "0");
             Click(f, "btnReserved");
