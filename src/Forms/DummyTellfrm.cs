@@ -709,6 +709,16 @@ namespace TorbeRel.Forms
           // to completion and then close it.
           var spScr = new SplashScreen();
 
+          // If the port is already open, it is closed here, before the settings below are set (a
+          // port name cannot change on an open port), so that the Open below uses them. DTR is
+          // cleared before closing, matching the close in btnCloseMC_Click.
+          if (Communication.serialPort1.IsOpen)
+          {
+              Communication.serialPort1.DtrEnable = false;
+              Communication.serialPort1.Close();
+
+          }
+
           // The framing depends on the protocol chosen. RS-232 always uses 7 data bits, even
           // parity and two stop bits, with the baud rate and port name from GlobalVar. Modbus
           // takes all of its settings from GlobalVar. Any other protocol value leaves the port's
@@ -755,16 +765,6 @@ namespace TorbeRel.Forms
           // SerialPort.ReadTimeout is in milliseconds, so timeoutValue is taken as milliseconds. A
           // read that gets no data within that time throws TimeoutException.
           Communication.serialPort1.ReadTimeout = GlobalVar.timeoutValue;
-
-          // If the port is already open, it is closed here so that the Open below starts a new
-          // session with the settings just assigned. DTR is cleared before closing, matching the
-          // close in btnCloseMC_Click.
-          if (Communication.serialPort1.IsOpen)
-          {
-              Communication.serialPort1.DtrEnable = false;
-              Communication.serialPort1.Close();
-
-          }
 
           if (!Communication.serialPort1.IsOpen)
           {

@@ -18,6 +18,8 @@ namespace TorbeRel.Tests
         {
             GlobalVar.protocolValue = "RS-232";
             Assert.Equal("2.4.10 AGV Cortex Smartris", main.Ui(() => Communication.Connect()));
+            // Left open, as AutoPhase Prepare leaves it: the monitor still opens on the drive.
+            Communication.serialPort1.Open();
             monitor = main.Ui(() => { DummyTellfrm m = new DummyTellfrm(); m.Show(); return m; });
         }
 
