@@ -19,6 +19,7 @@ namespace TorbeRel.Forms
             GlobalVar.presetNumber = "1";
 
             ReadFirmwareVersionMC();
+            TakeTypedAddresses();
             temp                    = Modbus1_mBusAddressNumericUpDown.Value.ToString();
             // Takes the text after the first '=' as the address. With no '=' IndexOf gives -1, so
             // the whole value text is converted. Convert.ToUInt16 throws for text that is not a

@@ -746,16 +746,21 @@ namespace TorbeRel.Forms
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        // Under Mono a number typed over the whole box right after the box took a value is left
+        // out of Value, so Apply Addresses and Start Cycle first let each box take in the number it shows.
+        private void TakeTypedAddresses()
         {
-            // Under Mono a number typed over the whole box right after the box took a value is left
-            // out of Value, so each box first takes in the number it shows.
             foreach (NumericUpDown box in new[] { Modbus1_mBusAddressNumericUpDown, Modbus2_mBusAddressNumericUpDown })
             {
                 decimal typed;
                 if (decimal.TryParse(box.Text, out typed))
                     box.Value = Math.Max(box.Minimum, Math.Min(box.Maximum, typed));
             }
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            TakeTypedAddresses();
             // The NumericUpDown values are decimals; the cast to ushort assumes the controls'
             // ranges stay within 0 to 65535.
             GlobalVar.Modbus_addressValue = (ushort)Modbus1_mBusAddressNumericUpDown.Value;

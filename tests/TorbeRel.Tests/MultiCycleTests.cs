@@ -196,6 +196,7 @@ namespace TorbeRel.Tests
         [Fact]
         public void ResetGoesToDriveOneAlsoAfterAFailedReset()
         {
+            WriteTable(Row(1, 1000, 100, 1000, 100, 1, 0, 0));
             OpenBench();
             TypeAddress(9);
             Click(bench, "button1");
@@ -206,6 +207,15 @@ namespace TorbeRel.Tests
             Do(() => ((ToolStripMenuItem)bench.MainMenuStrip.Items.Find("resetToolStripMenuItem", true)[0]).PerformClick());
             Assert.Equal("Reset Sent to Drive!", WaitMessage("Reset", 10));
             Assert.Equal(new[] { 1, 0 }, Registers(1, 0xA5A5, 2, 0xA5A5));
+            // Start Cycle, too, takes the address typed over the applied one: 7, where no drive answers, then 1.
+            lock (messages) messages.Clear();
+            TypeAddress(7);
+            Click(bench, "mcycleStartBtn");
+            WaitMessage("Connection Modbus/USB error Timeout", 10);
+            TypeAddress(1);
+            Click(bench, "mcycleStartBtn");
+            WaitMessage("Averange Current rms", 30);
+            Assert.Equal(new[] { 100 }, Registers(1, 0x44));
         }
 
         [Fact]
