@@ -626,6 +626,14 @@ namespace TorbeRel.Forms
             }
             #endregion
 
+            // The port is closed first, before the settings below are assigned, so that they take effect
+            // on the next Open; properties like PortName cannot be changed while the port is open.
+            if (Communication.serialPort1.IsOpen)
+            {
+                Communication.serialPort1.DtrEnable = false;
+                Communication.serialPort1.Close();
+            }
+
             // Imposta i valori presenti nel file .INI per la connessione seriale
             switch (GlobalVar.protocolValue)
             {
@@ -690,14 +698,6 @@ namespace TorbeRel.Forms
             // The timeout always comes from the RS232 section, even in Modbus mode, where the
             // Modbus timeout read above is not applied here.
             Communication.serialPort1.ReadTimeout = (GlobalVar.timeoutValue);
-
-            // The port is closed first so that the settings just assigned take effect on the next
-            // Open; properties like PortName cannot be changed while the port is open.
-            if (Communication.serialPort1.IsOpen)
-            {
-                Communication.serialPort1.DtrEnable = false;
-                Communication.serialPort1.Close();
-            }
 
             if (!Communication.serialPort1.IsOpen)
             {

@@ -118,6 +118,9 @@ namespace TorbeRel.Tests
         [Fact]
         public void OpeningTheBenchAppliesTheLinkChecksBothDrivesAndScalesTheGauges()
         {
+            // Left open, as AutoPhase Prepare leaves it: the bench still sets the link up.
+            Communication.serialPort1.PortName = drive.Port;
+            Communication.serialPort1.Open();
             OpenBench();
             Assert.Equal("Modbus", GlobalVar.protocolValue);
             Assert.Equal("3000 RPM", Text(bench, "maxSpdLbl"));
