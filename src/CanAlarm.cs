@@ -1447,7 +1447,7 @@ namespace TorbeRel
             {
                 currentString = "0x" + Utils.DWordToHexString(sdo_abord_word) + " - General error";
             }
-            else if (sdo_abord_word == 2147483682U)
+            else if (sdo_abord_word == 134217762U)
             {
                 currentString = "0x" + Utils.DWordToHexString(sdo_abord_word) + " - Data cannot be transferred or stored to the application because of the present device state";
             }
