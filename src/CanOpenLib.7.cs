@@ -102,7 +102,7 @@ namespace TorbeRel
             }
             else if (c.SelectedIndex == 2)
             {
-                objMap = 0x60FE0020;
+                objMap = 0x60FE0120;
                 obj_st = "0x60FE - digital ouput";
             }
             else if (c.SelectedIndex == 3)
