@@ -343,13 +343,13 @@ namespace TorbeRel
         public const string object_3040_4 = "0x3040:4 - Run Threshold";
 
         public const string object_3100_0 = "0x3100:0 - Config 1 - StatusWord";
-        public const string object_3101_0 = "0x3100:0 - Config 2 - ";
-        public const string object_3102_0 = "0x3100:0 - Config 3 - ";
-        public const string object_3103_0 = "0x3100:0 - Config 4 - ";
-        public const string object_3104_0 = "0x3100:0 - Config 5 - ";
-        public const string object_3105_0 = "0x3100:0 - Config 6 - ";
-        public const string object_3106_0 = "0x3100:0 - Config 7 - ";
-        public const string object_3107_0 = "0x3100:0 - Config 8 - ";
+        public const string object_3101_0 = "0x3101:0 - Config 2 - ";
+        public const string object_3102_0 = "0x3102:0 - Config 3 - ";
+        public const string object_3103_0 = "0x3103:0 - Config 4 - ";
+        public const string object_3104_0 = "0x3104:0 - Config 5 - ";
+        public const string object_3105_0 = "0x3105:0 - Config 6 - ";
+        public const string object_3106_0 = "0x3106:0 - Config 7 - ";
+        public const string object_3107_0 = "0x3107:0 - Config 8 - ";
 
         public const string object_3200_1 = "0x3200:1 - PID Current KP ";
         public const string object_3200_2 = "0x3200:2 - PID Current KI ";
