@@ -522,27 +522,27 @@ namespace TorbeRel
                 sSection = "TPDO2 Communication";
 
                 sParameters = "0x" + CanOpenVar.can_TPDO2_CommPar_CobId.ToString("X4");
-                sKeyName = "0x1401:1";
+                sKeyName = "0x1801:1";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
                 sParameters = "0x" + CanOpenVar.can_TPDO2_CommPar_TxType.ToString("X4");
-                sKeyName = "0x1401:2";
+                sKeyName = "0x1801:2";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
                 sParameters = "0x" + CanOpenVar.can_TPDO2_CommPar_InTime.ToString("X4");
-                sKeyName = "0x1401:3";
+                sKeyName = "0x1801:3";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
                 sParameters = "0x" + CanOpenVar.can_TPDO2_CommPar_CompEntry.ToString("X4");
-                sKeyName = "0x1401:4";
+                sKeyName = "0x1801:4";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
                 sParameters = "0x" + CanOpenVar.can_TPDO2_CommPar_EventTimer.ToString("X4");
-                sKeyName = "0x1401:5";
+                sKeyName = "0x1801:5";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
@@ -553,27 +553,27 @@ namespace TorbeRel
                 sSection = "TPDO3 Communication";
 
                 sParameters = "0x" + CanOpenVar.can_TPDO3_CommPar_CobId.ToString("X4");
-                sKeyName = "0x1402:1";
+                sKeyName = "0x1802:1";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
                 sParameters = "0x" + CanOpenVar.can_TPDO3_CommPar_TxType.ToString("X4");
-                sKeyName = "0x1402:2";
+                sKeyName = "0x1802:2";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
                 sParameters = "0x" + CanOpenVar.can_TPDO3_CommPar_InTime.ToString("X4");
-                sKeyName = "0x1402:3";
+                sKeyName = "0x1802:3";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
                 sParameters = "0x" + CanOpenVar.can_TPDO3_CommPar_CompEntry.ToString("X4");
-                sKeyName = "0x1402:4";
+                sKeyName = "0x1802:4";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
                 sParameters = "0x" + CanOpenVar.can_TPDO3_CommPar_EventTimer.ToString("X4");
-                sKeyName = "0x1402:5";
+                sKeyName = "0x1802:5";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
@@ -585,27 +585,27 @@ namespace TorbeRel
                 sSection = "TPDO4 Communication";
 
                 sParameters = "0x" + CanOpenVar.can_TPDO4_CommPar_CobId.ToString("X4");
-                sKeyName = "0x1403:1";
+                sKeyName = "0x1803:1";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
                 sParameters = "0x" + CanOpenVar.can_TPDO4_CommPar_TxType.ToString("X4");
-                sKeyName = "0x1403:2";
+                sKeyName = "0x1803:2";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
                 sParameters = "0x" + CanOpenVar.can_TPDO4_CommPar_InTime.ToString("X4");
-                sKeyName = "0x1403:3";
+                sKeyName = "0x1803:3";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
                 sParameters = "0x" + CanOpenVar.can_TPDO4_CommPar_CompEntry.ToString("X4");
-                sKeyName = "0x1403:4";
+                sKeyName = "0x1803:4";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
                 sParameters = "0x" + CanOpenVar.can_TPDO4_CommPar_EventTimer.ToString("X4");
-                sKeyName = "0x1403:5";
+                sKeyName = "0x1803:5";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
@@ -1861,17 +1861,17 @@ namespace TorbeRel
                 sSection = "PID Velocity Parameters";
 
                 sParameters = "0x" + CanOpenVar.can_PIDVelocityKP.ToString("X4");
-                sKeyName = "3201:1";
+                sKeyName = "0x3201:1";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
                 sParameters = "0x" + CanOpenVar.can_PIDVelocityKI.ToString("X4");
-                sKeyName = "3201:2";
+                sKeyName = "0x3201:2";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
                 sParameters = "0x" + CanOpenVar.can_PIDVelocityKV.ToString("X4");
-                sKeyName = "3201:3";
+                sKeyName = "0x3201:3";
                 fRet = coObjDictionaryFile.WriteFile(sSection, sKeyName, sParameters);
                 if (!fRet) { nError++; }
 
