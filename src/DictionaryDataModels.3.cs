@@ -426,10 +426,10 @@ namespace TorbeRel
                 tmpString = Utils.BinaryStringFromWordValue((ushort)num);
                 SolsanoVar.strPlcImgInput = tmpString;
             }
-            catch (IndexOutOfRangeException ex)
+            catch (Exception ex) when (ex is IndexOutOfRangeException || ex is ArgumentOutOfRangeException)
             {
                 string message = ex.Message;
-                SolsanoVar.strFlagParam1Temp = "0";
+                SolsanoVar.strPlcImgInput = "0";
             }
 
             DRIVE_DATA_TELL_PLC_IMG_IN.Add("SolsanoVar.strPlcImgInput", SolsanoVar.strPlcImgInput);
