@@ -524,7 +524,7 @@ namespace TorbeRel
                     temp = doubleTemp.ToString("F1", System.Globalization.CultureInfo.CreateSpecificCulture("en-EN"));
                     SolsanoVar.strMotInMax = temp;
                 }
-                catch (IndexOutOfRangeException ex)
+                catch (Exception ex) when (ex is IndexOutOfRangeException || ex is ArgumentOutOfRangeException)
                 {
                     string msg = ex.Message;
                     // The fallback is "0" and not "0.0", so on this path the text does not match
@@ -551,7 +551,7 @@ namespace TorbeRel
                     temp = doubleTemp.ToString("F1", System.Globalization.CultureInfo.CreateSpecificCulture("en-EN"));
                     SolsanoVar.strMotIpMax = temp;
                 }
-                catch (IndexOutOfRangeException ex)
+                catch (Exception ex) when (ex is IndexOutOfRangeException || ex is ArgumentOutOfRangeException)
                 {
                     string msg = ex.Message;
                     SolsanoVar.strMotIpMax = "0";
@@ -592,7 +592,7 @@ namespace TorbeRel
                     temp = shortTemp.ToString();
                     SolsanoVar.strMotFSCVel = temp;
                 }
-                catch (IndexOutOfRangeException ex)
+                catch (Exception ex) when (ex is IndexOutOfRangeException || ex is ArgumentOutOfRangeException)
                 {
                     string msg = ex.Message;
                     SolsanoVar.strMotFSCVel = "0";
@@ -617,7 +617,7 @@ namespace TorbeRel
                     temp = shortTemp.ToString();
                     SolsanoVar.strMotFSCVelLTemp = temp;
                 }
-                catch (IndexOutOfRangeException ex)
+                catch (Exception ex) when (ex is IndexOutOfRangeException || ex is ArgumentOutOfRangeException)
                 {
                     string msg = ex.Message;
                     SolsanoVar.strMotFSCVelLTemp = "0";
@@ -675,7 +675,7 @@ namespace TorbeRel
                     temp = Utils.BinaryStringFromWordValue((ushort)shortTemp);
                     SolsanoVar.strFlagOptionTemp = temp;
                 }
-                catch (IndexOutOfRangeException ex)
+                catch (Exception ex) when (ex is IndexOutOfRangeException || ex is ArgumentOutOfRangeException)
                 {
                     string msg = ex.Message;
                     // On this fallback the field holds "0" and not a bit string, so code that
