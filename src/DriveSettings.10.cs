@@ -134,6 +134,13 @@ namespace TorbeRel
 
                             // Save in EEprom
                             serialWrite = Communication.TxSaveToEEpromCmd();
+                            if (string.IsNullOrEmpty(serialWrite))
+                            {
+                                SetTextAdd(Display_DriveSettings, "... ERROR! " + Environment.NewLine);
+                                Communication.serialPort1.Close();
+                                bSerError_StoreError = true;
+                                return;
+                            }
                             Thread.Sleep(100);
                             sleep++;
 
