@@ -185,6 +185,11 @@ namespace TorbeRel {
                         comboBox_AllStateFault.Items.Add(ArrayBrakeMode_Name[5]);                        
                         comboBox_AllStateFault.SelectedIndex = 0;
                     }
+                    comboBox_RunStby_cw.SelectedItem = name_tran(SerialLib.ser_Par161_Cfg_OptCode_Stby_cw);
+                    comboBox_RunStby_emrgy.SelectedItem = name_tran(SerialLib.ser_Par162_Cfg_OptCode_Stby_emrgy);
+                    comboBox_AllStateFault.SelectedItem = name_tran(SerialLib.ser_Par163_Cfg_OptCode_Fault);
+                    txtDynRamp.Text = (SerialLib.ser_F_dynamic * 100).ToString();
+                    txtDynSRamp.Text = SerialLib.ser_Par94_DynBrakeStepSRamp.ToString();
                 }               
             }
             else if(GlobalVar.protocolValue == "Modbus") {
@@ -271,15 +276,18 @@ namespace TorbeRel {
                         lblRangeDynSdescr.Text = "N/A";
                     }
                     else {
-                        // This path scales MaxAcceleration (Long9), not MaxDeceleration, and it
-                        // applies no user-unit rescale. For example, 10000 * 1.57 shows as 15700.
-                        k2 = SerialLib.ser_ParLong9_MaxAcceleration;
+                        // This path scales MaxDeceleration (Long10) and applies the same
+                        // user-unit rescale as the other paths when both flags are 0.
+                        k2 = SerialLib.ser_ParLong10_MaxDeceleration;
                         k2 = k2 * 1.57;
                         k3 = (int)k2;
                         txtDynSRamp.Enabled = true;
+                        if (GlobalVar.can_UserUnit_Vel == 0 && GlobalVar.can_UserUnit_Acc == 0) {
+                            k2 = ((k2 * 60) / (16384));
+                            k3 = (int)k2;
+                        }
                         RangeDynS.Text = "[0 " + Convert.ToChar(247) + " " + k3.ToString() + "]";
-                        // The label text says Max Deceleration even though this path computes the
-                        // limit from the acceleration parameter.
+                        // The label text matches the deceleration parameter used for the limit.
                         lblRangeDynSdescr.Text = "Range Dynamic S Ramp [0 " + Convert.ToChar(247) + "Max Deceleration*1,57]";
                      }
                 }
