@@ -628,14 +628,21 @@ namespace TorbeRel
                                                 //
                                                 //
                                                 strLog = Communication.TxSaveToEEpromCmd();
+                                                if (strLog == "")
+                                                {
+                                                    strLog = "... ERROR! ";
+                                                    SetTextAdd(Display_DriveSettings, strLog + Environment.NewLine);
+                                                    Communication.serialPort1.Close();
+                                                    bSerError_StoreError = true;
+                                                    return;
+                                                }
                                                 System.Threading.Thread.Sleep(100);
                                                 command++;
                                                 strLog = command.ToString() + ") Reset Drive ";
                                                 SetTextAdd(Display_DriveSettings, strLog + Environment.NewLine);
                                                 this.Refresh();
                                                 // Command 9999 resets the drive so that the stored
-                                                // values take effect. Its reply is not checked
-                                                // either.
+                                                // values take effect. Its reply is not checked.
                                                 strLog = Communication.SendCommand(9999, "00");
                                                 command++;
                                                 // Wait about 8 seconds
@@ -773,7 +780,7 @@ namespace TorbeRel
                     case 0: str_CmdRunInit = "0"; break;
                     case 1: str_CmdRunInit = "1"; break;
 
-                    case 6:
+                    case 2:
 
                         if (GlobalVar.m_fwVersNum < 240)
                         {
@@ -930,10 +937,9 @@ namespace TorbeRel
                     SetTextAdd(Display_DriveSettings, strLog + Environment.NewLine);
                     this.Refresh();
                     Communication.serialPort1.Close();
-                    // Modbus failures set the CAN error flag, not the serial one, and return
-                    // straight away. The remaining writes, the store and the read-back are all
-                    // skipped.
-                    bCanError_StoreError = true;
+                    // Modbus failures set the serial error flag and return straight away. The
+                    // remaining writes, the store and the read-back are all skipped.
+                    bSerError_StoreError = true;
                     return;
                 }
                 command++;
@@ -1013,7 +1019,7 @@ namespace TorbeRel
                     SetTextAdd(Display_DriveSettings, strLog + Environment.NewLine);
                     this.Refresh();
                     Communication.serialPort1.Close();
-                    bCanError_StoreError = true;
+                    bSerError_StoreError = true;
                     return;
                 }
 
@@ -1149,7 +1155,7 @@ namespace TorbeRel
                     SetTextAdd(Display_DriveSettings, strLog + Environment.NewLine);
                     this.Refresh();
                     Communication.serialPort1.Close();
-                    bCanError_StoreError = true;
+                    bSerError_StoreError = true;
                     return;
                 }
                 command++;
@@ -1179,7 +1185,7 @@ namespace TorbeRel
                     SetTextAdd(Display_DriveSettings, strLog + Environment.NewLine);
                     this.Refresh();
                     Communication.serialPort1.Close();
-                    bCanError_StoreError = true;
+                    bSerError_StoreError = true;
                     return;
                 }
 
@@ -1215,7 +1221,7 @@ namespace TorbeRel
                         SetTextAdd(Display_DriveSettings, strLog + Environment.NewLine);
                         this.Refresh();
                         Communication.serialPort1.Close();
-                        bCanError_StoreError = true;
+                        bSerError_StoreError = true;
                         return;
                     }
                     // The success text is shown only here, after the reply has been checked.
@@ -1247,7 +1253,7 @@ namespace TorbeRel
                         SetTextAdd(Display_DriveSettings, strLog + Environment.NewLine);
                         this.Refresh();
                         Communication.serialPort1.Close();
-                        bCanError_StoreError = true;
+                        bSerError_StoreError = true;
                         return;
                     }
                     System.Threading.Thread.Sleep(100);
@@ -1687,7 +1693,7 @@ namespace TorbeRel
                     command++;
 
                     // Parameter 85 - Dynamic S Ramp Stop
-                    Set_DynSRamp = Convert.ToInt16(sh16_value10);
+                    Set_DynSRamp = Convert.ToInt16(txtDynSRamp.Text);
                     //
                     if (GlobalVar.m_fwVersNum < 240)
                     {
