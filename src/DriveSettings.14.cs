@@ -21,6 +21,7 @@ namespace TorbeRel
             {
                 // Any exception from the send is reported as a generic settings error and is not
                 // passed on.
+                Communication.serialPort1.Close();
                 MessageList.MsgBoxInfo(MessageList.MSGBOX_GEN_ERR_SETTINGS);
             }
             bool_Store = false;
@@ -42,7 +43,7 @@ namespace TorbeRel
                 case '\t':
                 case (char)13:
                     strTextValue = txtDynRamp.Text;
-                    if ((Convert.ToDecimal(strTextValue) > 8192) || (Convert.ToDecimal(strTextValue) < 1))
+                    if (Decimal.TryParse(strTextValue, out x) && ((x > 8192) || (x < 1)))
                     {
                         MessageBox.Show("OUT OF RANGE", GlobalVar.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
@@ -81,7 +82,7 @@ namespace TorbeRel
             }
 
             // The range check is inclusive, so 1 and 8192 are both accepted.
-            if ((Convert.ToDecimal(strTextValue) > 8192) || (Convert.ToDecimal(strTextValue) < 1))
+            if (!Decimal.TryParse(strTextValue, out x) || (x > 8192) || (x < 1))
             {
                 // The CANopen ramp value is multiplied by 100 before it is shown, so a stored 5
                 // brings back "500" in the box.
@@ -118,7 +119,7 @@ namespace TorbeRel
                     strTextValue = txtDynSRamp.Text;
                     // The S-ramp key check uses a fixed limit of 32768. When focus leaves the box,
                     // the limit is taken from the drive's acceleration instead.
-                    if ((Convert.ToDecimal(strTextValue) > 32768) || (Convert.ToDecimal(strTextValue) < 1))
+                    if (Decimal.TryParse(strTextValue, out x) && ((x > 32768) || (x < 1)))
                     {
                         MessageBox.Show("OUT OF RANGE", GlobalVar.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
@@ -180,7 +181,7 @@ namespace TorbeRel
             int maxValueAcceleration = (int)MaxAcceleration;
             int TM = (int)MaxAcceleration;
 
-            if ((Convert.ToDecimal(strTextValue) > maxValueAcceleration) || (Convert.ToDecimal(strTextValue) < 1))
+            if (!Decimal.TryParse(strTextValue, out x) || (x > maxValueAcceleration) || (x < 1))
             {
                 MessageBox.Show("OUT OF RANGE", GlobalVar.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 // A rejected entry is replaced by the CANopen copy of the ramp, whichever protocol
@@ -209,7 +210,7 @@ namespace TorbeRel
             {
                 this.Send_TransitionConfigStopping();
             }
-            catch { MessageList.MsgBoxInfo(MessageList.MSGBOX_GEN_ERR_SETTINGS); }
+            catch { Communication.serialPort1.Close(); MessageList.MsgBoxInfo(MessageList.MSGBOX_GEN_ERR_SETTINGS); }
         }
 
         private void comboBox_RunStby_cw_SelectedIndexChanged(object sender, EventArgs e)
@@ -488,7 +489,7 @@ namespace TorbeRel
                 case '\r':
                     strTextValue = txtboxKpv.Text;
                     // Kp is accepted from 1 to 1000 inclusive.
-                    if ((Convert.ToDecimal(strTextValue) > 1000) || (Convert.ToDecimal(strTextValue) < 1))
+                    if (Decimal.TryParse(strTextValue, out x) && ((x > 1000) || (x < 1)))
                     {
                         MessageBox.Show("OUT OF RANGE", GlobalVar.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
@@ -519,11 +520,11 @@ namespace TorbeRel
             Decimal x = 0;
 
             strTextValue = txtboxKpv.Text;
-            if ((Convert.ToDecimal(strTextValue) > 1000) || (Convert.ToDecimal(strTextValue) < 1))
+            if (!Decimal.TryParse(strTextValue, out x) || (x > 1000) || (x < 1))
             {
-                // A rejected Kp is replaced by the CANopen copy of the gain, whichever protocol is
-                // active.
-                txtboxKpv.Text = CanOpenVar.can_PIDVelocityKP.ToString();
+                // A rejected Kp is replaced by the read-back value of the gain for the active
+                // protocol.
+                txtboxKpv.Text = lbl_KpRead.Text;
                 MessageBox.Show("OUT OF RANGE", GlobalVar.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
@@ -558,7 +559,7 @@ namespace TorbeRel
                     strTextValue = txtboxKiv.Text;
                     // Enter or Tab checks Ki against 2000, while leaving the box allows up to
                     // 5000.
-                    if ((Convert.ToDecimal(strTextValue) > 2000) || (Convert.ToDecimal(strTextValue) < 1))
+                    if (Decimal.TryParse(strTextValue, out x) && ((x > 2000) || (x < 1)))
                     {
                         MessageBox.Show("OUT OF RANGE", GlobalVar.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
@@ -589,10 +590,10 @@ namespace TorbeRel
             Decimal x = 0;
 
             strTextValue = txtboxKiv.Text;
-            // A rejected Ki on leave is restored from the CANopen copy.
-            if ((Convert.ToDecimal(strTextValue) > 5000) || (Convert.ToDecimal(strTextValue) < 1))
+            // A rejected Ki on leave is restored from the read-back value.
+            if (!Decimal.TryParse(strTextValue, out x) || (x > 5000) || (x < 1))
             {
-                txtboxKiv.Text = CanOpenVar.can_PIDVelocityKI.ToString();
+                txtboxKiv.Text = lbl_KiRead.Text;
                 MessageBox.Show("OUT OF RANGE", GlobalVar.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
@@ -627,7 +628,7 @@ namespace TorbeRel
                     strTextValue = txtboxKvv.Text;
                     // Enter or Tab checks Kv against 2000, while leaving the box allows up to
                     // 5000.
-                    if ((Convert.ToDecimal(strTextValue) > 2000) || (Convert.ToDecimal(strTextValue) < 1))
+                    if (Decimal.TryParse(strTextValue, out x) && ((x > 2000) || (x < 1)))
                     {
                         MessageBox.Show("OUT OF RANGE", GlobalVar.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
@@ -658,10 +659,10 @@ namespace TorbeRel
             Decimal x = 0;
 
             strTextValue = txtboxKvv.Text;
-            if ((Convert.ToDecimal(strTextValue) > 5000) || (Convert.ToDecimal(strTextValue) < 1))
+            if (!Decimal.TryParse(strTextValue, out x) || (x > 5000) || (x < 1))
             {
-                // A rejected Kv is restored from the CANopen copy.
-                txtboxKvv.Text = CanOpenVar.can_PIDVelocityKV.ToString();
+                // A rejected Kv is restored from the read-back value.
+                txtboxKvv.Text = lbl_KvRead.Text;
                 MessageBox.Show("OUT OF RANGE", GlobalVar.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
