@@ -160,6 +160,17 @@ namespace TorbeRel
 
                             MessageLog = Communication.TxSaveToEEpromCmd();
 
+                            if (MessageLog == "")                                                                                                        // If the save doesn't return any response, the communication is failed!
+                            {
+                                MessageLog = "... ERROR! ";
+                                SetTextAdd(Display_DriveSettings, MessageLog + System.Environment.NewLine);
+
+                                Communication.serialPort1.Close();                                                                                       // Close Serial Port
+
+                                bSerError_StoreError = true;                                                                                             // Activate "error" flag
+                                return;
+                            }
+
                             // Wait
                             System.Threading.Thread.Sleep(100);
 
@@ -351,7 +362,7 @@ namespace TorbeRel
                             this.Refresh();
 
                             Communication.serialPort1.Close();                                                                                           // Close Serial Port 
-                            bCanError_StoreError = true;                                                                                                 // Activate "error" flag
+                            bSerError_StoreError = true;                                                                                                 // Activate "error" flag
 
 
                             return;
@@ -656,6 +667,7 @@ namespace TorbeRel
             }
             catch
             {
+                Communication.serialPort1.Close();
                 MessageList.MsgBoxInfo(MessageList.MSGBOX_GEN_ERR_SETTINGS);
             }
 
