@@ -273,9 +273,12 @@ namespace TorbeRel
 
                     #region DIGITAL INPUT LEVEL                                
                                        
-                    // The CANopen levels go straight to the selectors and pictures, but they are
-                    // never copied into DigIn1_Lev..DigIn4_Lev. The summary labels therefore use
-                    // level 0 for the inputs.
+                    // The CANopen levels go to the selectors and pictures, and are also copied
+                    // into DigIn1_Lev..DigIn4_Lev for the summary labels.
+                    DigIn1_Lev = CanOpenVar.can_DigIn1_Level;
+                    DigIn2_Lev = CanOpenVar.can_DigIn2_Level;
+                    DigIn3_Lev = CanOpenVar.can_DigIn3_Level;
+                    DigIn4_Lev = CanOpenVar.can_DigIn4_Level;
                     WriteDigIn_Lev(CanOpenVar.can_DigIn1_Level, comboBox_SetPolDigIn1);
                     WriteDigIn_Lev(CanOpenVar.can_DigIn2_Level, comboBox_SetPolDigIn2);
                     WriteDigIn_Lev(CanOpenVar.can_DigIn3_Level, comboBox_SetPolDigIn3);
@@ -300,8 +303,12 @@ namespace TorbeRel
                     #endregion DIGITAL OUTPUT CONFIGURATION
 
                     #region DIGITAL OUTPUT LEVEL                       
-                    // Likewise, the output levels are not copied into DigOut1_Lev..DigOut4_Lev, so
-                    // the output labels use level 0.
+                    // Likewise, the output levels are copied into DigOut1_Lev..DigOut4_Lev for
+                    // the output labels.
+                    DigOut1_Lev = CanOpenVar.can_DigOut1_Level;
+                    DigOut2_Lev = CanOpenVar.can_DigOut2_Level;
+                    DigOut3_Lev = CanOpenVar.can_DigOut3_Level;
+                    DigOut4_Lev = CanOpenVar.can_DigOut4_Level;
                     WriteDigOut_Lev(CanOpenVar.can_DigOut1_Level, comboBox_SetPolDigOut1);
                     WriteDigOut_Lev(CanOpenVar.can_DigOut2_Level, comboBox_SetPolDigOut2);
                     WriteDigOut_Lev(CanOpenVar.can_DigOut3_Level, comboBox_SetPolDigOut3);
