@@ -32,6 +32,7 @@ namespace TorbeRel
             }
             catch
             {
+                Communication.serialPort1.Close();
                 MessageList.MsgBoxInfo(MessageList.MSGBOX_GEN_ERR_SETTINGS);
             }
             bool_Store = false;
@@ -53,6 +54,7 @@ namespace TorbeRel
             }
             catch
             {
+                Communication.serialPort1.Close();
                 MessageList.MsgBoxInfo(MessageList.MSGBOX_GEN_ERR_SETTINGS);
             }
             bool_Store = false;
@@ -563,6 +565,7 @@ namespace TorbeRel
             }
             catch
             {
+                Communication.serialPort1.Close();
                 MessageList.MsgBoxInfo(MessageList.MSGBOX_GEN_ERR_SETTINGS);
             }
 
@@ -583,6 +586,7 @@ namespace TorbeRel
             }
             catch
             {
+                Communication.serialPort1.Close();
                 MessageList.MsgBoxInfo(MessageList.MSGBOX_GEN_ERR_SETTINGS);
             }
 
@@ -603,6 +607,7 @@ namespace TorbeRel
             }
             catch
             {
+                Communication.serialPort1.Close();
                 MessageList.MsgBoxInfo(MessageList.MSGBOX_GEN_ERR_SETTINGS);
             }
         }
@@ -619,6 +624,7 @@ namespace TorbeRel
             }
             catch
             {
+                Communication.serialPort1.Close();
                 MessageList.MsgBoxInfo(MessageList.MSGBOX_GEN_ERR_SETTINGS);
             }
         }
@@ -741,9 +747,15 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, Message_ToWrite);
                             this.Refresh();
 
-                            // The reply to the EEPROM save command is not checked before the reset
-                            // is sent.
                             SerMsg = Communication.TxSaveToEEpromCmd();
+                            if (SerMsg == "")
+                            {
+                                Message_ToWrite = "... ERROR! ";
+                                SetTextAdd(Display_DriveSettings, Message_ToWrite + "\r\n");
+                                Communication.serialPort1.Close();
+                                bSerError_StoreError = true;
+                                return;
+                            }
 
                             System.Threading.Thread.Sleep(100);
                             cnt++;
@@ -811,9 +823,13 @@ namespace TorbeRel
                     {
                         Set_Safetycfg = 0;
                     }
-                    else
+                    else if (radioButton_Safety_cfg_Direct.Checked)
                     {
                         Set_Safetycfg = 1;
+                    }
+                    else if (radioButton_Safety_cfg_Fault.Checked)
+                    {
+                        Set_Safetycfg = 2;
                     }
 
                     #endregion
@@ -825,18 +841,22 @@ namespace TorbeRel
                     }
 
                     //Kopfzeile
-                    Message_ToWrite = DISPLAY_MSG_LOG_SPACE + DISPLAY_MSG_LOG_NEWCFG + DISPLAY_MSG_LOG_STO;
+                    Message_ToWrite = DISPLAY_MSG_LOG_SPACE + DISPLAY_MSG_LOG_NEWCFG + DISPLAY_MSG_LOG_SAFETY;
                     SetTextAdd(Display_DriveSettings, Message_ToWrite + "\r\n");
 
-                    if (Set_STOcfg == 0)
+                    if (Set_Safetycfg == 0)
                     {
-                        Message_ToWrite = cnt.ToString() + DISPLAY_MSG_LOG_NEW + DISPLAY_MSG_LOG_STO_NAME_0;
+                        Message_ToWrite = cnt.ToString() + DISPLAY_MSG_LOG_NEW + DISPLAY_MSG_LOG_SAFETY_NAME_0;
 
                     }
-                    else if (Set_STOcfg == 1)
+                    else if (Set_Safetycfg == 1)
                     {
-                        Message_ToWrite = cnt.ToString() + DISPLAY_MSG_LOG_NEW + DISPLAY_MSG_LOG_STO_NAME_1;
+                        Message_ToWrite = cnt.ToString() + DISPLAY_MSG_LOG_NEW + DISPLAY_MSG_LOG_SAFETY_NAME_1;
 
+                    }
+                    else if (Set_Safetycfg == 2)
+                    {
+                        Message_ToWrite = cnt.ToString() + DISPLAY_MSG_LOG_NEW + DISPLAY_MSG_LOG_SAFETY_NAME_2;
                     }
                     SetTextAdd(Display_DriveSettings, Message_ToWrite);
                     this.Refresh();
@@ -867,7 +887,7 @@ namespace TorbeRel
                         // On failure the port is closed and the method returns before the store
                         // and reset steps.
                         Communication.serialPort1.Close();
-                        bCanError_StoreError = true;
+                        bSerError_StoreError = true;
 
                         return;
                     }
@@ -904,7 +924,7 @@ namespace TorbeRel
                             this.Refresh();
 
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
 
                             return;
                         }
@@ -957,7 +977,7 @@ namespace TorbeRel
                     Communication.serialPort1.Close();
 
 
-                    Message_ToWrite = DISPLAY_MSG_LOG_PROCEDURE + DISPLAY_MSG_LOG_STO + DISPLAY_MSG_LOG_PROCEDURE_COMPLETED;
+                    Message_ToWrite = DISPLAY_MSG_LOG_PROCEDURE + DISPLAY_MSG_LOG_SAFETY + DISPLAY_MSG_LOG_PROCEDURE_COMPLETED;
                     SetTextAdd(Display_DriveSettings, Message_ToWrite + "\r\n");
                     ////Hinweisfeld neu beschreiben
                     AppendText(Message_DriveSettings, Message_ToWrite + "\r\n", ColorMsgDescription);
