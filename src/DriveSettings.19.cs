@@ -122,6 +122,16 @@ namespace TorbeRel
                        // Send Save to Eprom command
                        result = Communication.TxSaveToEEpromCmd();
 
+                       if (result == "")
+                       {
+                           msgDisp = "... ERROR! ";
+                           SetTextAdd(Display_DriveSettings, msgDisp + Environment.NewLine);
+                           Communication.serialPort1.Close();
+                           bSerError_StoreError = true;
+
+                           return;
+                       }
+
                        System.Threading.Thread.Sleep(100);
                        Step_Counter++;
 
@@ -248,7 +258,7 @@ namespace TorbeRel
                          // On failure the port is closed and the method returns before any store
                          // or reset.
                          Communication.serialPort1.Close();
-                         bCanError_StoreError = true;
+                         bSerError_StoreError = true;
                          return;
                      }
 
@@ -283,7 +293,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, msgDisp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
 
                             return;
                         }
