@@ -303,8 +303,8 @@ namespace TorbeRel
 			}
 		}
 		/// <summary>
-		/// Same checks as the Int32 version, with an upper bound of 32768. For example "32768"
-		/// passes and "32769" fails.
+		/// Same checks as the Int32 version, with an upper bound of 32768. For example "32767"
+		/// passes and "32768" fails.
 		/// </summary>
 		public bool Valid_Number_Limits_Int16(string value, out string errorMessage)
 		{
@@ -336,7 +336,7 @@ namespace TorbeRel
 					return false;
 				}
 
-				else if (Utils.GetValueDecimal(value) > 32768)
+				else if (Utils.GetValueDecimal(value) >= 32768)
 				{
 					errorMessage = "Out Of Range. Value must be < 32768 ";
 					return false;
@@ -479,16 +479,16 @@ namespace TorbeRel
 		private void textBox_606F_0_Dec_MouseLeave(object sender, System.EventArgs e)
 		{
 			int value = 0;
-			System.Int32.TryParse(textBox_606D_0_Dec.Text, out value);
-			if (value <= 0 && textBox_606D_0_Dec.Text != "")
+			System.Int32.TryParse(textBox_606F_0_Dec.Text, out value);
+			if (value <= 0 && textBox_606F_0_Dec.Text != "")
 			{
-				textBox_606D_0_Dec.Text = "1";
+				textBox_606F_0_Dec.Text = "1";
 				System.Windows.Forms.MessageBox.Show("Minimum Allowed Number is 1");
 			}
 
-			if (value > 65535 && textBox_606D_0_Dec.Text != "")
+			if (value > 65535 && textBox_606F_0_Dec.Text != "")
 			{
-				textBox_606D_0_Dec.Text = "65535";
+				textBox_606F_0_Dec.Text = "65535";
 				System.Windows.Forms.MessageBox.Show("Maximum Allowed Number is 65535");
 			}
 		}
