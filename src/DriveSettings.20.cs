@@ -45,6 +45,8 @@ namespace TorbeRel
       {
         CanOpenLib.Init_ReadAllObject();
       }
+      try
+      {
 
       //-------------------------
       //FW SW version
@@ -431,7 +433,7 @@ namespace TorbeRel
       //-------------------------
       //6) --Comunication protocol-------
       //-------------------------
-      GlobalVar.listadtsCom[0] = st_Glob_;
+      GlobalVar.listadtsCom[0] = GlobalVar.protocolValue;
 
       //-------------------------
       //7) --Baud rate-------
@@ -443,8 +445,6 @@ namespace TorbeRel
       //-------------------------
       if (GlobalVar.protocolValue == "CANopen")
       {
-        GlobalVar.listadtsCom[2] = CanOpenVar.m_IdNodesConnected.ToString();
-
         //-------------------------
         //9) --Id device ppu-------
         //-------------------------
@@ -467,6 +467,7 @@ namespace TorbeRel
             st_Glob_ += CanOpenVar.m_IdNodesConnected[i].ToString();
           }
         }
+        GlobalVar.listadtsCom[2] = st_Glob_;
       }
 
       //-------------------------
@@ -1140,6 +1141,7 @@ namespace TorbeRel
       //-------------------------
       //26) --Alive monitoring
       //-------------------------
+      st_Glob_ = " N/A ";
       if (GlobalVar.protocolValue == "RS-232")
       {
         if (SerialLib.ser_Par80_TypeProtocol == GlobalVar.COMM_PROT_CANOPEN)
@@ -1191,8 +1193,7 @@ namespace TorbeRel
           }
         }
       }
-      // For RS-232 without CANopen configuration, and for Modbus, this stores whatever st_Glob_
-      // held from the I/O sections above.
+      // For RS-232 without CANopen configuration, and for Modbus, this stores the " N/A " default.
       GlobalVar.listadtsInfo[16] = st_Glob_;
 
       //-------------------------
@@ -1273,7 +1274,7 @@ namespace TorbeRel
         int ret1 = CanOpenLib.Read_SDO_3001_1();
         if (ret1 == 0)
         {
-          st_Glob_ = Smartris.Convert_SDO_3001_1(CanOpenVar.can_AbsMaxRatingVelocity, CanOpenVar.can_Resolution, GlobalVar.can_UserUnit_Acc);
+          st_Glob_ = Smartris.Convert_SDO_3001_1(CanOpenVar.can_AbsMaxRatingVelocity, CanOpenVar.can_Resolution, GlobalVar.can_UserUnit_Vel);
         }
         else
         {
@@ -1418,8 +1419,12 @@ namespace TorbeRel
           int ret1 = CanOpenLib.Read_SDO_3001_3();//AbsLimitProfileVelocity
           if (ret1 == 0)
           {
-            // If this read fails, the slot keeps the text from the previous section.
+            // If this read fails, the slot shows " - ".
             st_Glob_ = Smartris.Convert_SDO_3001_3(CanOpenVar.can_AbsLimitProfileVelocity, CanOpenVar.can_Resolution, GlobalVar.can_UserUnit_Vel);
+          }
+          else
+          {
+            st_Glob_ = " - ";
           }
         }
       }
@@ -2061,9 +2066,8 @@ namespace TorbeRel
         }
         else
         {
-          // This CANopen branch is gated on the RS-232 field ser_Par80_TypeProtocol, not on
-          // can_ProtocolType.
-          if (SerialLib.ser_Par80_TypeProtocol == GlobalVar.COMM_PROT_CANOPEN)
+          // This CANopen branch is gated on can_ProtocolType.
+          if (CanOpenVar.can_ProtocolType == GlobalVar.COMM_PROT_CANOPEN)
           {
             int ret1 = CanOpenLib.Read_SDO_3007_8();//DynBrake_DecrementStepRampS
             if (ret1 == 0)
@@ -2406,15 +2410,15 @@ namespace TorbeRel
       }
       else if (GlobalVar.protocolValue == "CANopen")
       {
-        // The choice between option code and fallback tests SerialLib flags, even though the
-        // CANopen value supplies the option code.
-        if (SerialLib.ser_FlagOpt_b6 == 1)
+        // The choice between option code and fallback tests the CANopen brake option values,
+        // and the CANopen value supplies the option code.
+        if (CanOpenVar.can_DynBrake_OptCodeNewMode == 1)
         {
           st_Glob_ = Smartris.Convert_TransitionMode_RunInit(CanOpenVar.can_ShutdownOptCode);
         }
         else
         {
-          if (SerialLib.ser_FlagOptCl_b0 == 1)
+          if (CanOpenVar.can_DynBrake_OptionEnable == 1)
           {
             st_Glob_ = Smartris.Convert_TransitionMode_RunInit(1);
           }
@@ -2515,9 +2519,10 @@ namespace TorbeRel
         else
         {
 
-          // The Modbus branch computes each input's text but stores none of them in listadtsInfo.
+          // The Modbus branch stores each input's text in listadtsInfo.
           st_Glob_ = Smartris.Convert_DigIn_Cfg(SerialLib.ser_Par81_DigIn_1_Cfg);
         }
+        GlobalVar.listadtsInfo[21] = st_Glob_;
         //fwVersNum is ok
         if (GlobalVar.m_fwVersNum < 230)
         {//ok
@@ -2527,6 +2532,7 @@ namespace TorbeRel
         {
           st_Glob_ = Smartris.Convert_DigIn_Cfg(SerialLib.ser_Par81_DigIn_2_Cfg);
         }
+        GlobalVar.listadtsInfo[22] = st_Glob_;
         //fwVersNum is ok
         if (GlobalVar.m_fwVersNum < 230)
         {//ok
@@ -2536,6 +2542,7 @@ namespace TorbeRel
         {
           st_Glob_ = Smartris.Convert_DigIn_Cfg(SerialLib.ser_Par82_DigIn_3_Cfg);
         }
+        GlobalVar.listadtsInfo[23] = st_Glob_;
         //fwVersNum is ok
         if (GlobalVar.m_fwVersNum < 230)
         {//ok
@@ -2545,6 +2552,7 @@ namespace TorbeRel
         {
           st_Glob_ = Smartris.Convert_DigIn_Cfg(SerialLib.ser_Par82_DigIn_4_Cfg);
         }
+        GlobalVar.listadtsInfo[24] = st_Glob_;
       }
 
       else if (GlobalVar.protocolValue == "CANopen")
@@ -2652,9 +2660,10 @@ namespace TorbeRel
         }
         else
         {
-          // As with the inputs, the Modbus branch computes output texts without storing them.
+          // As with the inputs, the Modbus branch stores each output's text in listadtsInfo.
           st_Glob_ = Smartris.Convert_DigOut_Cfg(SerialLib.ser_Par88_DigOut_1_Cfg);
         }
+        GlobalVar.listadtsInfo[25] = st_Glob_;
         //fwVersNum is ok
         if (GlobalVar.m_fwVersNum < 230)
         {//ok
@@ -2664,6 +2673,7 @@ namespace TorbeRel
         {
           st_Glob_ = Smartris.Convert_DigOut_Cfg(SerialLib.ser_Par88_DigOut_2_Cfg);
         }
+        GlobalVar.listadtsInfo[26] = st_Glob_;
         //fwVersNum is ok
         if (GlobalVar.m_fwVersNum < 230)
         {//ok
@@ -2673,6 +2683,7 @@ namespace TorbeRel
         {
           st_Glob_ = Smartris.Convert_DigOut_Cfg(SerialLib.ser_Par89_DigOut_3_Cfg);
         }
+        GlobalVar.listadtsInfo[27] = st_Glob_;
         //fwVersNum is ok
         if (GlobalVar.m_fwVersNum < 230)
         {//ok
@@ -2682,6 +2693,7 @@ namespace TorbeRel
         {
           st_Glob_ = Smartris.Convert_DigOut_Cfg(SerialLib.ser_Par89_DigOut_4_Cfg);
         }
+        GlobalVar.listadtsInfo[28] = st_Glob_;
       }
       else if (GlobalVar.protocolValue == "CANopen")
       {
@@ -3028,7 +3040,11 @@ namespace TorbeRel
       GlobalVar.listadtsInfo[35] = st_Glob_;
       //------ver. 2.4.5.0--Configuration_Warning-----------
 
-      Communication.serialPort1.Close();//close Virtual com port for Modbus
+      }
+      finally
+      {
+        Communication.serialPort1.Close();//close Virtual com port for Modbus
+      }
     }
     //CODE END
     //==================================================================================================
