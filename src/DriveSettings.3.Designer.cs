@@ -619,7 +619,7 @@ namespace TorbeRel
             this.textBox_607F_0_Dec.ReadOnly = true;
             this.textBox_607F_0_Dec.Size = new Size(100, 0x17);
             this.textBox_607F_0_Dec.TabIndex = 0x372;
-            this.textBox_607F_0_Dec.MouseLeave += new EventHandler(this.textBox_607F_0_Dec_Leave);
+            this.textBox_607F_0_Dec.Leave += new EventHandler(this.textBox_607F_0_Dec_Leave);
             this.textBox_607F_0_Dec.Validating += new CancelEventHandler(this.textBox_607F_0_Dec_Validating);
             this.textBox_607F_0_Dec.Validated += new EventHandler(this.textBox_607F_0_Dec_Validated);
             this.label49.AutoSize = true;
