@@ -134,6 +134,14 @@ namespace TorbeRel
                                 SetTextAdd(Display_DriveSettings, sSdoRicevuto);
                                 Refresh();
                                 sSdoRicevuto = Communication.TxSaveToEEpromCmd();
+                                if (sSdoRicevuto == "")
+                                {
+                                    sSdoRicevuto = "... ERROR! ";
+                                    SetTextAdd(Display_DriveSettings, sSdoRicevuto + Environment.NewLine);
+                                    Communication.serialPort1.Close();
+                                    bSerError_StoreError = true;
+                                    return;
+                                }
                                 System.Threading.Thread.Sleep(100);
                                 step++;
 
@@ -374,7 +382,7 @@ namespace TorbeRel
                     if (i == 0)
                     {
                         // New_BaudRate is used below to reopen the adapter. The adapter is
-                        // reopened at this rate even when store is not selected.
+                        // reopened at this rate only when store is selected.
                         New_BaudRate = Set_BaudRate;
                         sSdoRicevuto = "... SUCCESS! ";
                         SetTextAdd(Display_DriveSettings, sSdoRicevuto + Environment.NewLine);
@@ -454,6 +462,14 @@ namespace TorbeRel
 
                         System.Threading.Thread.Sleep(100);
                         step++;
+                    }
+
+                    if (bool_Store != true)
+                    {
+                        sSdoRicevuto = "Procedure Change IdNode and Baudrate Completed  ";
+                        SetTextAdd(Display_DriveSettings, sSdoRicevuto + Environment.NewLine);
+                        MessageList.MsgBoxSuccess(MessageList.SUCCESS_PAR_CHANGED);
+                        return;
                     }
 
                     // disconesso interfaccia 
