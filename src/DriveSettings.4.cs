@@ -120,6 +120,14 @@ namespace TorbeRel
                                 SetTextAdd(Display_DriveSettings, displayString);
                                 Refresh();
                                 returnString = Communication.TxSaveToEEpromCmd();
+                                if (returnString == "")
+                                {
+                                    displayString = "... ERROR! ";
+                                    SetTextAdd(Display_DriveSettings, displayString + Environment.NewLine);
+                                    Communication.serialPort1.Close();
+                                    bSerError_StoreError = true;
+                                    return;
+                                }
                                 Thread.Sleep(100);
                                 i++;
 
@@ -159,11 +167,10 @@ namespace TorbeRel
             //Modbus
             else if (GlobalVar.protocolValue == "Modbus")
             {
-                // Same one-shot error handling as the RS-232 path, but with the flag shared by the
-                // CAN procedures.
-                if (bCanError_StoreError)
+                // Same one-shot error handling as the RS-232 path, with the same serial flag.
+                if (bSerError_StoreError)
                 {
-                    bCanError_StoreError = false;
+                    bSerError_StoreError = false;
                     MessageList.MsgBoxInfo(MessageList.INFO_RESTORE_OLD_PARAM);
                 }
                 else
@@ -228,7 +235,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, displayString + Environment.NewLine);
                             Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
 
@@ -275,7 +282,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, displayString + Environment.NewLine);
                             Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
 
@@ -319,7 +326,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, displayString + Environment.NewLine);
                             Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
                         Thread.Sleep(100);
@@ -362,8 +369,11 @@ namespace TorbeRel
 
                     // The globals are updated only after every write succeeded, because each error
                     // branch returns first; a failed run leaves the old address and baud in use.
+                    // The address global changes only when the reset was sent, since the drive
+                    // answers at the new address only after it.
                     GlobalVar.Modbus_baudValue = ChangedBaud;
-                    GlobalVar.Modbus_addressValue = (ushort)ChangedNodeId;
+                    if (bool_Store)
+                        GlobalVar.Modbus_addressValue = (ushort)ChangedNodeId;
 
                     ReadCurrentConfiguration();
                     displayString = "Procedure Change Address and Baudrate Completed  ";
@@ -516,6 +526,7 @@ namespace TorbeRel
 
                         textBox_60A2_1_Dec.Text = GlobalVar.Resolution.ToString();
                         textBox_60A2_2_Dec.Text = "60";
+                        Set_FactJerkDiv = 60;
                         // Convert.ToUInt16 throws an OverflowException if Resolution is above
                         // 65535.
                         Set_FactJerkNum = Convert.ToUInt16(GlobalVar.Resolution);
@@ -546,9 +557,9 @@ namespace TorbeRel
                         returnString = Communication.WriteBlocktoRam(SerialLib.PARLONG28_Jerk_Prof1, "0001", Value1);
                         if (returnString == "")
                         {
-                            // A failed profile write sets the CAN error flag, so the next
-                            // address/baud change on Modbus only shows the restore message.
-                            bCanError_StoreError = true;
+                            // A failed profile write sets the serial error flag, so the next
+                            // serial write only shows the restore message.
+                            bSerError_StoreError = true;
                             Refresh();
                             MessageList.MsgBoxError(MessageList.CAN_SETTINGS_PROC_FAILED);
                         }
@@ -562,7 +573,7 @@ namespace TorbeRel
                             returnString = Divider.ToString("X8");
                             Value1 = returnString.Substring(4, 4) + returnString.Substring(0, 4);
                             returnString = Communication.WriteBlocktoRam(SerialLib.PARLONG29_Jerk_Prof2, "0001", Value1);
-                            if (returnString == "") { bCanError_StoreError = true; return; }
+                            if (returnString == "") { bSerError_StoreError = true; return; }
                             New_JerProfile2 = Set_JerProfile2;
                             SolsanoVar.ParLong1Temp[(int)SolsanoVar.PARLONG29] = Set_JerProfile2.ToString();
 
