@@ -29,6 +29,7 @@ namespace TorbeRel
 			string sendMsgCmd;
 			int numHex;
 			uint factVelNum, factVelDiv, factAccNum, factAccDiv, factJerkNum, factJerkDiv;
+			ushort usVel;
 			TPCANStatus stsResult;
 			string serMsgSendString1 = "";
 			string serMsgSendString2 = "";
@@ -108,6 +109,11 @@ namespace TorbeRel
 					// The serial path writes these six cached factors one by one, and every later
 					// conversion in this branch reads them back from these fields instead of the
 					// text boxes.
+					if (UserUnitFactorsAreDec() == false)
+					{
+						MessageList.MsgBoxWarning(MessageList.CAN_WARN_LIMIT_NOT_DEC_VALUE);
+						return;
+					}
 					Set_FactVelNum = Convert.ToUInt32(textBox_6096_1_Dec.Text);
 					Set_FactVelDiv = Convert.ToUInt32(textBox_6096_2_Dec.Text);
 					Set_FactAccNum = Convert.ToUInt32(textBox_6097_1_Dec.Text);
@@ -270,7 +276,7 @@ namespace TorbeRel
 										else
 										{
 											// The scaled value is converted into text with the new
-											// factors. It must parse as an int below, or the
+											// factors. It must parse as a 16-bit value below, or the
 											// velocity writes are skipped.
 											textBox_606D_0_Dec.Text = Smartris.Convert_FactoryGroup_Vel(Set_FactVelNum, Set_FactVelDiv, ftResult);
 
@@ -289,8 +295,8 @@ namespace TorbeRel
 												textBox_606F_0_Dec.Text = Smartris.Convert_FactoryGroup_Vel(Set_FactVelNum, Set_FactVelDiv, ftResult);
 
 												// evaluate if the input field values for VELOCITY are ok, in decimal (10), on 16 bits
-												if (int.TryParse(textBox_606D_0_Dec.Text, out i) == false ||
-													int.TryParse(textBox_606F_0_Dec.Text, out i) == false)
+												if (ushort.TryParse(textBox_606D_0_Dec.Text, out usVel) == false ||
+													ushort.TryParse(textBox_606F_0_Dec.Text, out usVel) == false)
 												{
 													MessageList.MsgBoxWarning(MessageList.CAN_WARN_LIMIT_NOT_DEC_VALUE);
 												}
@@ -568,7 +574,7 @@ namespace TorbeRel
 																										{
 																											statusDisplayString = "... ERROR! ";
 																											SetTextAdd(Display_DriveSettings, statusDisplayString + Environment.NewLine);
-																											bCanError_StoreError = true;
+																											bSerError_StoreError = true;
 																											this.Refresh();
 																											MessageList.MsgBoxError(MessageList.CAN_SETTINGS_PROC_FAILED);
 																											return;
@@ -597,7 +603,7 @@ namespace TorbeRel
 																										{
 																											statusDisplayString = "... ERROR! ";
 																											SetTextAdd(Display_DriveSettings, statusDisplayString + Environment.NewLine);
-																											bCanError_StoreError = true;
+																											bSerError_StoreError = true;
 																											this.Refresh();
 																											MessageList.MsgBoxError(MessageList.CAN_SETTINGS_PROC_FAILED);
 																											return;
@@ -624,7 +630,7 @@ namespace TorbeRel
 																										{
 																											statusDisplayString = "... ERROR! ";
 																											SetTextAdd(Display_DriveSettings, statusDisplayString + Environment.NewLine);
-																											bCanError_StoreError = true;
+																											bSerError_StoreError = true;
 																											this.Refresh();
 																											MessageList.MsgBoxError(MessageList.CAN_SETTINGS_PROC_FAILED);
 																											return;
@@ -651,7 +657,7 @@ namespace TorbeRel
 																										{
 																											statusDisplayString = "... ERROR! ";
 																											SetTextAdd(Display_DriveSettings, statusDisplayString + Environment.NewLine);
-																											bCanError_StoreError = true;
+																											bSerError_StoreError = true;
 																											this.Refresh();
 																											MessageList.MsgBoxError(MessageList.CAN_SETTINGS_PROC_FAILED);
 																											return;
@@ -671,6 +677,15 @@ namespace TorbeRel
 																										SetTextAdd(Display_DriveSettings, statusDisplayString);
 																										this.Refresh();
 																										statusDisplayString = Communication.TxSaveToEEpromCmd();
+																										if (statusDisplayString == "")
+																										{
+																											statusDisplayString = "... ERROR! ";
+																											SetTextAdd(Display_DriveSettings, statusDisplayString + Environment.NewLine);
+																											bSerError_StoreError = true;
+																											this.Refresh();
+																											MessageList.MsgBoxError(MessageList.CAN_SETTINGS_PROC_FAILED);
+																											return;
+																										}
 																										Thread.Sleep(100);
 																										iSerCount++;
 																										// reset the drive
@@ -737,6 +752,11 @@ namespace TorbeRel
 				}
 				else
 				{
+					if (UserUnitFactorsAreDec() == false)
+					{
+						MessageList.MsgBoxWarning(MessageList.CAN_WARN_LIMIT_NOT_DEC_VALUE);
+						return;
+					}
 					Set_FactVelNum = Convert.ToUInt32(textBox_6096_1_Dec.Text);
 					Set_FactVelDiv = Convert.ToUInt32(textBox_6096_2_Dec.Text);
 					Set_FactAccNum = Convert.ToUInt32(textBox_6097_1_Dec.Text);
@@ -1290,8 +1310,8 @@ namespace TorbeRel
 									textBox_606F_0_Dec.Text = Smartris.Convert_FactoryGroup_Vel((uint)CanOpenVar.can_FactoryGroupVelocityNum, (uint)CanOpenVar.can_FactoryGroupVelocityDiv, ftResult);
 
 									// evaluate if the input field values for VELOCITY are ok, in decimal (10), on 16 bits
-									if (int.TryParse(textBox_606D_0_Dec.Text, out i) == false ||
-										int.TryParse(textBox_606F_0_Dec.Text, out i) == false)
+									if (ushort.TryParse(textBox_606D_0_Dec.Text, out usVel) == false ||
+										ushort.TryParse(textBox_606F_0_Dec.Text, out usVel) == false)
 									{
 										MessageList.MsgBoxWarning(MessageList.CAN_WARN_LIMIT_NOT_DEC_VALUE);
 									}
@@ -1794,6 +1814,18 @@ namespace TorbeRel
 			}
 		}
 		#endregion
+
+		// true when all six user unit factor fields hold unsigned 32-bit decimal values
+		private bool UserUnitFactorsAreDec()
+		{
+			uint u;
+			return uint.TryParse(textBox_6096_1_Dec.Text, out u) &&
+				uint.TryParse(textBox_6096_2_Dec.Text, out u) &&
+				uint.TryParse(textBox_6097_1_Dec.Text, out u) &&
+				uint.TryParse(textBox_6097_2_Dec.Text, out u) &&
+				uint.TryParse(textBox_60A2_1_Dec.Text, out u) &&
+				uint.TryParse(textBox_60A2_2_Dec.Text, out u);
+		}
 
 	}
 }
