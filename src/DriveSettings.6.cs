@@ -495,8 +495,8 @@ namespace TorbeRel
                 value *= CanOpenVar.can_Resolution;  // RPM -> User Units (rev/s)
                 value /= 60;  //User units -> Periods/s
                 // Calc Factory group Vel  Factor (=1;1000) 
-                value /= CanOpenVar.can_FactoryGroupAccelerationNum;
-                value *= CanOpenVar.can_FactoryGroupAccelerationDiv;
+                value /= CanOpenVar.can_FactoryGroupVelocityNum;
+                value *= CanOpenVar.can_FactoryGroupVelocityDiv;
 
                 // The cast truncates toward zero with no rounding step, unlike the acceleration
                 // presets, which add 0.5 first.
@@ -518,8 +518,8 @@ namespace TorbeRel
                 value *= CanOpenVar.can_Resolution; // RPM -> User Units (rev/s)
                 value /= 60; //User units -> Periods/s
                 // Calc Factory group Vel  Factor (=1;1000) 
-                value /= CanOpenVar.can_FactoryGroupAccelerationNum;
-                value *= CanOpenVar.can_FactoryGroupAccelerationDiv;
+                value /= CanOpenVar.can_FactoryGroupVelocityNum;
+                value *= CanOpenVar.can_FactoryGroupVelocityDiv;
 
                 s = ((UInt32)value).ToString();
                 textBox_606F_0_Dec.Text = s;
