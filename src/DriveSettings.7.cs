@@ -181,6 +181,14 @@ namespace TorbeRel
                         this.Refresh();
 
                         Read0 = Communication.TxSaveToEEpromCmd();
+                        if (Read0 == "")
+                        {
+                            Display = "... " + "ERROR! ";
+                            SetTextAdd(Display_DriveSettings, Display + Environment.NewLine);
+                            Communication.serialPort1.Close();
+                            bSerError_StoreError = true;
+                            return;
+                        }
 
                         Thread.Sleep(100);
                         j++;
@@ -608,6 +616,14 @@ namespace TorbeRel
                     this.Refresh();
 
                     Display = Communication.TxSaveToEEpromCmd();
+                    if (Display == "")
+                    {
+                        Display = "... " + "ERROR! ";
+                        SetTextAdd(Display_DriveSettings, Display + Environment.NewLine);
+                        Communication.serialPort1.Close();
+                        bSerError_StoreError = true;
+                        return;
+                    }
 
                     Thread.Sleep(100);
                     j++;
@@ -673,7 +689,7 @@ namespace TorbeRel
                 // The panel is made visible before the protocol checks, which can only hide it
                 // again.
                 panel_StoppingMode.Visible = true;
-                if (CanOpenVar.can_ProtocolType == GlobalVar.COMM_PROT_RS232)
+                if (SerialLib.ser_Par80_TypeProtocol == GlobalVar.COMM_PROT_RS232)
                 {
                     panel_StoppingMode.Visible = true;
                 }
