@@ -195,6 +195,14 @@ namespace TorbeRel
                                 this.Refresh();
 
                                 AnswerMsg = Communication.TxSaveToEEpromCmd();
+                                if (AnswerMsg == "")
+                                {
+                                    AnswerMsg = "... ERROR! ";
+                                    SetTextAdd(Display_DriveSettings, AnswerMsg + Environment.NewLine);
+                                    Communication.serialPort1.Close();
+                                    bSerError_StoreError = true;
+                                    return;
+                                }
 
                                 Thread.Sleep((int)100);
                                 Index_Param_ANDConfigOk++;
@@ -252,6 +260,7 @@ namespace TorbeRel
 
                         Set_ProfileModbus = 0;
                         sValue = 0;
+                        New_FlagParam = (ushort)Flag_Param;
 
                         if (radioBtn_RampEnable.Checked == true)
                         {
@@ -390,6 +399,14 @@ namespace TorbeRel
                                     SetTextAdd(Display_DriveSettings, AnswerMsg);
                                     this.Refresh();
                                     AnswerMsg = Communication.TxSaveToEEpromCmd();
+                                    if (AnswerMsg == "")
+                                    {
+                                        AnswerMsg = "... ERROR! ";
+                                        SetTextAdd(Display_DriveSettings, AnswerMsg + Environment.NewLine);
+                                        Communication.serialPort1.Close();
+                                        bSerError_StoreError = true;
+                                        return;
+                                    }
 
                                     Thread.Sleep((int)100);
                                     Index_Param_ANDConfigOk++;
@@ -509,6 +526,14 @@ namespace TorbeRel
                                 SetTextAdd(Display_DriveSettings, AnswerMsg);
                                 this.Refresh();
                                 AnswerMsg = Communication.TxSaveToEEpromCmd();
+                                if (AnswerMsg == "")
+                                {
+                                    AnswerMsg = "... ERROR! ";
+                                    SetTextAdd(Display_DriveSettings, AnswerMsg + Environment.NewLine);
+                                    Communication.serialPort1.Close();
+                                    bSerError_StoreError = true;
+                                    return;
+                                }
 
                                 Thread.Sleep((int)100);
                                 Index_Param_ANDConfigOk++;
@@ -593,6 +618,7 @@ namespace TorbeRel
                     }
                     else if ((GlobalVar.m_fwVersNum > 240) && (radioBtn_SRampNOJerk.Checked == true))
                     {
+                            Set_Profile = 1;
                             Set_ProfileModbus = -3;
                     }
 
