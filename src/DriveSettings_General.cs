@@ -205,6 +205,7 @@ namespace TorbeRel
             }
             catch
             {
+                Communication.serialPort1.Close();
                 MessageList.MsgBoxInfo(MessageList.MSGBOX_GEN_ERR_SETTINGS);
             }
             bool_Store = false;
@@ -319,6 +320,14 @@ namespace TorbeRel
                             // The save must come before the reset, or the restart would discard
                             // the new RAM value.
                             str = Communication.TxSaveToEEpromCmd();
+                            if (str == "")
+                            {
+                                stringDisplay = "... ERROR! ";
+                                SetTextAdd(Display_DriveSettings, stringDisplay + Environment.NewLine);
+                                Communication.serialPort1.Close();
+                                bSerError_StoreError = true;
+                                return;
+                            }
                             // WAIT SAVE TO EEPROM 
                             #region WAIT_RESPONSE
                             System.Threading.Thread.Sleep(100);
