@@ -35,6 +35,7 @@ namespace TorbeRel
             catch(Exception)
             {
                 MessageBox.Show("Invalid PARGEN file format!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
           
             // Only the first section is checked, and only these two exact spellings are accepted;
