@@ -184,13 +184,17 @@ namespace TorbeRel
                 // Its digits come from Utils.WordToHexString, while key 110 uses the standard "X4"
                 // format.
                 toWrite = ParGen.ParGen30;
-                // ParGen30 must be a decimal string in the range 0 to 65535 for UInt16.Parse. A
-                // non-numeric, empty, negative or larger value throws here. Nothing in this method
-                // catches it, so the keys after 30 are never written, no error box appears, and
-                // keys 1 to 29 are already in the file.
-                toWrite = "0x" + Utils.WordToHexString(UInt16.Parse(toWrite));
-                Heading = "ParGen"; Key = "30"; ret = cManagementINI.WriteFile(Heading, Key, toWrite);
-                if (ret == false) { numError++; } else { }
+                // ParGen30 must be a decimal string in the range 0 to 65535. A non-numeric, empty,
+                // negative or larger value is counted as a failed write and key 30 is not written;
+                // the keys after 30 are still attempted.
+                UInt16 word30;
+                if (UInt16.TryParse(toWrite, out word30))
+                {
+                    toWrite = "0x" + Utils.WordToHexString(word30);
+                    Heading = "ParGen"; Key = "30"; ret = cManagementINI.WriteFile(Heading, Key, toWrite);
+                    if (ret == false) { numError++; } else { }
+                }
+                else { numError++; }
 
                 // The keys jump from 30 to 49, so this method never writes keys 31 to 48. A reader
                 // of the file must not expect them in this section.
@@ -443,14 +447,18 @@ namespace TorbeRel
                 // Key 110 is the last key written and the second one converted to hexadecimal. It
                 // is parsed as UInt32, unlike key 30, so it accepts a wider input range.
                 toWrite = ParGen.ParGen110;
-                // ParGen110 must be a decimal string that fits in 0 to 4294967295, or UInt32.Parse
-                // throws. The throw has the same uncaught effect as for key 30, but it comes after
-                // every other key has been written. "X4" pads to at least four uppercase hex
-                // digits without truncating, so "255" becomes "0x00FF" and "70000" becomes
+                // ParGen110 must be a decimal string that fits in 0 to 4294967295; any other value
+                // is counted as a failed write, as for key 30. "X4" pads to at least four uppercase
+                // hex digits without truncating, so "255" becomes "0x00FF" and "70000" becomes
                 // "0x11170". Readers of this key must accept more than four digits.
-                toWrite = "0x" + UInt32.Parse(toWrite).ToString("X4");
-                Heading = "ParGen"; Key = "110"; ret = cManagementINI.WriteFile(Heading, Key, toWrite);
-                if (ret == false) { numError++; } else { }
+                UInt32 word110;
+                if (UInt32.TryParse(toWrite, out word110))
+                {
+                    toWrite = "0x" + word110.ToString("X4");
+                    Heading = "ParGen"; Key = "110"; ret = cManagementINI.WriteFile(Heading, Key, toWrite);
+                    if (ret == false) { numError++; } else { }
+                }
+                else { numError++; }
 
                 // The message gives only how many writes failed, not which keys. The text comes
                 // from GlobalVar, so its wording depends on the strings set there.
