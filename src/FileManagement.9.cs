@@ -1233,7 +1233,8 @@ namespace TorbeRel
                 index = FindSection(SectionRangeParameters, iniSectionList);   //"Transition Mode"
 
                 ArrayList l = new ArrayList();
-                l = mIni.ReadSection(iniSectionList[index]);
+                if (index != -1)
+                    l = mIni.ReadSection(iniSectionList[index]);
 
                 if (index != -1)
                 {
