@@ -39,13 +39,18 @@ namespace TorbeRel
       Int32 index, index01, index02, id_line;
 
       fs = File.OpenRead(file_path);
-      System.IO.StreamReader file = new System.IO.StreamReader(file_path);
+      System.IO.StreamReader file = null;
+      try
+      {
+      file = new System.IO.StreamReader(file_path);
 
       id_line = 0;
       found_id = false;
       do
       {
         str_buff = file.ReadLine();
+        if (str_buff == null)
+          throw new InvalidDataException("EiFsc line not found");
         id_line++;
         if (str_buff.Length > 5)
         {
@@ -63,6 +68,10 @@ namespace TorbeRel
       do
       {
         c = fs.ReadByte();
+        if (c < 0)
+          throw new EndOfStreamException();
+        if (j == buf.Length)
+          Array.Resize(ref buf, buf.Length * 2);
         buf[j++] = (byte)c;
         
         if (c != 0)
@@ -132,6 +141,8 @@ namespace TorbeRel
                                           out dTemp);
                   }
 
+                  if (!ret)
+                    throw new FormatException("InMax value is not a number");
                   dTemp = dTemp * 10.0;
                   str_buff = dTemp.ToString();
                   SolsanoVar.strMotInMax = str_buff;
@@ -168,6 +179,8 @@ namespace TorbeRel
                                           out dTemp);
                   }
 
+                  if (!ret)
+                    throw new FormatException("IpMax value is not a number");
                   dTemp = dTemp * 10.0;
                   str_buff = dTemp.ToString();
                   SolsanoVar.strMotIpMax = str_buff;
@@ -199,9 +212,13 @@ namespace TorbeRel
           }
         }
       } while ((c != 0) && (!found_id));
-
-      file.Close();
-      fs.Close();
+      }
+      finally
+      {
+        if (file != null)
+          file.Close();
+        fs.Close();
+      }
     }
      
     /// <summary>
@@ -228,7 +245,9 @@ namespace TorbeRel
       byte b_temp;
       Int32 index00, index, index01, index02, index03;
 
-      fs = new System.IO.FileStream(file_path, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+      fs = new System.IO.FileStream(file_path, FileMode.Open, FileAccess.ReadWrite, FileShare.None);
+      try
+      {
 
       j = 0;
       found_id = false;
@@ -236,6 +255,8 @@ namespace TorbeRel
       do
       {
         m = fs.ReadByte();
+        if (m < 0)
+          throw new EndOfStreamException();
         buf[j++] = (byte)m;
 
         if (m != 0)
@@ -295,6 +316,11 @@ namespace TorbeRel
           }
         }
       } while ((m != 0) && (!found_id));
+      }
+      finally
+      {
+        fs.Close();
+      }
     }
 
 
@@ -317,7 +343,9 @@ namespace TorbeRel
       byte b_temp;
       Int32 index00, index, index01, index02, index03;
 
-      fs = new System.IO.FileStream(file_path, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+      fs = new System.IO.FileStream(file_path, FileMode.Open, FileAccess.ReadWrite, FileShare.None);
+      try
+      {
 
       j = 0;
       found_id = false;
@@ -325,6 +353,8 @@ namespace TorbeRel
       do
       {
         m = fs.ReadByte();
+        if (m < 0)
+          throw new EndOfStreamException();
         buf[j++] = (byte)m;
 
         if (m != 0)
@@ -384,6 +414,11 @@ namespace TorbeRel
           }
         }
       } while ((m != 0) && (!found_id));
+      }
+      finally
+      {
+        fs.Close();
+      }
     }
 
 
@@ -406,7 +441,9 @@ namespace TorbeRel
       byte b_temp;
       Int32 index00, index, index01, index02, index03;
 
-      fs = new System.IO.FileStream(file_path, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+      fs = new System.IO.FileStream(file_path, FileMode.Open, FileAccess.ReadWrite, FileShare.None);
+      try
+      {
 
       j = 0;
       found_id = false;
@@ -414,6 +451,8 @@ namespace TorbeRel
       do
       {
         m = fs.ReadByte();
+        if (m < 0)
+          throw new EndOfStreamException();
         buf[j++] = (byte)m;
 
         if (m != 0)
@@ -473,6 +512,11 @@ namespace TorbeRel
           }
         }
       } while ((m != 0) && (!found_id));
+      }
+      finally
+      {
+        fs.Close();
+      }
     }
 
     public static void InsertEncryptSOLSANODataEiI2tM(string file_path, byte[] buf_byte)
@@ -494,7 +538,9 @@ namespace TorbeRel
       byte b_temp;
       Int32 index00, index, index01, index02, index03;
 
-      fs = new System.IO.FileStream(file_path, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+      fs = new System.IO.FileStream(file_path, FileMode.Open, FileAccess.ReadWrite, FileShare.None);
+      try
+      {
 
       j = 0;
       found_id = false;
@@ -502,6 +548,8 @@ namespace TorbeRel
       do
       {
         m = fs.ReadByte();
+        if (m < 0)
+          throw new EndOfStreamException();
         buf[j++] = (byte)m;
 
         if (m != 0)
@@ -561,6 +609,11 @@ namespace TorbeRel
           }
         }
       } while ((m != 0) && (!found_id));
+      }
+      finally
+      {
+        fs.Close();
+      }
     }
     #endregion
 
