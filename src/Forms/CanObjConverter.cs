@@ -135,7 +135,7 @@ namespace TorbeRel.Forms
                 errorMessage = "Out Of Range. Value must be > 0";
                 return false;
             }
-            else if (Utils.GetValueDecimal(value) > 32768)
+            else if (Utils.GetValueDecimal(value) >= 32768)
             {
                 errorMessage = "Out Of Range. Value must be < 32768 ";
                 return false;
