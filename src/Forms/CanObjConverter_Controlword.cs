@@ -283,10 +283,10 @@ namespace TorbeRel.Forms
                     }
                     break;
 
-                // KeyPress fires before the character reaches the text box, so this conversion
-                // uses the decimal text as it was before this key.
+                // KeyPress fires before the character reaches the text box, so the conversion is
+                // queued to run once the text box has applied this key.
                 default:
-                    btn_Convert_Controlword.PerformClick();
+                    this.BeginInvoke(new MethodInvoker(btn_Convert_Controlword.PerformClick));
                     break;
             }
         }
@@ -431,7 +431,12 @@ namespace TorbeRel.Forms
             }
             else if (radioBtn_Dec.Checked)
             {
-                Value_cw_tmp = Convert.ToUInt16(textBox_DEC.Text);
+                ushort nValue_dec;
+                if (!UInt16.TryParse(textBox_DEC.Text, out nValue_dec))
+                {
+                    return;
+                }
+                Value_cw_tmp = nValue_dec;
                 CanObjConverter.UpdateTextBox(Value_cw_tmp, out st_cwhex, out st_cwdec, out st_cwbin);
                 this.textBox_HEX.Text = st_cwhex;
                 this.textBox_DEC.Text = st_cwdec;
@@ -470,6 +475,11 @@ namespace TorbeRel.Forms
             {
                 textBox_P402_cw_bit01237.Text = MessageList.ST_P402_CW_CMD_ENOPERATION;
                 textBox_P402_Transition.Text = MessageList.ST_P402_CW_TRAN_ENOPERATION;
+            }
+            else
+            {
+                textBox_P402_cw_bit01237.Text = string.Empty;
+                textBox_P402_Transition.Text = string.Empty;
             }
             // This check must come after the command chain because it appends to the text that
             // chain just wrote. The fault reset bit is tested on its own, so it is reported
