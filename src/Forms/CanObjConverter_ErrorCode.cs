@@ -194,7 +194,12 @@ namespace TorbeRel.Forms
             else if (radioBtn_err_Dec.Checked == true)
             {
                 //Convert DEC-------------------------------------------------------------
-                Value_err_tmp = Convert.ToUInt16(textBox_err_DEC.Text);
+                if (!UInt16.TryParse(textBox_err_DEC.Text, out valore))
+                {
+                    MessageBox.Show(MessageList.OUTOFRANGE, GlobalVar.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                Value_err_tmp = valore;
                 CanObjConverter.UpdateTextBox(Value_err_tmp, out st_errhex, out st_errdec, out st_errbin);
                 textBox_err_HEX.Text = st_errhex;
                 textBox_err_DEC.Text = st_errdec;
