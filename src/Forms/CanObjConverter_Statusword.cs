@@ -154,6 +154,12 @@ namespace TorbeRel.Forms
             }
             else if (radioBtn_Dec.Checked)
             {
+                String out_error;
+                if (!CanObjConverter.Valid_Number_Limits_Dec_Uint16(textBox_DEC.Text, out out_error))
+                {
+                    System.Windows.Forms.MessageBox.Show(out_error, GlobalVar.WARNING, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                    return;
+                }
                 Value_sw_tmp = Convert.ToUInt16(textBox_DEC.Text);
 
                 CanObjConverter.UpdateTextBox(Value_sw_tmp, out st_swhex, out st_swdec, out st_swbin);
