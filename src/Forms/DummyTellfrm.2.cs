@@ -127,13 +127,15 @@ namespace TorbeRel.Forms
                 }
             }));
         }
+        private System.Threading.Thread dummyTellWorker;
+
         private void FirstLoadParam()
         {
         }
 
         /// <summary>
-        /// Exceptions thrown while starting or stopping the monitor on the UI thread are swallowed
-        /// here. Exceptions inside the worker thread never reach this catch.
+        /// Exceptions thrown while starting or stopping the monitor on the UI thread are shown as
+        /// an error here. Exceptions inside the worker thread never reach this catch.
         /// </summary>
         private void Tell_Btn_DummyTell_Click(object sender, EventArgs e)
         {
@@ -141,8 +143,9 @@ namespace TorbeRel.Forms
             {
                 DummyTell_Monitor_Display();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageList.MsgBoxError(ex.Message);
                 return;
             }
 
@@ -273,7 +276,7 @@ namespace TorbeRel.Forms
                                 // maximum is reassigned only when the scaled speed changes.
                                 if (GlobalVar.mot_FscVel != Mot_FscVel_Old)
                                 {
-                                    circularProgressBar1.Maximum = GlobalVar.mot_FscVel;
+                                    this.Invoke((MethodInvoker)(() => circularProgressBar1.Maximum = GlobalVar.mot_FscVel));
                                     this.Invoke((MethodInvoker)(() =>
                                     {
                                        
@@ -296,7 +299,7 @@ namespace TorbeRel.Forms
                             commandValue = Communication.ExtractDataRamSingleParam(commandString);
                             // The current-limit bar maximum is the raw MOT_IP value times
                             // BUTTON_SINCOS. A raw zero keeps the setup loop retrying.
-                            circularProgressBar2.Maximum = commandValue * BUTTON_SINCOS;
+                            this.Invoke((MethodInvoker)(() => circularProgressBar2.Maximum = commandValue * BUTTON_SINCOS));
                             commandString = Communication.ReadBlockFromRAM(TorbeRel.SerialLib.PAR81_DIGIN_LOW, "0002");
                             if (commandString == "")
                             {
@@ -421,11 +424,16 @@ namespace TorbeRel.Forms
 
 
             });
-            // The start branch first checks the link for the active protocol. If that check fails,
-            // it clears the matching connected flag and returns before any control or flag is
-            // changed.
+            // The start branch returns while an earlier worker is still alive, then checks the
+            // link for the active protocol. If that check fails, it clears the matching connected
+            // flag and returns before any control or flag is changed.
             if (GlobalVar.isDummyTellRunning == false)
             {
+                if (dummyTellWorker != null && dummyTellWorker.IsAlive)
+                {
+                    MessageList.MsgBoxNotAllowed(MessageList.MSGBOX_GEN_ERR_COMMAND_RUN);
+                    return;
+                }
                 if (GlobalVar.protocolValue == "RS-232")
                 {
                     GlobalVar.DriveIsConnectedRS232Protocol = true;
@@ -476,6 +484,7 @@ namespace TorbeRel.Forms
                 // As a background thread, it does not keep the process alive once the form closes.
                 threadAutorefreshParam.IsBackground = true;
                 threadAutorefreshParam.Priority = System.Threading.ThreadPriority.BelowNormal;
+                dummyTellWorker = threadAutorefreshParam;
                 threadAutorefreshParam.Start();
             }
             else
