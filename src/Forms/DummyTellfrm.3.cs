@@ -143,10 +143,11 @@ namespace TorbeRel.Forms
 						{
 							Communication.serialPort1.Open();
 						}
-						catch
+						catch (Exception ex) when (!(ex is System.IO.IOException || ex is UnauthorizedAccessException))
 						{
-							// Any exception thrown by Open lands in this bare catch, which closes
-							// the port and returns false without showing a message.
+							// Any other exception thrown by Open lands here, which closes the port
+							// and returns false; IOException and UnauthorizedAccessException go on
+							// to the handlers below, which show a message.
 							Communication.serialPort1.Close();
 							return false;
 						}
@@ -208,8 +209,7 @@ namespace TorbeRel.Forms
 						}
 						break;
 				}
-				// Same two-level open as Presets: the inner bare catch turns any Open failure into
-				// a silent false.
+				// Same two-level open as Presets.
 				try
 					{
 						if (!(Communication.serialPort1.IsOpen))
@@ -218,7 +218,7 @@ namespace TorbeRel.Forms
 							{
 								Communication.serialPort1.Open();
 							}
-							catch
+							catch (Exception ex) when (!(ex is System.IO.IOException || ex is UnauthorizedAccessException))
 							{
 								Communication.serialPort1.Close();
 								return false;
@@ -284,7 +284,7 @@ namespace TorbeRel.Forms
 							{
 								Communication.serialPort1.Open();
 							}
-							catch
+							catch (Exception ex) when (!(ex is System.IO.IOException || ex is UnauthorizedAccessException))
 							{
 								Communication.serialPort1.Close();
 								return false;
@@ -357,7 +357,7 @@ namespace TorbeRel.Forms
 						{
 							Communication.serialPort1.Open();
 						}
-						catch
+						catch (Exception ex) when (!(ex is System.IO.IOException || ex is UnauthorizedAccessException))
 						{
 							Communication.serialPort1.Close();
 							return false;
@@ -427,7 +427,7 @@ namespace TorbeRel.Forms
 						{
 							Communication.serialPort1.Open();
 						}
-						catch
+						catch (Exception ex) when (!(ex is System.IO.IOException || ex is UnauthorizedAccessException))
 						{
 							Communication.serialPort1.Close();
 							return false;
@@ -551,15 +551,14 @@ namespace TorbeRel.Forms
 				//APRO PORTA
 				try
 				{
-					// Same nested open as Presets: a failing Open returns false through the inner
-					// catch, without a message and without touching the label.
+					// Same nested open as Presets.
 					if (!(Communication.serialPort1.IsOpen))
 					{
 						try
 						{
 							Communication.serialPort1.Open();
 						}
-						catch
+						catch (Exception ex) when (!(ex is System.IO.IOException || ex is UnauthorizedAccessException))
 						{
 							Communication.serialPort1.Close();
 							return false;
@@ -926,8 +925,9 @@ namespace TorbeRel.Forms
 					{
 						try
 						{
+							Communication.serialPort1.Open();
 						}
-						catch
+						catch (Exception ex) when (!(ex is System.IO.IOException || ex is UnauthorizedAccessException))
 						{
 							Communication.serialPort1.Close();
 							return false;
@@ -999,7 +999,7 @@ namespace TorbeRel.Forms
 						{
 							Communication.serialPort1.Open();
 						}
-						catch
+						catch (Exception ex) when (!(ex is System.IO.IOException || ex is UnauthorizedAccessException))
 						{
 							Communication.serialPort1.Close();
 							return false;
@@ -1070,7 +1070,7 @@ namespace TorbeRel.Forms
 						{
 							Communication.serialPort1.Open();
 						}
-						catch
+						catch (Exception ex) when (!(ex is System.IO.IOException || ex is UnauthorizedAccessException))
 						{
 							Communication.serialPort1.Close();
 							return false;
