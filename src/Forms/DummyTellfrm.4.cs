@@ -172,7 +172,7 @@ namespace TorbeRel.Forms
 
                     // Each set branch fills only the rows whose meaning changes: 5, 6, 8, 9, 13 to
                     // 17 and L7 to L10. Set 0 gives rows 8 and 9 a degree suffix; later code
-                    // divides their raw value by 10 only for sets 0 and 5.
+                    // divides their raw value by 10 only for sets 0, 1, 2 and 5.
                     if (SerialLib.ser_Par30_DummyTellSet == 0)
                     {
                         st_DummyTell5 = "Ia Offset";
@@ -569,14 +569,10 @@ namespace TorbeRel.Forms
             }
             catch (ObjectDisposedException)
             {
-                // DTR is dropped before Close so the port is closed with DTR off. The form is then
-                // closed.
-                this.Invoke((MethodInvoker)delegate
-                {
-                    if (Communication.serialPort1.IsOpen) { Communication.serialPort1.DtrEnable = false; Communication.serialPort1.Close(); }
-                    this.Close();
-                }
-                );
+                // DTR is dropped before Close so the port is closed with DTR off. The form is
+                // already closed, so the pass ends here.
+                if (Communication.serialPort1.IsOpen) { Communication.serialPort1.DtrEnable = false; Communication.serialPort1.Close(); }
+                return;
             }
 
             // If a stop was requested while the labels were being chosen, the pass ends before any
@@ -693,10 +689,10 @@ namespace TorbeRel.Forms
 
                 // Vel Actual
                 commValue = ParamVect[3];
-                // A raw value above 32768 is treated as a negative 16-bit number. For example,
+                // A raw value of 32768 and above is treated as a negative 16-bit number. For example,
                 // 65530 becomes -6, and integer division by 4 truncates toward zero, giving -1
                 // rather than -2.
-                if (commValue > 32768)
+                if (commValue >= 32768)
                     commValue -= 65536;
 
                 // For example, a raw 6000 gives a speed of 1500. The corrected commValue is kept,
@@ -729,11 +725,11 @@ namespace TorbeRel.Forms
                 }
 
                 // Circular Progress Bar1
-                circularProgressBar1.Value = commValue / 4;
-                // The Value set on the line above is the same speed as the label (commValue / 4).
-                // Only the redraw is sent through Invoke.
+                // The Value set below is the same speed as the label (commValue / 4). The value
+                // and the redraw are both sent through Invoke.
                 this.Invoke((MethodInvoker)delegate
                 {
+                    circularProgressBar1.Value = commValue / 4;
                     circularProgressBar1.Refresh();
                 }
                 );
@@ -762,9 +758,9 @@ namespace TorbeRel.Forms
 
                 // The second bar receives the raw register value, not the amps value, so its scale
                 // is hundredths of an ampere.
-                circularProgressBar2.Value = commValue;
                 this.Invoke((MethodInvoker)delegate
                 {
+                    circularProgressBar2.Value = commValue;
 
                     circularProgressBar2.Refresh();
                 }
@@ -1002,7 +998,7 @@ namespace TorbeRel.Forms
 
                 // T_SCHG
                 commValue = ParamVect[BUTTON_RUNPH];
-                // Row 8 divides the raw value by 10 inside the delegate. For sets 0 and 5 a raw
+                // Row 8 divides the raw value by 10 inside the delegate. For sets 0, 1, 2 and 5 a raw
                 // 253 becomes "25.3 °C"; for the other sets the physical column shows only the
                 // set's unit text for row 8.
                 this.Invoke((MethodInvoker)delegate
@@ -1015,9 +1011,9 @@ namespace TorbeRel.Forms
                         stTell = commValue.ToString();
                         stTell_hex = "0x" + Utils.WordToHexString((ushort)commValue);
                         stTell_ph = st_DummyTell8_ph;
-                        // Only sets 0 and 5 get the scaled number. Set 5 row 8 uses the same
-                        // degree suffix as set 0.
-                        if (SerialLib.ser_Par30_DummyTellSet == 0 || SerialLib.ser_Par30_DummyTellSet == 5)
+                        // Only sets 0, 1, 2 and 5 get the scaled number. Sets 1, 2 and 5 use the
+                        // same degree suffix as set 0.
+                        if (SerialLib.ser_Par30_DummyTellSet == 0 || SerialLib.ser_Par30_DummyTellSet == 1 || SerialLib.ser_Par30_DummyTellSet == 2 || SerialLib.ser_Par30_DummyTellSet == 5)
                         {
                             stTell_ph = tempDouble.ToString("##0.0", nfiUS) + st_DummyTell8_ph;
                         }
@@ -1062,7 +1058,7 @@ namespace TorbeRel.Forms
                         stTell = commValue.ToString();
                         stTell_hex = "0x" + Utils.WordToHexString((ushort)commValue);
                         stTell_ph = st_DummyTell9_ph;
-                        if (SerialLib.ser_Par30_DummyTellSet == 0 || SerialLib.ser_Par30_DummyTellSet == 5)
+                        if (SerialLib.ser_Par30_DummyTellSet == 0 || SerialLib.ser_Par30_DummyTellSet == 1 || SerialLib.ser_Par30_DummyTellSet == 2 || SerialLib.ser_Par30_DummyTellSet == 5)
                         {
                             stTell_ph = tempDouble.ToString("##0.0", nfiUS) + st_DummyTell9_ph;
                         }
@@ -1655,7 +1651,7 @@ namespace TorbeRel.Forms
                     }
                     else
                     {
-                        lbl_Name_DummyTellLong4.Text = "L4) " + st_DummyTell4;
+                        lbl_Name_DummyTellLong4.Text = "L4) " + st_DummyTellLong4;
                         lbl_Value_DummyTellLong4.Text = " N/A for fw < 236 ";
                         lbl_Value_DummyTellLong4_Hex.Text = stTell_hex;
                         lbl_phisic_DummyTellLong4.Text = stTell_ph;
@@ -1703,7 +1699,7 @@ namespace TorbeRel.Forms
                     }
                     else
                     {
-                        lbl_Name_DummyTellLong5.Text = "L5) " + st_DummyTell5;
+                        lbl_Name_DummyTellLong5.Text = "L5) " + st_DummyTellLong5;
                         lbl_Value_DummyTellLong5.Text = " N/A for fw < 236 ";
                         lbl_Value_DummyTellLong5_Hex.Text = stTell_hex;
                         lbl_phisic_DummyTellLong5.Text = stTell_ph;
@@ -1754,7 +1750,7 @@ namespace TorbeRel.Forms
                     }
                     else
                     {
-                        lbl_Name_DummyTellLong6.Text = "L6) " + st_DummyTell6;
+                        lbl_Name_DummyTellLong6.Text = "L6) " + st_DummyTellLong6;
                         lbl_Value_DummyTellLong6.Text = " N/A for fw < 236 ";
                         lbl_Value_DummyTellLong6_Hex.Text = stTell_hex;
                         lbl_phisic_DummyTellLong6.Text = stTell_ph;
