@@ -642,6 +642,7 @@ namespace TorbeRel.Forms
             if (c.InvokeRequired)
             {
                 ControlRefreshCallback d = new ControlRefreshCallback(ControlRefresh);
+                this.Invoke(d, new object[] { c });
             }
             else
             {
