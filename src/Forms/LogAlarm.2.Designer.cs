@@ -69,9 +69,9 @@ namespace TorbeRel.Forms
                         iniUpdate.Path = saveFileDialog.FileName;
                         String extension = saveFileDialog.FileName.Substring(saveFileDialog.FileName.Length - 3, 2);
                         
-                        System.IO.StreamWriter file =
-                        new System.IO.StreamWriter(saveFileDialog.FileName);
-
+                        using (System.IO.StreamWriter file =
+                        new System.IO.StreamWriter(saveFileDialog.FileName))
+                        {
                         x = 0;
                         for (n = 1; n <= 5; n++)
                         {
@@ -130,11 +130,14 @@ namespace TorbeRel.Forms
                             file.WriteLine("32 - [" + lbl_s32.Text + "] " + this.lbl_s31_s32_desc.Text);
                         }
                         file.Close();
+                        }
                     }
                 }
                 catch (Exception ex)
                 {
                     Console.WriteLine("Exception: " + ex.Message);
+                    MessageList.MsgBoxWarning(MessageList.MSGBOX_GEN_EXPORT_NOT_SUCCESS);
+                    return;
                 }
                 finally
                 {
