@@ -532,8 +532,8 @@ namespace TorbeRel.Forms
             TmpLire = TmpLire.Substring(2); // WARNING !!!! Remove 0x or 0X from string
             TmpInt = Utils.HexToWord(TmpLire);
             lbl_s10_desc.Text = "Mode Of Oper: ";
-            // Values 0..5 are decoded. Any other value, including an unlisted positive one, shows
-            // "ERROR".
+            // Values 0..5, and -1 and -2 stored as 0xFFFF and 0xFFFE, are decoded. Any other value,
+            // including an unlisted positive one, shows "ERROR".
             if (TmpInt == 0)
             {
                 lbl_s10_desc.Text += "No mode sel/no mode assigned";
@@ -558,11 +558,11 @@ namespace TorbeRel.Forms
             {
                 lbl_s10_desc.Text += "Homing mode";
             }
-            else if (TmpInt == -1)
+            else if ((Int16)TmpInt == -1)
             {
                 lbl_s10_desc.Text += "Analog mode";
             }
-            else if (TmpInt == -2)
+            else if ((Int16)TmpInt == -2)
             {
                 lbl_s10_desc.Text += "Test Profile Velocity";
             }
