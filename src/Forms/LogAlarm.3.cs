@@ -79,6 +79,8 @@ namespace TorbeRel.Forms
                 // Open throws if the port does not exist or another program holds it, and then no
                 // record is read.
                 Communication.serialPort1.Open();
+                try
+                {
 
                
                 //Log0
@@ -994,9 +996,13 @@ namespace TorbeRel.Forms
                 // Stores the newest index in the form's log_LastAlarm field.
                 log_LastAlarm = LastAlarmLog;
 
-                // The port is closed once the ranking is written; the next call sets it up again
-                // before opening.
+                }
+                finally
+                {
+                // The port is closed once the ranking is written, or when a record fails to
+                // parse; the next call sets it up again before opening.
                 Communication.serialPort1.Close();
+                }
             }
             else if (GlobalVar.protocolValue == "Modbus")
             {
