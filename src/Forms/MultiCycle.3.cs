@@ -61,22 +61,22 @@ namespace TorbeRel.Forms
                             ref1Lbl.Text = refV.ToString();
                             // The leading spaces right-align the text on ten times the value. For
                             // example 5 becomes 50, which is below 100, so it gets two spaces; 25
-                            // becomes 250 and gets one. A value beyond roughly 3276 would make the
-                            // Int16 conversion throw, which the cap at 10000 does not prevent.
-                            if (Convert.ToInt16(refV * 10) <= -100)
+                            // becomes 250 and gets one. The conversion is to Int32, so every value
+                            // up to the cap at 10000 fits.
+                            if (Convert.ToInt32(refV * 10) <= -100)
                             { ref1Lbl.Text = refV.ToString(); }
-                            else if (Convert.ToInt16(refV * 10) >= 100 || Convert.ToInt16(refV * 10) < 0) { ref1Lbl.Text = " " + refV.ToString(); }
-                            else if (Convert.ToInt16(refV * 10) >= 0) { ref1Lbl.Text = "  " + refV.ToString(); }
+                            else if (Convert.ToInt32(refV * 10) >= 100 || Convert.ToInt32(refV * 10) < 0) { ref1Lbl.Text = " " + refV.ToString(); }
+                            else if (Convert.ToInt32(refV * 10) >= 0) { ref1Lbl.Text = "  " + refV.ToString(); }
                             refV = commValue;
                         }
                         else
                         {
                             refV = commValue;
                             ref1Lbl.Text = refV.ToString();
-                            if (Convert.ToInt16(refV * 10) <= -100)
+                            if (Convert.ToInt32(refV * 10) <= -100)
                             { ref1Lbl.Text = refV.ToString(); }
-                            else if (Convert.ToInt16(refV * 10) >= 100 || Convert.ToInt16(refV * 10) < 0) { ref1Lbl.Text = " " + refV.ToString(); }
-                            else if (Convert.ToInt16(refV * 10) >= 0) { ref1Lbl.Text = "  " + refV.ToString(); }
+                            else if (Convert.ToInt32(refV * 10) >= 100 || Convert.ToInt32(refV * 10) < 0) { ref1Lbl.Text = " " + refV.ToString(); }
+                            else if (Convert.ToInt32(refV * 10) >= 0) { ref1Lbl.Text = "  " + refV.ToString(); }
                         }
                         ref1Lbl.Refresh();
                         ref1CircularProgressBar.Maximum = GlobalVar.mot_FscVel;
@@ -92,20 +92,20 @@ namespace TorbeRel.Forms
                             {
                                 refV2 = commValue2;                                
                                 ref2Lbl.Text = refV2.ToString("##0.0", nfiUS);
-                                if (Convert.ToInt16(refV2 * 10) <= -100)
+                                if (Convert.ToInt32(refV2 * 10) <= -100)
                                 { ref2Lbl.Text = refV2.ToString(); }
-                                else if (Convert.ToInt16(refV2 * 10) >= 100 || Convert.ToInt16(refV2 * 10) < 0) { ref2Lbl.Text = refV2.ToString(); }
-                                else if (Convert.ToInt16(refV2 * 10) >= 0) { ref2Lbl.Text = "  " + refV2.ToString(); }
+                                else if (Convert.ToInt32(refV2 * 10) >= 100 || Convert.ToInt32(refV2 * 10) < 0) { ref2Lbl.Text = refV2.ToString(); }
+                                else if (Convert.ToInt32(refV2 * 10) >= 0) { ref2Lbl.Text = "  " + refV2.ToString(); }
                                 refV2 = commValue2;
                             }
                             else
                             {
                                 refV2 = commValue2;
                                 ref2Lbl.Text = refV2.ToString();
-                                if (Convert.ToInt16(refV2 * 10) <= -100)
+                                if (Convert.ToInt32(refV2 * 10) <= -100)
                                 { ref2Lbl.Text = refV2.ToString(); }
-                                else if (Convert.ToInt16(refV2 * 10) >= 100 || Convert.ToInt16(refV2 * 10) < 0) { ref2Lbl.Text = " " + refV2.ToString(); }
-                                else if (Convert.ToInt16(refV2 * 10) >= 0) { ref2Lbl.Text = "  " + refV2.ToString(); }
+                                else if (Convert.ToInt32(refV2 * 10) >= 100 || Convert.ToInt32(refV2 * 10) < 0) { ref2Lbl.Text = " " + refV2.ToString(); }
+                                else if (Convert.ToInt32(refV2 * 10) >= 0) { ref2Lbl.Text = "  " + refV2.ToString(); }
                             }
                             ref2Lbl.Refresh();
                             mCCounterLbl.Text = GlobalVar.IdListCount;
@@ -126,11 +126,11 @@ namespace TorbeRel.Forms
                     byte[] ReadAnalogInputs = Modbus.ReadMultipleInputRegister((byte)GlobalVar.Modbus_addressValue, SerialLib.MB_04_READ_DIG_IN_0x005E, out err, 16);
                     byte[] ReadAnalogInputs2 = Modbus.ReadMultipleInputRegister((byte)GlobalVar.Modbus2_addressValue, SerialLib.MB_04_READ_DIG_IN_0x005E, out err, 16);
 
-                    // Both drives answer one read, but only the first reply is checked: a first
+                    // Both drives answer one read, and each reply is checked: a first
                     // register that reads as zero with the next byte zero, or a second byte of
                     // 0xFF or 254, is taken as a lost link. The port is closed and the flag is
                     // set, so this poll and every later one stop early.
-                    if ((ReadAnalogInputs[0] == 0x00 & ReadAnalogInputs[1] == 0x00 & ReadAnalogInputs[2] == 0x00 | ReadAnalogInputs[1] == 0xFF) || ReadAnalogInputs[1] == 254)
+                    if ((ReadAnalogInputs[0] == 0x00 & ReadAnalogInputs[1] == 0x00 & ReadAnalogInputs[2] == 0x00 | ReadAnalogInputs[1] == 0xFF) || ReadAnalogInputs[1] == 254 || (ReadAnalogInputs2[0] == 0x00 & ReadAnalogInputs2[1] == 0x00 & ReadAnalogInputs2[2] == 0x00 | ReadAnalogInputs2[1] == 0xFF) || ReadAnalogInputs2[1] == 254)
                     {
                         MessageList.MsgBoxWarning(MessageList.MODBUS_ERR_CONN_TIMEOUT); Communication.serialPort1.Close();
                         isThKilled = true;
@@ -148,9 +148,9 @@ namespace TorbeRel.Forms
 
                     //speed 1 Ch1
                     commValue = ParamVect[10];
-                    // Registers arrive as unsigned 16-bit. Values above 32768 are moved into the
-                    // negative range by subtracting the constant; exactly 32768 is left as it is.
-                    if (commValue > 32768)
+                    // Registers arrive as unsigned 16-bit. Values of 32768 and above are moved into
+                    // the negative range by subtracting the constant.
+                    if (commValue >= 32768)
                         commValue = commValue - NEGATIVE_MINIMUM_SPEED;
                     realSpeed = commValue;
                     try
@@ -171,22 +171,23 @@ namespace TorbeRel.Forms
                     }
                     catch (System.ObjectDisposedException)
                     {
+                        if (this.IsDisposed) { isThKilled = true; return; }
                         this.Invoke((MethodInvoker)(() =>
                         {
                             this.Close();
                         }));
                     }
-                    // This runs outside Invoke, so the progress bar value is written from the
-                    // worker thread; only the Refresh below is marshalled.
-                    circularProgressBar1.Value = commValue;
+                    // This runs inside Invoke, so the progress bar value and the Refresh are both
+                    // applied on the UI thread.
                     this.Invoke((MethodInvoker)(() =>
                     {
+                        circularProgressBar1.Value = commValue;
                         circularProgressBar1.Refresh();
                     }));
 
                     //speed 2 Ch2
                     commValue2 = ParamVect2[10];
-                    if (commValue2 > 32768)
+                    if (commValue2 >= 32768)
                         commValue2 = commValue2 - NEGATIVE_MINIMUM_SPEED;
                     realSpeed2 = commValue2;
                     try
@@ -203,14 +204,15 @@ namespace TorbeRel.Forms
                     }
                     catch (System.ObjectDisposedException)
                     {
+                        if (this.IsDisposed) { isThKilled = true; return; }
                         this.Invoke((MethodInvoker)(() =>
                         {
                             this.Close();
                         }));
                     }
-                    circularProgressBar3.Value = commValue2;
                     this.Invoke((MethodInvoker)(() =>
                     {
+                        circularProgressBar3.Value = commValue2;
                         circularProgressBar3.Refresh();
                     }));
 
@@ -226,9 +228,9 @@ namespace TorbeRel.Forms
                         if (currDouble >= 10) { currCoppia1Lbl.Text = currDouble.ToString("##0.00", nfiUS); }
                         currCoppia1Lbl.Refresh();
                     }));
-                    circularProgressBar2.Value = commValue;
                     this.Invoke((MethodInvoker)(() =>
                     {
+                        circularProgressBar2.Value = commValue;
                         circularProgressBar2.Refresh();
                     }));
 
@@ -242,9 +244,9 @@ namespace TorbeRel.Forms
                         if (currDouble >= 10) { currCoppia2Lbl.Text = currDouble.ToString("##0.00", nfiUS); }
                         currCoppia2Lbl.Refresh();
                     }));
-                    circularProgressBar4.Value = commValue2;
                     this.Invoke((MethodInvoker)(() =>
                     {
+                        circularProgressBar4.Value = commValue2;
                         circularProgressBar4.Refresh();
                     }));
 
@@ -299,6 +301,8 @@ namespace TorbeRel.Forms
                     }));
                     // Colour bands for the thermal load: below 50 green, 50 up to 99 orange, 100
                     // or more red. A negative value keeps the previous colour.
+                    this.Invoke((MethodInvoker)(() =>
+                    {
                     if (commValue >= 0 & commValue < 50)
                     {
                         circularProgressBar5.BarColor1 = Color.FromArgb(109, 180, 86);
@@ -314,9 +318,7 @@ namespace TorbeRel.Forms
                         circularProgressBar5.BarColor1 = Color.Red;
                         circularProgressBar5.BarColor2 = Color.Red;
                     }
-                    circularProgressBar5.Value = commValue;
-                    this.Invoke((MethodInvoker)(() =>
-                    {
+                        circularProgressBar5.Value = commValue;
                         circularProgressBar5.Refresh();
                     }));
 
@@ -330,6 +332,8 @@ namespace TorbeRel.Forms
                         else if (commValue2 >= 10) { i2t2Lbl.Text = " " + commValue2.ToString(); }
                         i2t2Lbl.Refresh();
                     }));
+                    this.Invoke((MethodInvoker)(() =>
+                    {
                     if (commValue2 >= 0 & commValue2 < 50)
                     {
                         circularProgressBar6.BarColor1 = Color.FromArgb(109, 180, 86);
@@ -345,9 +349,7 @@ namespace TorbeRel.Forms
                         circularProgressBar6.BarColor1 = Color.Red;
                         circularProgressBar6.BarColor2 = Color.Red;
                     }
-                    circularProgressBar6.Value = commValue2;
-                    this.Invoke((MethodInvoker)(() =>
-                    {
+                        circularProgressBar6.Value = commValue2;
                         circularProgressBar6.Refresh();
                     }));
                     if (isThKilled) { return; }
@@ -631,7 +633,7 @@ namespace TorbeRel.Forms
                     commValue = ParamVect[0];
 
                     // Below firmware 230 the input registers are not decoded; the controls only
-                    // get fixed names. Those names are written outside Invoke, from the worker
+                    // get fixed names. Those names are written inside Invoke, on the UI
                     // thread.
                     if (GlobalVar.m_fwVersNum < 230)
                     {
@@ -641,11 +643,11 @@ namespace TorbeRel.Forms
                             digInCtrl2_2.commandTitle = "DIG IN 2";
                             digInCtrl2_3.commandTitle = "DIG IN 3";
                             digInCtrl2_4.commandTitle = "DIG IN 4";
+                            digInCtrl2_1.digIOname.Text = "IN 1";
+                            digInCtrl2_2.digIOname.Text = "IN 2";
+                            digInCtrl2_3.digIOname.Text = "IN 3";
+                            digInCtrl2_4.digIOname.Text = "IN 4";
                         }));
-                        digInCtrl2_1.digIOname.Text = "IN 1";
-                        digInCtrl2_2.digIOname.Text = "IN 2";
-                        digInCtrl2_3.digIOname.Text = "IN 3";
-                        digInCtrl2_4.digIOname.Text = "IN 4";
                     }
                     else
                     {
@@ -707,11 +709,11 @@ namespace TorbeRel.Forms
                             digOutCtrl2_2.commandTitle = "DIG OUT 2";
                             digOutCtrl2_3.commandTitle = "DIG OUT 3";
                             digOutCtrl2_4.commandTitle = "DIG OUT 4";
+                            digOutCtrl2_1.digIOname.Text = "N/A";
+                            digOutCtrl2_2.digIOname.Text = "N/A";
+                            digOutCtrl2_3.digIOname.Text = "N/A";
+                            digOutCtrl2_4.digIOname.Text = "N/A";
                         }));
-                        digOutCtrl2_1.digIOname.Text = "N/A";
-                        digOutCtrl2_2.digIOname.Text = "N/A";
-                        digOutCtrl2_3.digIOname.Text = "N/A";
-                        digOutCtrl2_4.digIOname.Text = "N/A";
                     }
                     else
                     {
