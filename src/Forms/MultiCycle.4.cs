@@ -78,13 +78,16 @@ namespace TorbeRel.Forms
                 GlobalVar.mot_FscVel = fscVel;
                 // Both speed gauges for drive 1 are rescaled to the full-scale speed just read, so
                 // the setpoints shown stay proportional to what the drive can reach.
-                circularProgressBar1.Maximum = GlobalVar.mot_FscVel;
-                if (GlobalVar.mot_FscVel != Mot_FscVel_Old)
+                this.Invoke(new MethodInvoker(() =>
                 {
                     circularProgressBar1.Maximum = GlobalVar.mot_FscVel;
-                    Mot_FscVel_Old = GlobalVar.mot_FscVel;
-                }
-                ref1CircularProgressBar.Maximum = GlobalVar.mot_FscVel;
+                    if (GlobalVar.mot_FscVel != Mot_FscVel_Old)
+                    {
+                        circularProgressBar1.Maximum = GlobalVar.mot_FscVel;
+                        Mot_FscVel_Old = GlobalVar.mot_FscVel;
+                    }
+                    ref1CircularProgressBar.Maximum = GlobalVar.mot_FscVel;
+                }));
 
                 //drive 2
 
@@ -118,12 +121,15 @@ namespace TorbeRel.Forms
                 }
                 int fscVel2 = SplitParamsMCModbus(ret, 1)[0];
                 GlobalVar.mot_FscVel2 = fscVel2;
-                circularProgressBar3.Maximum = GlobalVar.mot_FscVel2;
-                ref2CircularProgressBar.Maximum = GlobalVar.mot_FscVel2;
-                if (GlobalVar.mot_FscVel2 != Mot_FscVel2_Old)
+                this.Invoke(new MethodInvoker(() =>
                 {
+                    circularProgressBar3.Maximum = GlobalVar.mot_FscVel2;
                     ref2CircularProgressBar.Maximum = GlobalVar.mot_FscVel2;
-                }
+                    if (GlobalVar.mot_FscVel2 != Mot_FscVel2_Old)
+                    {
+                        ref2CircularProgressBar.Maximum = GlobalVar.mot_FscVel2;
+                    }
+                }));
 
                 //drive 2
 
@@ -263,8 +269,8 @@ namespace TorbeRel.Forms
                 }
                 uaa = SplitParamsMCModbus(ret, 1)[0];
                 uaa &= RESETCOMMAND;
-                // Only drive 1's control word is read here. Drive 2 receives this same value,
-                // built from drive 1's bits plus STANDBY2, with no read of its own.
+                // Drive 1's control word is read here. Drive 2's own control word is read and
+                // rebuilt the same way before its write.
                 uaa += STANDBY2;
                 ret2 = Modbus.WriteSingleRegister((byte)GlobalVar.Modbus_addressValue, SerialLib.MB_06_SET_CONTROL_WORD_0x0001, (UInt16)uaa);
                 if (ret2[0] == 0 || (ret2[0] == 0 && ret2[1] == 0 && ret2[2] == 0))
@@ -288,6 +294,16 @@ namespace TorbeRel.Forms
 
                 //drive 2
 
+                ret = Modbus.ReadSingleHoldingRegister((byte)(GlobalVar.Modbus2_addressValue), SerialLib.MB_03_READ_CONTROL_WORD_0x0001);
+                if (ret[0] == 0 && ret[1] == 0 && ret[2] == 0)
+                {
+                    MessageList.MsgBoxWarning(MessageList.MODBUS_ERR_CONN_TIMEOUT);
+                    StopButton_Exit_Modbus_Error();
+                    return;
+                }
+                uaa = SplitParamsMCModbus(ret, 1)[0];
+                uaa &= RESETCOMMAND;
+                uaa += STANDBY2;
                 ret2 = Modbus.WriteSingleRegister((byte)(GlobalVar.Modbus2_addressValue), SerialLib.MB_06_SET_CONTROL_WORD_0x0001, (UInt16)uaa);
                 if (ret2[0] == 0 || (ret2[0] == 0 && ret2[1] == 0 && ret2[2] == 0))
                 {
@@ -327,7 +343,7 @@ namespace TorbeRel.Forms
             if (GlobalVar.presetNumber != "0" && !isCurrRmsCalculated)
             {
                 string answer = "0";
-                if (answer == "0")
+                if (answer == "0" && currArrSize > 0)
                 {
                     // Averaged RMS is the square root of the mean of the squared current samples.
                     // For example, samples 3 and 4 give (9 + 16) / 2 = 12.5, and the root of that
@@ -391,10 +407,11 @@ namespace TorbeRel.Forms
             tmppath = appPath;
             // The file name is appended directly to appPath, so appPath has to end with a path
             // separator.
-            FileStream fs = new FileStream(tmppath + fileName, FileMode.Open, FileAccess.Read);
-            xmldoc.Load(fs);
             // Closed at once, so that the step editor can save the table while the bench is open.
-            fs.Close();
+            using (FileStream fs = new FileStream(tmppath + fileName, FileMode.Open, FileAccess.Read))
+            {
+                xmldoc.Load(fs);
+            }
             xmlnode = xmldoc.GetElementsByTagName("Table");
             // The array is resized to exactly the number of rows, so its length is the step count.
             Array.Resize(ref MCpar, xmlnode.Count);
