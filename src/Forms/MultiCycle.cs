@@ -64,9 +64,10 @@ namespace TorbeRel.Forms
             // InvokeRequired required compares the thread ID of the calling thread to the thread ID of the creating thread.
             if (c.InvokeRequired)
             {
-                // Unlike the other helpers, this branch creates the delegate but never invokes it,
-                // so a call from a worker thread does nothing.
+                // Like the other helpers, this branch marshals the refresh to the UI thread
+                // with a blocking Invoke.
                 ControlRefreshCallback d = new ControlRefreshCallback(ControlRefresh);
+                Invoke(d, new object[] { c });
             }
             else
             {
