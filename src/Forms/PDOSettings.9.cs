@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -63,7 +64,9 @@ namespace TorbeRel.Forms
                     cobid_val = cobid;       
 
                     // check that given COB-ID-used can parse as a number
-                    bool is_number = Decimal.TryParse(cobid_val, out numValue);
+                    uint hexValue;
+                    bool is_number = UInt32.TryParse(cobid_val, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hexValue);
+                    numValue = hexValue;
                     if (is_number)
                     {
                         textBox_RPDO_COBID_value.ForeColor = Color.Red;
@@ -122,7 +125,9 @@ namespace TorbeRel.Forms
             cobid_val = cobid;          
           
             // Check that given COB-ID-used can parse as a number
-            bool is_number = Decimal.TryParse(cobid_val, out numValue);
+            uint hexValue;
+            bool is_number = UInt32.TryParse(cobid_val, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hexValue);
+            numValue = hexValue;
             if (is_number)
             { 
                 textBox_RPDO_COBID_value.ForeColor = Color.Red;
