@@ -492,6 +492,7 @@ namespace TorbeRel.Forms
             msg_buffer += CanOpenLib.Convert_PDO_nmap(CanOpenVar.can_RPDO1_MapPar_N); //riporta mappatura
             MessageBoxDisplay.Text += msg_buffer+ Environment.NewLine; 
 
+            msg_buffer = "";
             //riporta elenco di info parametri
             for (byte i = 1; i <= CanOpenVar.can_RPDO1_MapPar_N; i+= 1){
               // The first entry assigns rather than appends, so the mapping heading, already added
@@ -505,7 +506,7 @@ namespace TorbeRel.Forms
               else if (i == 6) msg_buffer += CanOpenLib.Convert_PDO_map(CanOpenVar.can_RPDO1_MapPar_Map6, 6) + Environment.NewLine;
               else if (i == 7) msg_buffer += CanOpenLib.Convert_PDO_map(CanOpenVar.can_RPDO1_MapPar_Map7, 7) + Environment.NewLine;
               else if (i == 8) msg_buffer += CanOpenLib.Convert_PDO_map(CanOpenVar.can_RPDO1_MapPar_Map8, 8) + Environment.NewLine;
-              else msg_buffer = "none";
+              else break;
             }
             // All mapped entries go to the display in one append, followed by a blank line that
             // separates this block from the next run.
