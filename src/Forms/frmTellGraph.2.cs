@@ -63,15 +63,14 @@ namespace TorbeRel.Forms
                                 // SerialPort rejects with an exception.
                                 if (!Communication.serialPort1.IsOpen)
                                 {
-                                    // The inner catch-all takes every exception from Open,
-                                    // including IOException and UnauthorizedAccessException. The
-                                    // outer typed handlers below therefore never see an Open
-                                    // failure, and this path returns false with no message shown.
+                                    // The inner handler takes every exception from Open except
+                                    // IOException and UnauthorizedAccessException, which go on to
+                                    // the outer typed handlers below so a message is shown.
                                     try
                                     {
                                         Communication.serialPort1.Open();
                                     }
-                                    catch
+                                    catch (Exception ex) when (!(ex is IOException || ex is UnauthorizedAccessException))
                                     {
                                         Communication.serialPort1.Close();
                                         return false;
@@ -128,7 +127,7 @@ namespace TorbeRel.Forms
                                     {
                                         Communication.serialPort1.Open();
                                     }
-                                    catch
+                                    catch (Exception ex) when (!(ex is IOException || ex is UnauthorizedAccessException))
                                     {
                                         Communication.serialPort1.Close();
                                         return false;
@@ -183,7 +182,7 @@ namespace TorbeRel.Forms
                                     {
                                         Communication.serialPort1.Open();
                                     }
-                                    catch
+                                    catch (Exception ex) when (!(ex is IOException || ex is UnauthorizedAccessException))
                                     {
                                         Communication.serialPort1.Close();
                                         return false;
@@ -242,7 +241,7 @@ namespace TorbeRel.Forms
                                     {
                                         Communication.serialPort1.Open();
                                     }
-                                    catch
+                                    catch (Exception ex) when (!(ex is IOException || ex is UnauthorizedAccessException))
                                     {
                                         Communication.serialPort1.Close();
                                         return false;
@@ -301,7 +300,7 @@ namespace TorbeRel.Forms
                                 {
                                     Communication.serialPort1.Open();
                                 }
-                                catch
+                                catch (Exception ex) when (!(ex is IOException || ex is UnauthorizedAccessException))
                                 {
                                     Communication.serialPort1.Close();
                                     return false;
@@ -395,7 +394,7 @@ namespace TorbeRel.Forms
                                 {
                                     Communication.serialPort1.Open();
                                 }
-                                catch
+                                catch (Exception ex) when (!(ex is IOException || ex is UnauthorizedAccessException))
                                 {
                                     Communication.serialPort1.Close();
                                     return false;
@@ -675,7 +674,7 @@ namespace TorbeRel.Forms
                                     {
                                         Communication.serialPort1.Open();
                                     }
-                                    catch
+                                    catch (Exception ex) when (!(ex is IOException || ex is UnauthorizedAccessException))
                                     {
                                         Communication.serialPort1.Close();
                                         return false;
@@ -731,7 +730,7 @@ namespace TorbeRel.Forms
                                     {
                                         Communication.serialPort1.Open();
                                     }
-                                    catch
+                                    catch (Exception ex) when (!(ex is IOException || ex is UnauthorizedAccessException))
                                     {
                                         Communication.serialPort1.Close();
                                         return false;
@@ -785,7 +784,7 @@ namespace TorbeRel.Forms
                                 {
                                     Communication.serialPort1.Open();
                                 }
-                                catch
+                                catch (Exception ex) when (!(ex is IOException || ex is UnauthorizedAccessException))
                                 {
                                     Communication.serialPort1.Close();
                                     return false;
@@ -838,7 +837,7 @@ namespace TorbeRel.Forms
                                 {
                                     Communication.serialPort1.Open();
                                 }
-                                catch
+                                catch (Exception ex) when (!(ex is IOException || ex is UnauthorizedAccessException))
                                 {
                                     Communication.serialPort1.Close();
                                     return false;
@@ -897,10 +896,10 @@ namespace TorbeRel.Forms
                             }
                             else if (GlobalVar.protocolValue == "Modbus")
                             {
-                                // In Modbus mode only a warning is shown. The method still returns
-                                // true, because ok is never cleared here, so the caller goes on
-                                // with the port closed.
-                                MessageBox.Show("The application is set to Modbus Mode. It is not Possibile to activate Test Mode while the application is set in Modbus Mode.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                // In Modbus mode a warning is shown and the method returns false,
+                                // so the caller does not go on with the port closed.
+                                MessageBox.Show("The application is set to Modbus Mode. It is not Possibile to de-initialize while the application is set in Modbus Mode.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                return ok = false;
                             }
                            
                         }
@@ -1106,10 +1105,9 @@ namespace TorbeRel.Forms
                 temp = Communication.ExtractDataString(temp);
 
                
-                // Drops the first four characters of the extracted payload. Substring throws if
-                // fewer than four characters come back, so the empty check below only covers a
-                // reply of exactly four characters.
-                temp = temp.Substring(4, temp.Length - 4);
+                // Drops the first four characters of the extracted payload. A reply of four
+                // characters or fewer leaves an empty string for the check below.
+                temp = temp.Length > 4 ? temp.Substring(4, temp.Length - 4) : "";
 
 
                 if (temp == "")
