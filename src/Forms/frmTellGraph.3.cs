@@ -90,8 +90,8 @@ namespace TorbeRel.Forms
                             #endregion
 
                             commString = Communication.ExtractDataString(commString);
-                            // An empty payload only clears CommOk. ParamVect keeps its zero-filled
-                            // array, so the fields below are filled with zeros.
+                            // An empty payload clears CommOk, and the caller then skips the
+                            // fields below for this read.
                             if (commString == "")
                             {
                                 GlobalVar.CommOk = false;
@@ -100,7 +100,7 @@ namespace TorbeRel.Forms
                             ParamVect = Communication.SplitParams(commString);
                             Thread.Sleep(20);
                         }));
-                    if (isThKilled)
+                    if (isThKilled || commString == "")
                     {
                         GlobalVar.CommOk = false;
                         break;
@@ -475,7 +475,7 @@ namespace TorbeRel.Forms
                             ParamVect = Communication.SplitParamsDummyTell(commString);
                             Thread.Sleep(20);
                         }));
-                    if (isThKilled)
+                    if (isThKilled || commString == "")
                     {
                         GlobalVar.CommOk = false;
                         break;
