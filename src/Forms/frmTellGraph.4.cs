@@ -534,7 +534,9 @@ namespace TorbeRel.Forms
 
                                     PLC_img_In = Utils.BinaryStringFromWordValue(ushort.Parse(strTemp));
 
-                                    // Only a zero reading sets result here, to sixteen zeros.
+                                    result = PLC_img_In;
+
+                                    // A zero reading sets result to sixteen zeros.
                                     if (strTemp.Equals("0"))
                                     {
 
@@ -1048,14 +1050,11 @@ namespace TorbeRel.Forms
 
                                     }));
 
-                                    // This second decode overwrites the result set just above, so
-                                    // the shown text always comes from Int16.Parse of strTemp
-                                    // divided by 100, for example 23050 gives "230.50"; a reading
-                                    // above 32767 does not fit a short, throws, and ends in the
-                                    // "19" message box.
-                                    short value1 = Int16.Parse(strTemp);
+                                    // This second step formats the scaled DC-link value with two
+                                    // decimals, for example 23050 on Smartris gives "230.50".
+                                    double value1 = DC_LINK_RAW;
 
-                                    double valueFloat = value1 / 100.0;
+                                    double valueFloat = value1;
 
                                     result = String.Format("{0:0.00}", valueFloat).ToString();
 
