@@ -363,6 +363,13 @@ namespace TorbeRel.Forms
         }
         private void btnStart_Click(object sender, EventArgs e)
         {
+            // Start is refused while the paused run's reading threads have not ended yet: they
+            // would see the run flag set again and read on beside the new ones.
+            if ((cpuThread != null && cpuThread.IsAlive) || (serverThread != null && serverThread.IsAlive))
+            {
+                MessageList.MsgBoxNotAllowed(MessageList.MSGBOX_GEN_ERR_COMMAND_RUN);
+                return;
+            }
             // The set selector's index picks both the label mapping and the sampling thread.
             resSelect = NumUpDown_DummyTellSet.SelectedIndex;
             btnReserved.Enabled = false;
@@ -539,9 +546,12 @@ namespace TorbeRel.Forms
                     cpuThread.Start();
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                Flag_CharOperation = false;
+                MessageList.MsgBoxError(ex.Message);
+                TellButton_Exit_RS232_Error();
+                return;
             }
             btnStart.Enabled = false;
             btnStart.Visible = false;
