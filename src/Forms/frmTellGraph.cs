@@ -419,6 +419,7 @@ namespace TorbeRel.Forms
             }
             catch
             {
+                throw;
                 comboBox_GraphTellVar1.Enabled = true;
                 comboBox_GraphTellVar2.Enabled = true;
                 comboBox_GraphTellVar3.Enabled = true;
