@@ -1407,7 +1407,7 @@ namespace TorbeRel
         public static string PARLONG27_Jerk_DIV = "44C2";
         public static string PARLONG28_Jerk_Prof1 = "44C4";
         public static string PARLONG29_Jerk_Prof2 = "44C6";
-        public static string PARLONG34_AbsAcc = "44CB";
+        public static string PARLONG34_AbsAcc = "44D0";
         #endregion
         #endregion
 
