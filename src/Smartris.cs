@@ -1563,14 +1563,14 @@ namespace TorbeRel
         {
                 String ret ="";
                 double temp;
-                // This rounds vel * div / num to the nearest integer. Doubling, adding 0.5 and
-                // halving adds only 0.25 before the uint cast truncates, so fractions from .75
-                // upward round up. For example num=4, div=60, vel=10 gives 150 + 0.25, shown as
+                // This rounds vel * div / num to the nearest integer. Doubling, adding 1 and
+                // halving adds 0.5 before the uint cast truncates, so fractions from .5
+                // upward round up. For example num=4, div=60, vel=10 gives 150 + 0.5, shown as
                 // "150".
                 temp = (double)vel / num;
                 temp = temp * div;
                 temp = temp * 2;
-                temp += 0.5;
+                temp += 1;
                 temp = temp / 2;
                 // A negative result, or a num of zero giving infinity or NaN, makes the uint cast
                 // undefined in unchecked code, so callers should pass a positive num.
@@ -1586,11 +1586,11 @@ namespace TorbeRel
                 String ret = "";
                 double temp;
                 // Same rounding as Convert_FactoryGroup_Vel, but computed in double throughout.
-                // For example num=3, div=60, acc=7 gives 140 + 0.25, shown as "140".
+                // For example num=3, div=60, acc=7 gives 140 + 0.5, shown as "140".
                 temp = (double)acc / num;
                 temp = temp * div;
                 temp = temp * 2;
-                temp += 0.5;
+                temp += 1;
                 temp = temp / 2;
                 ret = ((uint)temp).ToString();
 
