@@ -57,9 +57,9 @@ namespace TorbeRel
 
                 // This test is repeated after every block read. An empty string means there was no
                 // usable reply. Otherwise the two characters at positions 5 and 6 must be "00"
-                // before the block is accepted. A non-empty reply shorter than 7 characters makes
-                // Substring throw here, and nothing in this method catches it.
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                // before the block is accepted. A non-empty reply shorter than 7 characters is
+                // treated as a failed read.
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRamBLOCCO_1(StringCommandResult);
                 else { Communication.serialPort1.Close(); return; }
 
@@ -69,35 +69,35 @@ namespace TorbeRel
                 // The block sizes passed as the second argument are hexadecimal strings. For
                 // example, "000A" is 10 and "0020" is 32. Each size must match what the matching
                 // Extract method expects to parse.
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRamPARAM(StringCommandResult);
                 else { Communication.serialPort1.Close(); return; }
 
                 // Legge il blocco 1
                 StringCommandResult = Communication.ReadBlockFromRAM(START_ADDRESS_RAM_PAR_1, "0020");
 
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRamPAR1(StringCommandResult);
                 else { Communication.serialPort1.Close(); return; }
 
                 // Legge il blocco 2
                 StringCommandResult = Communication.ReadBlockFromRAM(START_ADDRESS_RAM_PAR_2, "0020");
 
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRamPAR2(StringCommandResult);
                 else { Communication.serialPort1.Close(); return; }
 
                 // Legge il blocco  3  
                 StringCommandResult = Communication.ReadBlockFromRAM(START_ADDRESS_RAM_BLOCCO_2, "0020");
 
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRamBLOCCO_2(StringCommandResult);
                 else { Communication.serialPort1.Close(); return;}
 
                 // legge il blocco 4   VARIABILI TipoIP IN Flag OPZIONI
                 StringCommandResult = Communication.ReadBlockFromRAM(START_ADDRESS_RAM_BLOCCO_3, "0006");
 
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRamBLOCCO_3(StringCommandResult);
 
                 else { Communication.serialPort1.Close(); return; }
@@ -105,28 +105,28 @@ namespace TorbeRel
                 // Legge il blocco (FLAG_PARAM) 
                 StringCommandResult = Communication.ReadBlockFromRAM(START_ADDRESS_RAM_FLAG_PARAM, "0002");
 
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRamFLAG_PARAM(StringCommandResult);
                 else { Communication.serialPort1.Close(); return; }
 
                 // Legge il blocco (DISABLE_ALARM) 
                 StringCommandResult = Communication.ReadBlockFromRAM(START_ADDRESS_RAM_DISABLE_ALARM, "0002");
 
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRamDISABLE_ALARM(StringCommandResult);
                 else { Communication.serialPort1.Close(); return; }
 
                 // Legge il blocco (DISABLE_ALARM_2) 
                 StringCommandResult = Communication.ReadBlockFromRAM(START_ADDRESS_RAM_DISABLE_ALARM_2, "0002");
 
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRamDISABLE_ALARM_2(StringCommandResult);
                 else { Communication.serialPort1.Close(); return; }
                 
                 // legge il blocco 0  (offset)
                 StringCommandResult = Communication.ReadBlockFromRAM(START_ADDRESS_RAM_OFFSET, "0002");
 
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRamBLOCCO_OFFSET(StringCommandResult);
                 else { Communication.serialPort1.Close(); return; }
 
@@ -135,28 +135,28 @@ namespace TorbeRel
                 // Legge il blocco 0 (MODBUS INDIRIZZI PARAMETRI)
                 StringCommandResult = Communication.ReadBlockFromRAM(START_ADDRESS_PAR_GEN_0, "0020");
 
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRamBLOCCO_PARGEN_0(StringCommandResult);
                 else { Communication.serialPort1.Close(); return; }
 
                 // Legge il blocco 1 (MODBUS INDIRIZZI PARAMETRI)
                 StringCommandResult = Communication.ReadBlockFromRAM(START_ADDRESS_PAR_GEN_1, "0020");
 
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRamBLOCCO_PARGEN_1(StringCommandResult);
                 else { Communication.serialPort1.Close(); return; }
 
                 // Legge il blocco 2 (MODBUS INDIRIZZI PARAMETRI)
                 StringCommandResult = Communication.ReadBlockFromRAM(START_ADDRESS_PAR_GEN_2, "0020");
 
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRamBLOCCO_PARGEN_2(StringCommandResult);
                 else { Communication.serialPort1.Close(); return; }
 
                 // Legge il blocco 3 (MODBUS INDIRIZZI PARAMETRI)
                 StringCommandResult = Communication.ReadBlockFromRAM(START_ADDRESS_PAR_GEN_3, "000E");
 
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRamBLOCCO_PARGEN_3(StringCommandResult);
                 else { Communication.serialPort1.Close(); return; }
 
@@ -165,28 +165,28 @@ namespace TorbeRel
 
                 // These blocks of long parameters are read with size "0040", which is twice the
                 // size of the blocks of 16-bit parameters. This fits each value taking two words.
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRam_BLOCCO_PARAMETRI_GEN_3_4_SMARTRIS(StringCommandResult);
                 else { Communication.serialPort1.Close(); return; }
 
                 // Legge il blocco 5-6
                 StringCommandResult = Communication.ReadBlockFromRAM(START_ADDRESS_PARAMETRI_GEN_5_6_SMARTRIS, "0040");
 
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRam_BLOCCO_PARAMETRI_GEN_5_6_SMARTRIS(StringCommandResult);
                 else { Communication.serialPort1.Close(); return; }
 
                 // Legge il blocco PAR_LONG_1
                 StringCommandResult = Communication.ReadBlockFromRAM(START_ADDRESS_PAR_LONG_1_SMARTRIS, "0040");
 
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRam_BLOCCO_PARLONG_1_SMARTRIS(StringCommandResult);
                 else { Communication.serialPort1.Close(); return; }
 
                 // Legge il blocco PAR_LONG_2
                 StringCommandResult = Communication.ReadBlockFromRAM(START_ADDRESS_PAR_LONG_2_SMARTRIS, "0040");
 
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRam_BLOCCO_PARLONG_2_SMARTRIS(StringCommandResult);
                 else { Communication.serialPort1.Close(); return; }
 
@@ -196,7 +196,7 @@ namespace TorbeRel
                 // This reads the DISABLE_ALARM_2 block again, from START_ADDRESS_DISABLE_ALARM_2
                 // rather than START_ADDRESS_RAM_DISABLE_ALARM_2. Its result goes through the same
                 // extractor as the earlier read, so this later read decides the stored value.
-                if ((StringCommandResult != "") && (StringCommandResult.Substring(5, 2) == "00"))
+                if ((StringCommandResult != "") && (StringCommandResult.Length >= 7) && (StringCommandResult.Substring(5, 2) == "00"))
                     temp = Communication.ExtractDataRamDISABLE_ALARM_2(StringCommandResult);
                 else { Communication.serialPort1.Close(); return; }
 
