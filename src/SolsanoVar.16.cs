@@ -63,7 +63,7 @@ namespace TorbeRel
         public static UInt16 PAR21 = 20;
 
         // ------------------------------- Offset 0x16h
-        public static UInt16 PAR22 = 22;    // Libero
+        public static UInt16 PAR22 = 21;    // Libero
         public static UInt16 PAR23 = 0x0016;
         public static UInt16 PAR24 = 23;
         public static UInt16 PAR25 = 24;
