@@ -54,7 +54,7 @@ namespace TorbeRel
         public static ushort PAR19 = 18;
         public static ushort PAR20 = 19;
         public static ushort PAR21 = 20;
-        public static ushort PAR22 = 22;
+        public static ushort PAR22 = 21;
         public static ushort PAR23 = 22;
         public static ushort PAR24 = 23;
         public static ushort PAR25 = 24;
