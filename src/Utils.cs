@@ -347,7 +347,7 @@ namespace TorbeRel
                         && !Char.IsControl(ch)
                         && !(ch.Equals('-')))
                 e.Handled = true;
-            else TextBoxColorModified(txtbox);
+            else KeyModified(txtbox, ch);
         }
 
         public static void IntPosValidaton(System.Windows.Forms.TextBox txtbox, System.Windows.Forms.KeyPressEventArgs e)
@@ -356,7 +356,7 @@ namespace TorbeRel
             if (!(Char.IsDigit(ch))
                         && !Char.IsControl(ch))
                 e.Handled = true;
-            else TextBoxColorModified(txtbox);
+            else KeyModified(txtbox, ch);
         }
 
         public static void DecimalPosValidation(System.Windows.Forms.TextBox txtbox, System.Windows.Forms.KeyPressEventArgs e)
@@ -369,17 +369,26 @@ namespace TorbeRel
             { e.Handled = true; }
             else
             if (!(Char.IsDigit(ch)) && !Char.IsControl(ch) && ch != '.' && ch != ',') e.Handled = true;
-            else TextBoxColorModified(txtbox);
+            else KeyModified(txtbox, ch);
         }
 
         public static void TextBoxColorModified(System.Windows.Forms.TextBox txtbox)
         {
-            // KeyPress fires before the key reaches Text, so this sees the old content. The first
-            // character typed into an empty box leaves ChangeEnable false.
+            // KeyPress fires before the key reaches Text, so this sees the old content. The key
+            // filters therefore go through KeyModified for typed characters.
             if (!txtbox.Text.Equals(GlobalVar.EmptyString))
                 GlobalVar.ChangeEnable = true;
             else
                 GlobalVar.ChangeEnable = false;
+        }
+
+        private static void KeyModified(System.Windows.Forms.TextBox txtbox, char ch)
+        {
+            // An accepted printable key will be added to the text, so the box is modified.
+            if (!Char.IsControl(ch))
+                GlobalVar.ChangeEnable = true;
+            else
+                TextBoxColorModified(txtbox);
         }
 
         public static void DecimalTextboxControl_2(System.Windows.Forms.TextBox txtbox, System.Windows.Forms.KeyPressEventArgs e)
@@ -393,7 +402,7 @@ namespace TorbeRel
             else if (!Char.IsDigit(ch)
                         && ch != 8
                         && ch != '.') e.Handled = true;
-            else TextBoxColorModified(txtbox);
+            else KeyModified(txtbox, ch);
         }
 
         public static void IntNegValidation(System.Windows.Forms.TextBox txtbox, System.Windows.Forms.KeyPressEventArgs e)
@@ -407,7 +416,7 @@ namespace TorbeRel
             else if (!Char.IsDigit(ch)
                         && ch != 8
                         && ch != '.' && ch != ',' && !ch.Equals('-')) e.Handled = true;
-            else TextBoxColorModified(txtbox);
+            else KeyModified(txtbox, ch);
         }
 
         //extract filename
