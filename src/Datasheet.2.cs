@@ -1561,7 +1561,7 @@ namespace TorbeRel
                 if (TorbeRel.CanOpenLib.Read_SDO_3001_1() == CanOpenLib.SDO_RES_OK)
                 {
                     myStr = Smartris.Convert_SDO_3001_1(CanOpenVar.can_AbsMaxRatingVelocity,
-                                                        CanOpenVar.can_Resolution, GlobalVar.can_UserUnit_Acc);
+                                                        CanOpenVar.can_Resolution, GlobalVar.can_UserUnit_Vel);
                 }
                 else
                 {
@@ -2397,7 +2397,7 @@ namespace TorbeRel
                 }
                 else
                 {
-                    if (TorbeRel.SerialLib.ser_Par80_TypeProtocol == GlobalVar.COMM_PROT_CANOPEN)
+                    if (CanOpenVar.can_ProtocolType == GlobalVar.COMM_PROT_CANOPEN)
                     {
                         if (TorbeRel.CanOpenLib.Read_SDO_3007_8() == CanOpenLib.SDO_RES_OK)
                         {
@@ -2742,13 +2742,13 @@ namespace TorbeRel
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                if (TorbeRel.SerialLib.ser_FlagOpt_b6 == 1)
+                if (CanOpenVar.can_DynBrake_OptCodeNewMode == 1)
                 {
                     myStr = Smartris.Convert_TransitionMode_RunInit(CanOpenVar.can_ShutdownOptCode);
                 }
                 else
                 {
-                    if (TorbeRel.SerialLib.ser_FlagOptCl_b0 == 1)
+                    if (CanOpenVar.can_DynBrake_OptionEnable == 1)
                     {
                         myStr = Smartris.Convert_TransitionMode_RunInit(1);
                     }
