@@ -126,6 +126,8 @@ namespace TorbeRel.Tests
             Assert.Equal("CAN BUS", Shown(ds, "lbl_Datasheet_Communication"));
             Assert.Equal("1000 ms", Shown(ds, "lbl_Datasheet_Diagnostic2"));
             Assert.True(main.Ui(() => ds.Field<Button>("btn_ObjectDictionary").Visible));
+            Assert.Equal("100 rpm/sec", Shown(ds, "lbl_Datasheet_DynBrakeS_Time"));
+            Assert.StartsWith("[1] yes Dyn.Stop", Shown(ds, "lbl_Datasheet_ModeRunInit"));
         }
 
         [Fact]
