@@ -34,9 +34,9 @@ namespace TorbeRel
             if (serialNumber != "")
             {
                 // Characters 5 and 6 of the reply hold the status, and "00" means the read was
-                // accepted. A non-empty reply shorter than seven characters throws here instead of
-                // taking the close-and-return path.
-                if (serialNumber.Substring(5, 2) == "00")
+                // accepted. A non-empty reply shorter than seven characters takes the
+                // close-and-return path.
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRamBLOCCO_1_CMP(serialNumber);
                 }
@@ -57,7 +57,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_RAM_PARAM, "000A"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRamPARAM_CMP(serialNumber);
                 }
@@ -78,7 +78,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_RAM_PAR_1, "0020"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRamPAR1_CMP(serialNumber);
                 }
@@ -99,7 +99,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_RAM_PAR_2, "0020"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRamPAR2_CMP(serialNumber);
                 }
@@ -120,7 +120,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_RAM_BLOCCO_2, "0020"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRamBLOCCO_2_CMP(serialNumber);
                 }
@@ -143,7 +143,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_RAM_BLOCCO_3, "0006"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRamBLOCCO_3_CMP(serialNumber);
                 }
@@ -165,7 +165,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_RAM_FLAG_PARAM, "0002"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRamFLAG_PARAM_CMP(serialNumber);
                 }
@@ -187,7 +187,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_RAM_DISABLE_ALARM, "0002"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRamDISABLE_ALARM_CMP(serialNumber);
                 }
@@ -209,7 +209,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_RAM_DISABLE_ALARM_2, "0002"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRamDISABLE_ALARM_2_CMP(serialNumber);
                 }
@@ -231,7 +231,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_RAM_OFFSET, "0002"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRamBLOCCO_OFFSET_CMP(serialNumber);
                 }
@@ -253,7 +253,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_PAR_GEN_0, "0020"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRamBLOCCO_PARGEN_0(serialNumber);
                 }
@@ -275,7 +275,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_PAR_GEN_1, "0020"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRamBLOCCO_PARGEN_1(serialNumber);
                 }
@@ -297,7 +297,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_PAR_GEN_2, "0020"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRamBLOCCO_PARGEN_2(serialNumber);
                 }
@@ -319,7 +319,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_PAR_GEN_3, "000E"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRamBLOCCO_PARGEN_3(serialNumber);
                 }
@@ -341,7 +341,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_PARAMETRI_GEN_3_4_SMARTRIS, "0040"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRam_BLOCCO_PARAMETRI_GEN_3_4_SMARTRIS_CMP(serialNumber);
                 }
@@ -363,7 +363,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_PARAMETRI_GEN_5_6_SMARTRIS, "0040"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRam_BLOCCO_PARAMETRI_GEN_5_6_SMARTRIS_CMP(serialNumber);
                 }
@@ -385,7 +385,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_PAR_LONG_1_SMARTRIS, "0040"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRam_BLOCCO_PARLONG_1_SMARTRIS_CMP(serialNumber);
                 }
@@ -407,7 +407,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_PAR_LONG_2_SMARTRIS, "0040"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRam_BLOCCO_PARLONG_2_SMARTRIS_CMP(serialNumber);
                 }
@@ -428,7 +428,7 @@ namespace TorbeRel
             serialNumber = (Communication.ReadBlockFromRAM(SolsanoVar.START_ADDRESS_DISABLE_ALARM_2, "0002"));
             if (serialNumber != "")
             {
-                if (serialNumber.Substring(5, 2) == "00")
+                if ((serialNumber.Length >= 7) && (serialNumber.Substring(5, 2) == "00"))
                 {
                     iRet = Communication.ExtractDataRamDISABLE_ALARM_2_CMP(serialNumber);
                 }
