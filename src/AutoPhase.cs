@@ -441,14 +441,14 @@ namespace TorbeRel
 
             dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_RAM_FLAG_PAR1, "0001", FlagPar1_original.ToString("X4"));
             // An empty reply or a status field other than 00 at offset 5 counts as a failed write.
-            if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+            if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
             {
                 Communication.serialPort1.Close();
                 return -2;
             }
 
             dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_RAM_FLAG_OPT_CLI, "0001", FlagOptcli_original.ToString("X4"));
-            if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+            if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
             {
                 Communication.serialPort1.Close();
 
@@ -456,7 +456,7 @@ namespace TorbeRel
             }
 
             dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_RAM_DISABLE_ALARM, "0001", DisableAlarm_original.ToString("X4"));
-            if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+            if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
             {
                 Communication.serialPort1.Close();
                 return -4;
@@ -464,7 +464,7 @@ namespace TorbeRel
 
 
             dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_RAM_DISABLE_ALARM1, "0001", DisableAlarm1_original.ToString("X4"));
-            if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+            if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
             {
                 Communication.serialPort1.Close();
                 return -5;
@@ -472,7 +472,7 @@ namespace TorbeRel
 
 
             dataFromRS232 = Communication.WriteBlocktoRam(PAR45_REMOTE_ENABLE, "0001", Par45_original.ToString("X4"));
-            if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+            if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
             {
                 Communication.serialPort1.Close();
                 return -6;
@@ -563,7 +563,7 @@ namespace TorbeRel
             // Reads 0x6D (109) words from IN_MAX, so every PARAMVECT_POSITIONS index up to
             // Mot_I2tPos (108) is present.
             dataFromRS232 = Communication.ReadBlockFromRAM(PAR_MOT_IN_MAX, "006D");
-            if ((dataFromRS232 != "") && (dataFromRS232.Substring(5, 2) == "00"))
+            if ((dataFromRS232 != "") && (dataFromRS232.Length >= 7) && (dataFromRS232.Substring(5, 2) == "00"))
             {
                 dataFromRS232 = Communication.ExtractDataString(dataFromRS232);
                 ParamVect = Communication.SplitParams(dataFromRS232); // save Vector
@@ -748,7 +748,7 @@ namespace TorbeRel
             ));
 
             dataFromRS232 = Communication.ReadBlockFromRAM(START_ADDRESS_RAM_STATO, "0002");
-            if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+            if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
             {
                 MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                 Communication.serialPort1.Close();
@@ -808,7 +808,7 @@ namespace TorbeRel
             // Reads five words starting at Disable Alarm, matching the PARAMVECT2_POSITIONS
             // layout. The Flag_OptCli original is taken from slot 4.
             dataFromRS232 = Communication.ReadBlockFromRAM(START_ADDRESS_RAM_DISABLE_ALARM, "0005");
-            if ((dataFromRS232 != "") && (dataFromRS232.Substring(5, 2) == "00"))
+            if ((dataFromRS232 != "") && (dataFromRS232.Length >= 7) && (dataFromRS232.Substring(5, 2) == "00"))
             {
                 dataFromRS232 = Communication.ExtractDataString(dataFromRS232);
                 ParamVect2 = Communication.SplitParams(dataFromRS232); // save Vector
@@ -853,7 +853,7 @@ namespace TorbeRel
             // original is restored later.
             DisableAlarm |= BIT_DISABLE_ALL_VEL;
             dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_RAM_DISABLE_ALARM, "0001", DisableAlarm.ToString("X4"));
-            if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+            if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
             {
                 MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                 Communication.serialPort1.Close();
@@ -869,7 +869,7 @@ namespace TorbeRel
             FlagOpti |= BIT_POSIZ;
 
             dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_RAM_FLAG_PAR1, "0001", FlagOpti.ToString("X4"));
-            if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+            if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
             {
                 MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                 Communication.serialPort1.Close();
@@ -884,7 +884,7 @@ namespace TorbeRel
             // Command 0x0101 is also the final vector of each stepping cycle.
             Cmd = 0x0101;//To make disable OK is different from Effective Disable
             dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_SER_COMMAND, "0001", Cmd.ToString("X4"));
-            if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+            if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
             {
                 MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                 Communication.serialPort1.Close();
@@ -904,7 +904,7 @@ namespace TorbeRel
                 Cmd = (ushort)(FlagOptcli_original | 0x0004);
 
                 dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_RAM_FLAG_OPT_CLI, "0001", Cmd.ToString("X4"));
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -913,7 +913,7 @@ namespace TorbeRel
 
                 Cmd = (ushort)(Status | 0x0004);
                 dataFromRS232 = Communication.WriteBlocktoRam(PAR45_REMOTE_ENABLE, "0001", Cmd.ToString("X4"));
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -932,7 +932,7 @@ namespace TorbeRel
             // set until RestoreParameter is run.
             Status |= BIT_IN_RUN;
             dataFromRS232 = Communication.WriteBlocktoRam(PAR45_REMOTE_ENABLE, "0001", Status.ToString("X4"));
-            if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+            if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
             {
                 MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                 Communication.serialPort1.Close();
@@ -952,7 +952,7 @@ namespace TorbeRel
 
             //5. READ MECHANICAL POSITION
             dataFromRS232 = Communication.ReadBlockFromRAM(START_ADDRESS_POSGP, "0002");
-            if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+            if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
             {
                 MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                 Communication.serialPort1.Close();
@@ -986,7 +986,7 @@ namespace TorbeRel
 
                 Cmd = 0x0102;
                 dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_SER_COMMAND, "0001", Cmd.ToString("X4"));
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -995,7 +995,7 @@ namespace TorbeRel
                 System.Threading.Thread.Sleep(DELAY_VECTOR);
 
                 dataFromRS232 = Communication.ReadBlockFromRAM(START_ADDRESS_POSGP, "0002");
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1015,7 +1015,7 @@ namespace TorbeRel
 
                 Cmd = 0x0103;
                 dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_SER_COMMAND, "0001", Cmd.ToString("X4"));
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1024,7 +1024,7 @@ namespace TorbeRel
                 System.Threading.Thread.Sleep(DELAY_VECTOR);
 
                 dataFromRS232 = Communication.ReadBlockFromRAM(START_ADDRESS_POSGP, "0002");
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1044,7 +1044,7 @@ namespace TorbeRel
 
                 Cmd = 0x0104;
                 dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_SER_COMMAND, "0001", Cmd.ToString("X4"));
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1053,7 +1053,7 @@ namespace TorbeRel
                 System.Threading.Thread.Sleep(DELAY_VECTOR);
 
                 dataFromRS232 = Communication.ReadBlockFromRAM(START_ADDRESS_POSGP, "0002");
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1073,7 +1073,7 @@ namespace TorbeRel
 
                 Cmd = 0x0105;
                 dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_SER_COMMAND, "0001", Cmd.ToString("X4"));
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1082,7 +1082,7 @@ namespace TorbeRel
                 System.Threading.Thread.Sleep(DELAY_VECTOR);
 
                 dataFromRS232 = Communication.ReadBlockFromRAM(START_ADDRESS_POSGP, "0002");
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1102,7 +1102,7 @@ namespace TorbeRel
 
                 Cmd = 0x0106;
                 dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_SER_COMMAND, "0001", Cmd.ToString("X4"));
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1111,7 +1111,7 @@ namespace TorbeRel
                 System.Threading.Thread.Sleep(DELAY_VECTOR);
 
                 dataFromRS232 = Communication.ReadBlockFromRAM(START_ADDRESS_POSGP, "0002");
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1131,7 +1131,7 @@ namespace TorbeRel
 
                 Cmd = 0x0101;
                 dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_SER_COMMAND, "0001", Cmd.ToString("X4"));
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1140,7 +1140,7 @@ namespace TorbeRel
                 System.Threading.Thread.Sleep(DELAY_VECTOR);
 
                 dataFromRS232 = Communication.ReadBlockFromRAM(START_ADDRESS_POSGP, "0002");
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1224,7 +1224,7 @@ namespace TorbeRel
 
             dataFromRS232 = Communication.ReadBlockFromRAM(START_ADDRESS_IMP_ELECTRICAL, "0001");
 
-            if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+            if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
             {
                 MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                 Communication.serialPort1.Close();
@@ -1267,7 +1267,7 @@ namespace TorbeRel
 
                 Cmd = 0x0102;
                 dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_SER_COMMAND, "0001", Cmd.ToString("X4"));
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1276,7 +1276,7 @@ namespace TorbeRel
                 System.Threading.Thread.Sleep(DELAY_VECTOR);
 
                 dataFromRS232 = Communication.ReadBlockFromRAM(START_ADDRESS_POSGP, "0002");
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1296,7 +1296,7 @@ namespace TorbeRel
 
                 Cmd = 0x0103;
                 dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_SER_COMMAND, "0001", Cmd.ToString("X4"));
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1305,7 +1305,7 @@ namespace TorbeRel
                 System.Threading.Thread.Sleep(DELAY_VECTOR);
 
                 dataFromRS232 = Communication.ReadBlockFromRAM(START_ADDRESS_POSGP, "0002");
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1325,7 +1325,7 @@ namespace TorbeRel
 
                 Cmd = 0x0104;
                 dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_SER_COMMAND, "0001", Cmd.ToString("X4"));
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1334,7 +1334,7 @@ namespace TorbeRel
                 System.Threading.Thread.Sleep(DELAY_VECTOR);
 
                 dataFromRS232 = Communication.ReadBlockFromRAM(START_ADDRESS_POSGP, "0002");
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1354,7 +1354,7 @@ namespace TorbeRel
 
                 Cmd = 0x0105;
                 dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_SER_COMMAND, "0001", Cmd.ToString("X4"));
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1363,7 +1363,7 @@ namespace TorbeRel
                 System.Threading.Thread.Sleep(DELAY_VECTOR);
 
                 dataFromRS232 = Communication.ReadBlockFromRAM(START_ADDRESS_POSGP, "0002");
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1383,7 +1383,7 @@ namespace TorbeRel
 
                 Cmd = 0x0106;
                 dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_SER_COMMAND, "0001", Cmd.ToString("X4"));
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1392,7 +1392,7 @@ namespace TorbeRel
                 System.Threading.Thread.Sleep(DELAY_VECTOR);
 
                 dataFromRS232 = Communication.ReadBlockFromRAM(START_ADDRESS_POSGP, "0002");
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1412,7 +1412,7 @@ namespace TorbeRel
 
                 Cmd = 0x0101;
                 dataFromRS232 = Communication.WriteBlocktoRam(START_ADDRESS_SER_COMMAND, "0001", Cmd.ToString("X4"));
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1421,7 +1421,7 @@ namespace TorbeRel
                 System.Threading.Thread.Sleep(DELAY_VECTOR);
 
                 dataFromRS232 = Communication.ReadBlockFromRAM(START_ADDRESS_POSGP, "0002");
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1440,7 +1440,7 @@ namespace TorbeRel
                ));
 
                 dataFromRS232 = Communication.ReadBlockFromRAM(START_ADDRESS_IMP_ELECTRICAL, "0001");
-                if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+                if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
                 {
                     MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                     Communication.serialPort1.Close();
@@ -1503,7 +1503,7 @@ namespace TorbeRel
             Cmd = (ushort)(Status & ~BIT_IN_RUN);
 
             dataFromRS232 = Communication.WriteBlocktoRam(PAR45_REMOTE_ENABLE, "0001", Cmd.ToString("X4"));
-            if ((dataFromRS232 == "") || (dataFromRS232.Substring(5, 2) != "00"))
+            if ((dataFromRS232 == "") || (dataFromRS232.Length < 7) || (dataFromRS232.Substring(5, 2) != "00"))
             {
                 MessageList.MsgBoxError(MessageList.RS232_ERR_CONN_TIMEOUT);
                 Communication.serialPort1.Close();
@@ -1570,7 +1570,7 @@ namespace TorbeRel
             }
             string rx = Communication.WriteBlocktoRam(START_ADDRESS_RAM_PAR54, "0001", PhaseValue.ToString("X4"));
             rx = Communication.TxSaveToEEpromCmd();
-            if ((rx == "") || (rx.Substring(5, 2) != "00"))
+            if ((rx == "") || (rx.Length < 7) || (rx.Substring(5, 2) != "00"))
             {
                 return false;
             }
