@@ -172,6 +172,8 @@ namespace TorbeRel.Tests
             File.Delete(boxes.FileName);
             Assert.Contains("NAME=Servo drive 400V", lines);
             Assert.Contains("0x1017:0=0x03E8", lines);
+            Assert.Contains("0x1801:1=0x0001", lines);
+            Assert.Contains("0x3201:1=0x0001", lines);
             Assert.Equal(new[] { MessageList.MSGBOX_GEN_EXPORT_DATAOBJECT_SUCCESS }, boxes.Texts);
         }
     }
