@@ -149,6 +149,18 @@ namespace TorbeRel.Tests
         }
 
         [Fact]
+        public void ParFileSaveBeforeAnyDriveReadReportsTheHexKeysItCannotWrite()
+        {
+            NewSession();
+            string file = Path.Combine(dir, "unread.par");
+            string boxes;
+
+            Assert.Equal(-1, WithDialogs(file, FileManagement.CreateFilePARGEN, out boxes));
+            Assert.Contains("Error n. 2", boxes);
+            Assert.Contains("109=", File.ReadAllLines(file));
+        }
+
+        [Fact]
         public void WriteAllSendsTheLoadedSetAndStoresIt()
         {
             Communication.Connect();
