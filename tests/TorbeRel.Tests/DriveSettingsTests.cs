@@ -446,6 +446,26 @@ namespace TorbeRel.Tests
             Assert.Equal(2, Ui(() => { SolsanoVar.ReadParam_Rs232_Implement(); Communication.serialPort1.Close(); return SerialLib.ser_Par84_CfgAdcRef; }));
         }
 
+        [Fact]
+        public void SRampOnAModbusDriveKeepsTheFlagBits()
+        {
+            // The drive speaks Modbus (PAR80 = 2) and holds flag bits 0 and 10 in FLAGPAR2.
+            Ui(() =>
+            {
+                Communication.serialPort1.Open();
+                Communication.WriteBlocktoRam(SerialLib.PAR80_COMM_PROT, "0001", "0002");
+                Communication.WriteBlocktoRam(SerialLib.FLAGPAR2, "0001", "0401");
+                Communication.serialPort1.Close();
+                return 0;
+            });
+            Click("ReadButton");
+            Click("btn_Menu6");
+            Ui(() => ((RadioButton)ds.Field<Control>("radioBtn_SRampJerkLim")).Checked = true);
+            Click("btn_RamProfileParam");
+            Assert.Contains(MessageList.SUCCESS_PAR_CHANGED, boxes.Texts);
+            Assert.Equal(0x0401, Ui(() => { SolsanoVar.ReadParam_Rs232_Implement(); Communication.serialPort1.Close(); return SerialLib.ser_FlagParam2; }));
+        }
+
         void SetDig(string io, int function, int polarity)
         {
             Ui(() => ds.Field<ComboBox>("comboBox_SetFunc" + io).SelectedIndex = function);
