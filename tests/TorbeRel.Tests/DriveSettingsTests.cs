@@ -447,6 +447,16 @@ namespace TorbeRel.Tests
         }
 
         [Fact]
+        public void UserUnitsWithANegativeFactorAreRefused()
+        {
+            Click("btn_Menu2");
+            Ui(() => ((RadioButton)ds.Field<Control>("radioButton_UserUnit_Custom")).Checked = true);
+            Type("textBox_6096_1_Dec", "-5");
+            Click("button_StoreUserUnit");
+            Assert.Equal(new[] { MessageList.CAN_WARN_LIMIT_NOT_DEC_VALUE }, boxes.Texts);
+        }
+
+        [Fact]
         public void SRampOnAModbusDriveKeepsTheFlagBits()
         {
             // The drive speaks Modbus (PAR80 = 2) and holds flag bits 0 and 10 in FLAGPAR2.
