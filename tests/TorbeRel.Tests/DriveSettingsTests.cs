@@ -416,6 +416,16 @@ namespace TorbeRel.Tests
         }
 
         [Fact]
+        public void VelocityGainLeftEmptyIsRestoredFromTheDrive()
+        {
+            Click("btn_Menu9");
+            Type("txtboxKpv", "");
+            Ui(() => typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ds.Field<Control>("txtboxKpv"), new object[] { EventArgs.Empty }));
+            Assert.Equal("100", Text("txtboxKpv"));
+            Assert.Equal(new[] { "OUT OF RANGE" }, boxes.Texts);
+        }
+
+        [Fact]
         public void OverspeedStoredIsShownAsStored()
         {
             Click("btn_Menu5");
@@ -555,6 +565,17 @@ namespace TorbeRel.Tests
             Click("btn_RamPidVel");
             Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
             Assert.Equal(new[] { 300, 20, 7 }, new[] { Register(1, 0x3C), Register(1, 0x3D), Register(1, 0x3E) });
+        }
+
+        [Fact]
+        public void SafetyReactionFaultGoesToRam()
+        {
+            Click("btn_Menu12");
+            Ui(() => ((RadioButton)ds.Field<Control>("radioButton_Safety_cfg_Fault")).Checked = true);
+            Click("btn_RamSafetyMan");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            Assert.Equal(2, Register(1, 0x5C));
+            Assert.Contains("Configuration Safety: [2] Fault", Text("Display_DriveSettings"));
         }
 
         [Fact]
