@@ -186,7 +186,7 @@ namespace TorbeRel.Tests
 
             Assert.False(CanObjConverter.Valid_Number_Limits_Dec_Int16("0", out msg));
             Assert.Equal("Out Of Range. Value must be > 0", msg);
-            Assert.True(CanObjConverter.Valid_Number_Limits_Dec_Int16("32768", out msg));
+            Assert.False(CanObjConverter.Valid_Number_Limits_Dec_Int16("32768", out msg));
             Assert.False(CanObjConverter.Valid_Number_Limits_Dec_Int16("32769", out msg));
 
             Assert.True(CanObjConverter.Valid_Number_Limits_Dec_Value_Int32("999999999", out msg));
