@@ -127,6 +127,14 @@ namespace TorbeRel.Tests
             Assert.Equal(System.Drawing.Color.Lime, Get(() => C<Panel>(conv, "panel_Bit_09").BackColor));
             Assert.Equal(System.Drawing.Color.LightGray, Get(() => C<Panel>(conv, "panel_Bit_03").BackColor));
             Assert.Equal(1, Get(() => C<Panel>(conv, "panelDesktop").Controls.Count));
+
+            Do(() =>
+            {
+                C<RadioButton>(conv, "radioBtn_Dec").Checked = true;
+                C<TextBox>(conv, "textBox_DEC").Text = "";
+                C<Button>(conv, "btn_Convert_Statusword").PerformClick();
+            });
+            Assert.Equal("value must be a number", WaitMessage("value"));
         }
 
         [Fact]
@@ -142,6 +150,20 @@ namespace TorbeRel.Tests
             Assert.Equal(MessageList.ST_P402_CW_CMD_ENOPERATION, Get(() => C<TextBox>(conv, "textBox_P402_cw_bit01237").Text));
             Assert.Equal(MessageList.ST_P402_CW_TRAN_ENOPERATION, Get(() => C<TextBox>(conv, "textBox_P402_Transition").Text));
             Assert.Equal("000F", Get(() => C<TextBox>(conv, "textBox_HEX").Text));
+
+            // With the fault reset bit set no command matches: only the fault reset is named. An empty box converts nothing.
+            Do(() =>
+            {
+                C<TextBox>(conv, "textBox_DEC").Text = "143";
+                C<Button>(conv, "btn_Convert_Controlword").PerformClick();
+            });
+            Assert.Equal(MessageList.ST_P402_CW_CMD_FAULTRESET, Get(() => C<TextBox>(conv, "textBox_P402_cw_bit01237").Text).Trim());
+            Do(() =>
+            {
+                C<TextBox>(conv, "textBox_DEC").Text = "";
+                C<Button>(conv, "btn_Convert_Controlword").PerformClick();
+            });
+            Assert.Equal("008F", Get(() => C<TextBox>(conv, "textBox_HEX").Text));
         }
 
         [Fact]
@@ -167,6 +189,14 @@ namespace TorbeRel.Tests
             Assert.Equal("unknow", Get(() => C<TextBox>(conv, "textBox_ErrorCode_Description").Text));
             Assert.Equal("", Get(() => C<TextBox>(conv, "textBox_ErrorCode_hex").Text));
             lock (messages) Assert.Empty(messages);
+
+            Do(() =>
+            {
+                C<RadioButton>(conv, "radioBtn_err_Dec").Checked = true;
+                C<TextBox>(conv, "textBox_err_DEC").Text = "";
+                C<Button>(conv, "btn_Convert_ErrorCode").PerformClick();
+            });
+            Assert.Equal(MessageList.OUTOFRANGE, WaitMessage(MessageList.OUTOFRANGE));
         }
 
         [Fact]
