@@ -38,6 +38,7 @@ namespace TorbeRel.Tests
         public void ReadsTheSnapshotsAndBrowsesNewestToOldest()
         {
             Assert.StartsWith("Error Code: 0x1000 - Generic Error", Label("lbl_s1_desc"));
+            Assert.Equal("Mode Of Oper: Analog mode", Label("lbl_s10_desc"));
             Click("btn_Menu2");
             Assert.StartsWith("Error Code: 0x2340 - Over Current", Label("lbl_s1_desc"));
         }
