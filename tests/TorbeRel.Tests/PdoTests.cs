@@ -70,6 +70,24 @@ namespace TorbeRel.Tests
             f.Close();
         }
 
+        // A PDO that maps no object gets its mapping heading once.
+        [Fact]
+        public void AnEmptyMappingIsListedOnce()
+        {
+            PDOSettings f = Open();
+            CanOpenLib.WriteSDO(0, 0x1600, 0, CanOpenLib.SDO_CMD_WRITE_REQ_1BYTE, CanOpenLib.SDO_CMD_WRITE_RESPONSE, out uint _);
+
+            using (DialogCloser d = new DialogCloser())
+            {
+                f.Field<Button>("btn_Menu1").PerformClick();
+            }
+
+            string summary = f.Field<RichTextBox>("MessageBoxDisplay").Text;
+            Assert.Contains("RPDO1 MAPPING: num: 0", summary);
+            Assert.Equal(summary.IndexOf("RPDO1 MAPPING"), summary.LastIndexOf("RPDO1 MAPPING"));
+            f.Close();
+        }
+
         [Fact]
         public void ConfigureSendsTheReceivePdoToTheDrive()
         {
