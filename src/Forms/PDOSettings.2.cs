@@ -258,6 +258,7 @@ namespace TorbeRel.Forms
             MessageToShow = Environment.NewLine + "RPDO2 MAPPING: ";
             MessageToShow += CanOpenLib.Convert_PDO_nmap(CanOpenVar.can_RPDO2_MapPar_N);
             this.MessageBoxDisplay.Text += MessageToShow + Environment.NewLine;
+            MessageToShow = "";
 
             // Runs once per mapped object reported in 0x1601:0. With a count of 3, it adds lines
             // for Map1, Map2 and Map3 only.
@@ -274,7 +275,7 @@ namespace TorbeRel.Forms
                 else if (i == 6) MessageToShow += CanOpenLib.Convert_PDO_map(CanOpenVar.can_RPDO2_MapPar_Map6, 6) + Environment.NewLine;
                 else if (i == 7) MessageToShow += CanOpenLib.Convert_PDO_map(CanOpenVar.can_RPDO2_MapPar_Map7, 7) + Environment.NewLine;
                 else if (i == 8) MessageToShow += CanOpenLib.Convert_PDO_map(CanOpenVar.can_RPDO2_MapPar_Map8, 8) + Environment.NewLine;
-                else MessageToShow = "none";
+                else break;
             }
             // All mapping lines are written in one append after the loop.
             this.MessageBoxDisplay.Text += MessageToShow + Environment.NewLine;
