@@ -266,6 +266,7 @@ namespace TorbeRel.Forms
             mystr += CanOpenLib.Convert_PDO_nmap(CanOpenVar.can_RPDO3_MapPar_N);
             // The header is written first. mystr is then reused to collect the entry lines.
             this.MessageBoxDisplay.Text += mystr + Environment.NewLine;
+            mystr = "";
             // Runs from 1 up to the count read from 0x1602:0, with one line for each mapped entry.
             // Each entry number is passed as well, so the text can label its position.
             for (Byte i = 1; i <= CanOpenVar.can_RPDO3_MapPar_N; i++)
@@ -289,7 +290,7 @@ namespace TorbeRel.Forms
                 else if (i == 8)
                     mystr += CanOpenLib.Convert_PDO_map(CanOpenVar.can_RPDO3_MapPar_Map8, 8) + Environment.NewLine;
                 else
-                    mystr = "none";
+                    break;
             }
             // All entry lines are written in one step after the loop.
             this.MessageBoxDisplay.Text += mystr + Environment.NewLine;
