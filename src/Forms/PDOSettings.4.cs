@@ -302,6 +302,7 @@ namespace TorbeRel.Forms
             MessageTemp = Environment.NewLine + "RPDO4 MAPPING: ";
             MessageTemp += CanOpenLib.Convert_PDO_nmap(CanOpenVar.can_RPDO4_MapPar_N);
             this.MessageBoxDisplay.Text += MessageTemp + Environment.NewLine;
+            MessageTemp = "";
             // Walks only the first can_RPDO4_MapPar_N entries. With N = 3, entries 1 to 3 are
             // listed and 4 to 8 are skipped even if they were read. The byte counter matches the 1
             // to 8 entry range.
@@ -317,7 +318,7 @@ namespace TorbeRel.Forms
                 else if (i == 6) MessageTemp = MessageTemp + CanOpenLib.Convert_PDO_map(CanOpenVar.can_RPDO4_MapPar_Map6, 6) + Environment.NewLine;
                 else if (i == 7) MessageTemp = MessageTemp + CanOpenLib.Convert_PDO_map(CanOpenVar.can_RPDO4_MapPar_Map7, 7) + Environment.NewLine;
                 else if (i == 8) MessageTemp = MessageTemp + CanOpenLib.Convert_PDO_map(CanOpenVar.can_RPDO4_MapPar_Map8, 8) + Environment.NewLine;
-                else MessageTemp = "none";           
+                else break;           
             }
             this.MessageBoxDisplay.Text += MessageTemp + Environment.NewLine;
         }
