@@ -135,10 +135,9 @@ namespace TorbeRel.Forms
             st = Environment.NewLine +  "TPDO1 MAPPING: ";
             st += CanOpenLib.Convert_PDO_nmap(CanOpenVar.can_TPDO1_MapPar_N);
             MessageBoxDisplay.Text += st + Environment.NewLine;
+            st = "";
 
-            // Iterates up to the mapped-object count read from 0x1A00:0. With a count of 0 the
-            // loop body never runs, and st still holds the "TPDO1 MAPPING" header text built
-            // above. Any index above 8 replaces the whole accumulated text with "none".
+            // Iterates up to the mapped-object count read from 0x1A00:0, and stops after entry 8.
             for (byte i = 1; i <= CanOpenVar.can_TPDO1_MapPar_N; i++)
             {
                 // Entry 1 assigns st instead of appending to it, which drops the header text
@@ -152,7 +151,7 @@ namespace TorbeRel.Forms
                 else if (i == 6) { st = st + CanOpenLib.Convert_PDO_map(CanOpenVar.can_TPDO1_MapPar_Map6, 6) + Environment.NewLine; }
                 else if (i == 7) { st = st + CanOpenLib.Convert_PDO_map(CanOpenVar.can_TPDO1_MapPar_Map7, 7) + Environment.NewLine; }
                 else if (i == 8) { st = st + CanOpenLib.Convert_PDO_map(CanOpenVar.can_TPDO1_MapPar_Map8, 8) + Environment.NewLine; }
-                else st = "none";
+                else break;
             }
             // The mapping text goes out once, after the loop, so the entries appear as one block.
             MessageBoxDisplay.Text += st + Environment.NewLine;
