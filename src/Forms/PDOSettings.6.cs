@@ -284,6 +284,7 @@ namespace TorbeRel.Forms
             // The header is written to the box here, so msg can be reused as the buffer for the
             // entry list that follows.
             MessageBoxDisplay.Text += msg + Environment.NewLine;
+            msg = "";
             // Only the first N mapping entries are listed, where N is the count from 0x1A01:0.
             // Entries past N are ignored even if their subindices returned data.
             for (byte i = 1; i <= CanOpenVar.can_TPDO2_MapPar_N; i++)
@@ -309,7 +310,7 @@ namespace TorbeRel.Forms
                 else if (i == 8)
                     msg += CanOpenLib.Convert_PDO_map(CanOpenVar.can_TPDO2_MapPar_Map8, 8) + Environment.NewLine;
                 else
-                    msg = "none";
+                    break;
             }
             // The whole list is written in one update after the loop. This avoids reassigning the
             // Text property once per entry.
