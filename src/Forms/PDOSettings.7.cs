@@ -253,6 +253,7 @@ namespace TorbeRel.Forms
             msgTitle = Environment.NewLine + "TPDO3 MAPPING: ";
             msgTitle += Convert_PDO_nmap(can_TPDO3_MapPar_N);
             MessageBoxDisplay.Text += msgTitle + Environment.NewLine;
+            msgTitle = "";
 
             // The loop runs for the count read from 0x1A02:0, so a count of 3 formats only
             // Map1..Map3. Entries read beyond the count are not listed.
@@ -296,10 +297,9 @@ namespace TorbeRel.Forms
                     msgTitle += Convert_PDO_map(can_TPDO3_MapPar_Map8, 8) + Environment.NewLine;
                 }
                 else
-                    msgTitle = "none";
+                    break;
             }
-            // All mapping lines are written in one append once the loop ends. A count above 8
-            // reaches the else branch, which replaces the buffer with "none".
+            // All mapping lines are written in one append once the loop ends.
             MessageBoxDisplay.Text += msgTitle + Environment.NewLine;
             
         }
