@@ -246,6 +246,7 @@ namespace TorbeRel.Forms
             //
             str = str + CanOpenLib.Convert_PDO_nmap(CanOpenVar.can_TPDO4_MapPar_N);
             MessageBoxDisplay.Text = MessageBoxDisplay.Text + str + Environment.NewLine;
+            str = "";
             //
             for (byte k = 1; k <= CanOpenVar.can_TPDO4_MapPar_N; k = (byte)(k + 1))
             {
@@ -259,7 +260,7 @@ namespace TorbeRel.Forms
                 else if (k == 6) str = str + CanOpenLib.Convert_PDO_map(CanOpenVar.can_TPDO4_MapPar_Map6, 6) + Environment.NewLine;
                 else if (k == 7) str = str + CanOpenLib.Convert_PDO_map(CanOpenVar.can_TPDO4_MapPar_Map7, 7) + Environment.NewLine;
                 else if (k == 8) str = str + CanOpenLib.Convert_PDO_map(CanOpenVar.can_TPDO4_MapPar_Map8, 8) + Environment.NewLine;
-                else str = "none";
+                else break;
             }
             MessageBoxDisplay.Text = MessageBoxDisplay.Text + str + Environment.NewLine;
         }
