@@ -64,5 +64,18 @@ namespace TorbeRel.Tests
             Communication.serialPort1.Open();
             Assert.Equal("@00RD00000F", Communication.ReadBlockFromRAM(SerialLib.PAR30_DUMMYTELL_SET, "0001").Substring(0, 11));
         }
+
+        [Fact]
+        public void SetOneShowsTheBoardAndMotorTemperatures()
+        {
+            main.Ui(() => monitor.Field<NumericUpDown>("NumUpDown_DummyTellSet").Value = 1);
+            Click("button_SetDummyTell");
+            Click("Tell_Btn_DummyTell");
+            Stopwatch sw = Stopwatch.StartNew();
+            while (Label("lbl_Value_DummyTell9") != "264" && sw.ElapsedMilliseconds < 10000) Thread.Sleep(100);
+            Assert.Equal("25.3 °C", Label("lbl_phisic_DummyTell8"));
+            Assert.Equal("26.4 °C", Label("lbl_phisic_DummyTell9"));
+            Click("Tell_Btn_DummyTell");
+        }
     }
 }
