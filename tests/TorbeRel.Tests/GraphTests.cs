@@ -244,5 +244,37 @@ namespace TorbeRel.Tests
             Assert.Equal("0", SolsanoVar.Par1_64[SolsanoVar.PAR30]);
             f.Invoke(new MethodInvoker(f.Close));
         }
+
+        [Fact]
+        public void StartOnAPortWithNoDriveSaysWhyAndStaysStopped()
+        {
+            GlobalVar.comValue = "/tmp/torberel-graph-no-drive";
+            frmTellGraph f = Open();
+            using (DialogCloser dialogs = new DialogCloser())
+            {
+                Click(f, "btnStart");
+                Assert.Single(dialogs.Texts);
+            }
+            Assert.True(On(f, () => Get<Button>(f, "btnStart").Visible));
+            f.Invoke(new MethodInvoker(f.Close));
+        }
+
+        [Fact]
+        public void StartRightAfterPauseLeavesNoReaderOfThePausedRun()
+        {
+            frmTellGraph f = Open();
+            Click(f, "btnStart");
+            WaitFor(f, () => Shows(f, 1, 12));
+            Thread reader = f.Field<Thread>("serverThread");
+            using (DialogCloser dialogs = new DialogCloser())
+            {
+                Click(f, "btnPause");
+                Click(f, "btnStart");
+                bool ended = reader.Join(5000);
+                Click(f, "BtnStop");
+                Assert.True(ended);
+                Assert.DoesNotContain(MessageList.RS232_ERR_CONN_TIMEOUT, dialogs.Texts);
+            }
+        }
     }
 }
