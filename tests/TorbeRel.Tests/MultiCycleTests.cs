@@ -168,6 +168,38 @@ namespace TorbeRel.Tests
         }
 
         [Fact]
+        public void StoppingKeepsTheSecondDrivesOwnControlBits()
+        {
+            WriteTable(Row(1, 1500, 100, 1500, 100, 60, 0, 1));
+            OpenBench();
+            Click(bench, "mcycleStartBtn");
+            Thread.Sleep(1500);
+            // A bit that the stop keeps (RESETCOMMAND) set in drive 2's control word only.
+            Modbus.WriteSingleRegister(2, 0x0001, 4);
+            Click(bench, "stopCycleButton");
+            WaitMessage("Averange Current rms", 20);
+            Assert.Equal(new[] { 0, 4 }, Registers(1, 0x01, 2, 0x01));
+        }
+
+        [Fact]
+        public void SetPointsOfSeveralThousandRpmAreShownWhileTheCycleRuns()
+        {
+            // Drives of 4500 rpm full scale, 4000 rpm forward on drive 1 and reverse on drive 2.
+            Communication.serialPort1.Open();
+            try { Modbus.WriteSingleRegister(1, 0x0003, 4500); Modbus.WriteSingleRegister(2, 0x0003, 4500); }
+            finally { Communication.serialPort1.Close(); }
+            WaitPortFree();
+            WriteTable(Row(1, 4000, 100, -4000, 100, 3, 0, 1) + Row(2, 1000, 100, 1000, 100, 1, 0, 0));
+            OpenBench();
+            Click(bench, "mcycleStartBtn");
+            Stopwatch sw = Stopwatch.StartNew();
+            while (Text(bench, "ref1Lbl").Trim() != "4000" && sw.Elapsed.TotalSeconds < 5) Thread.Sleep(50);
+            Assert.Equal("4000", Text(bench, "ref1Lbl").Trim());
+            Assert.Equal("-4000", Text(bench, "ref2Lbl").Trim());
+            WaitMessage("Averange Current rms", 30);
+        }
+
+        [Fact]
         public void ARequestFromAnotherThreadWaitsUntilTheReplyOnTheLineIsRead()
         {
             // The stop sequence's first read can go out while the cycle thread's last poll is still on the line.
