@@ -47,8 +47,8 @@ namespace TorbeRel
             set
             {
                 m_Value = value;
-                // The bench and the monitor set Value from their poll threads and then refresh it through
-                // Invoke; under Mono an Invalidate off the UI thread corrupts the drawing buffers.
+                // Invalidated only on the UI thread: under Mono an Invalidate off the UI thread corrupts
+                // the drawing buffers.
                 if (!InvokeRequired) Invalidate();
             }
         }
