@@ -180,6 +180,14 @@ namespace TorbeRel
                             this.Refresh();
 
                             Display = Communication.TxSaveToEEpromCmd();
+                            if (Display == "")
+                            {
+                                Display = "... ERROR! ";
+                                SetTextAdd(Display_DriveSettings, Display + Environment.NewLine);
+                                Communication.serialPort1.Close();
+                                bSerError_StoreError = true;
+                                return;
+                            }
 
                             System.Threading.Thread.Sleep(100);
                             n_Procedure++;
@@ -230,10 +238,10 @@ namespace TorbeRel
             else if (GlobalVar.protocolValue == "Modbus") { /*Do modbus procedure*/
 
                 //Verifica se la scrittura precedente missa a buon fine.
-                if (bCanError_StoreError == true)
+                if (bSerError_StoreError == true)
                 {
                     //reset variabile di errore
-                    bCanError_StoreError = false;
+                    bSerError_StoreError = false;
                     //restore vecchi parametri
                     MessageList.MsgBoxInfo(MessageList.INFO_RESTORE_OLD_PARAM);
                 }
@@ -325,7 +333,7 @@ namespace TorbeRel
                         SetTextAdd(Display_DriveSettings, Display + Environment.NewLine);
                         this.Refresh();
                         Communication.serialPort1.Close();
-                        bCanError_StoreError = true;
+                        bSerError_StoreError = true;
                         // Each failed Modbus step closes the port, sets the error flag and leaves
                         // at once, so later registers are not written after an earlier one failed.
                         return;
@@ -370,7 +378,7 @@ namespace TorbeRel
                         SetTextAdd(Display_DriveSettings, Display + Environment.NewLine);
                         this.Refresh();
                         Communication.serialPort1.Close();
-                        bCanError_StoreError = true;
+                        bSerError_StoreError = true;
                         return;
                     }
                     System.Threading.Thread.Sleep(100);
@@ -399,7 +407,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, Display + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
                         System.Threading.Thread.Sleep(100);
