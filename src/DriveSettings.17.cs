@@ -319,12 +319,21 @@ namespace TorbeRel
                 //salvo le nuove configurazioni nella EEprom        
                 if (bool_Store)
                 {
-                    // From here on, this branch does not inspect any replies: the store and reset
-                    // results are not checked.
+                    // The store reply is checked like the writes above; the reset result is not.
                     stemp = iStep.ToString() + ") Store NEW values in EEprom " + Environment.NewLine;
                     SetTextAdd(Display_DriveSettings, stemp);
                     this.Refresh();
                     stemp = Communication.TxSaveToEEpromCmd();
+                    if (stemp == "")
+                    {
+                        stemp = "... ERROR! ";
+                        SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
+                        bSerError_StoreError = true;
+                        this.Refresh();
+                        MessageList.MsgBoxError(MessageList.RS232_SETTINGS_PROC_FAILED);
+                        Communication.serialPort1.Close();
+                        return;
+                    }
                     Thread.Sleep(SerialLib.DELAY_100ms);
                     iStep++;
 
@@ -372,8 +381,7 @@ namespace TorbeRel
             /////////////////////////////////////////////////////////
             else if (GlobalVar.protocolValue == "Modbus")
             {
-                    // This latch is the same one the RS-232 branch uses, but Modbus failures below
-                    // set bCanError_StoreError instead.
+                    // This latch is the same one the RS-232 branch uses; Modbus failures below set it.
                     if (bSerError_StoreError)
                     {
                         bSerError_StoreError = false;
@@ -497,7 +505,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
                         //PAR0082
@@ -516,7 +524,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
                         System.Threading.Thread.Sleep(SerialLib.DELAY_100ms);
@@ -540,7 +548,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
 
@@ -560,7 +568,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
                         Thread.Sleep(SerialLib.DELAY_100ms);
@@ -586,7 +594,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
 
@@ -604,7 +612,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
 
@@ -621,7 +629,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
 
@@ -641,7 +649,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
                         System.Threading.Thread.Sleep(SerialLib.DELAY_100ms);
@@ -669,7 +677,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
                         Thread.Sleep(SerialLib.DELAY_100ms);
@@ -690,7 +698,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
                         System.Threading.Thread.Sleep(SerialLib.DELAY_100ms);
@@ -712,7 +720,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
                         System.Threading.Thread.Sleep(SerialLib.DELAY_100ms);
@@ -733,7 +741,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
                         System.Threading.Thread.Sleep(SerialLib.DELAY_100ms);
@@ -755,7 +763,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
 
@@ -772,7 +780,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
                         
@@ -789,7 +797,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
 
@@ -809,7 +817,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
                         System.Threading.Thread.Sleep(SerialLib.DELAY_100ms);
@@ -842,7 +850,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stemp + Environment.NewLine);
                             this.Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
                             return;
                         }
                         System.Threading.Thread.Sleep(SerialLib.DELAY_100ms);
@@ -901,8 +909,7 @@ namespace TorbeRel
             /////////////////////////////////////////////////////////
             else if (GlobalVar.protocolValue == "CANopen")
             {
-                    // CANopen has its own latch, which is also the one set by Modbus failures.
-                    // Clearing it here skips the run in the same way.
+                    // CANopen has its own latch. Clearing it here skips the run in the same way.
                     if (bCanError_StoreError)
                     {
                         bCanError_StoreError = false;
