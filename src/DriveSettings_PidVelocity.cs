@@ -152,6 +152,14 @@ namespace TorbeRel
                                     // Saves the RAM values to non-volatile memory. It must come
                                     // before the reset below, or the restart would discard them.
                                     str = Communication.TxSaveToEEpromCmd();
+                                    if (str == "")
+                                    {
+                                        stringDisplay = "... ERROR! ";
+                                        SetTextAdd(Display_DriveSettings, stringDisplay + Environment.NewLine);
+                                        Communication.serialPort1.Close();
+                                        bSerError_StoreError = true;
+                                        return;
+                                    }
                                     // WAIT SAVE TO EEPROM 
                                     #region WAIT_RESPONSE
                                     System.Threading.Thread.Sleep(100);
@@ -212,9 +220,9 @@ namespace TorbeRel
             {
                 // Modbus path: unlike RS-232, each failure returns at once, so the later steps run
                 // only if every earlier write succeeded.
-                if (bCanError_StoreError == true)
+                if (bSerError_StoreError == true)
                 {
-                    bCanError_StoreError = false;
+                    bSerError_StoreError = false;
                     MessageList.MsgBoxInfo(MessageList.INFO_RESTORE_OLD_PARAM);
                 }
                 else
@@ -357,7 +365,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stringDisplay + Environment.NewLine);
                             Refresh();
                             Communication.serialPort1.Close();
-                            bCanError_StoreError = true;
+                            bSerError_StoreError = true;
 
                             return;
                         }
