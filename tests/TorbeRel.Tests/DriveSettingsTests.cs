@@ -592,5 +592,16 @@ namespace TorbeRel.Tests
             Assert.Equal(38400, GlobalVar.Modbus_baudValue);
             Assert.Equal(200, SerialLib.ser_Pid_Vel_Kp);
         }
+
+        [Fact]
+        public void DigitalOutputStoreAfterAFailedOneAsksToRestore()
+        {
+            Click("btn_Menu11");
+            GlobalVar.Modbus_addressValue = 3;   // no drive answers there: the first write fails
+            Click("btn_DigOutputStore");
+            GlobalVar.Modbus_addressValue = 1;
+            Click("btn_DigOutputStore");
+            Assert.Contains(MessageList.INFO_RESTORE_OLD_PARAM, boxes.Texts);
+        }
     }
 }
