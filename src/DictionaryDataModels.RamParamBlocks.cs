@@ -37,133 +37,133 @@ namespace TorbeRel
             // earlier read. Add throws on a duplicate key.
             DRIVE_DATA_BLOCK_PAR1 = new Dictionary<string, string>();
 
-            SolsanoVar.strPar1 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar1 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar1", SolsanoVar.strPar1);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar2 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar2 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar2", SolsanoVar.strPar2);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar3 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar3 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar3", SolsanoVar.strPar3);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar4 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar4 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar4", SolsanoVar.strPar4);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar5 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar5 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar5", SolsanoVar.strPar5);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar6 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar6 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar6", SolsanoVar.strPar6);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar7 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar7 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar7", SolsanoVar.strPar7);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar8 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar8 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar8", SolsanoVar.strPar8);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar9 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar9 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar9", SolsanoVar.strPar9);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar10 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar10 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar10", SolsanoVar.strPar10);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar11 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar11 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar11", SolsanoVar.strPar11);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar12 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar12 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar12", SolsanoVar.strPar12);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar13 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar13 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar13", SolsanoVar.strPar13);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar14 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar14 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar14", SolsanoVar.strPar14);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar15 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar15 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar15", SolsanoVar.strPar15);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar16 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar16 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar16", SolsanoVar.strPar16);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar17 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar17 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar17", SolsanoVar.strPar17);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar18 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar18 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar18", SolsanoVar.strPar18);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar19 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar19 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar19", SolsanoVar.strPar19);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar20 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar20 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar20", SolsanoVar.strPar20);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar21 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar21 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar21", SolsanoVar.strPar21);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar22 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar22 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar22", SolsanoVar.strPar22);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar23 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar23 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar23", SolsanoVar.strPar23);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar24 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar24 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar24", SolsanoVar.strPar24);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar25 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar25 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar25", SolsanoVar.strPar25);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar26 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar26 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar26", SolsanoVar.strPar26);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar27 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar27 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar27", SolsanoVar.strPar27);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar28 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar28 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar28", SolsanoVar.strPar28);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar29 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar29 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar29", SolsanoVar.strPar29);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar30 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar30 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar30", SolsanoVar.strPar30);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar31 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar31 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar31", SolsanoVar.strPar31);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar32 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar32 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR1.Add("SolsanoVar.strPar32", SolsanoVar.strPar32);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
         }
 
         /// <summary>
@@ -179,132 +179,132 @@ namespace TorbeRel
             DRIVE_DATA_BLOCK_PAR2 = new Dictionary<string, string>();
 
             int indx = 7;
-            SolsanoVar.strPar33 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar33 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar33", SolsanoVar.strPar33);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar34 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar34 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar34", SolsanoVar.strPar34);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar35 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar35 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar35", SolsanoVar.strPar35);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar36 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar36 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar36", SolsanoVar.strPar36);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar37 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar37 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar37", SolsanoVar.strPar37);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar38 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar38 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar38", SolsanoVar.strPar38);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar39 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar39 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar39", SolsanoVar.strPar39);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar40 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar40 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar40", SolsanoVar.strPar40);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar41 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar41 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar41", SolsanoVar.strPar41);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar42 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar42 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar42", SolsanoVar.strPar42);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar43 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar43 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar43", SolsanoVar.strPar43);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar44 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar44 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar44", SolsanoVar.strPar44);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar45 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar45 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar45", SolsanoVar.strPar45);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar46 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar46 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar46", SolsanoVar.strPar46);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar47 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar47 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar47", SolsanoVar.strPar47);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar48 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar48 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar48", SolsanoVar.strPar48);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar49 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar49 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar49", SolsanoVar.strPar49);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar50 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar50 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar50", SolsanoVar.strPar50);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar51 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar51 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar51", SolsanoVar.strPar51);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar52 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar52 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar52", SolsanoVar.strPar52);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar53 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar53 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar53", SolsanoVar.strPar53);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar54 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar54 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar54", SolsanoVar.strPar54);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar55 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar55 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar55", SolsanoVar.strPar55);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar56 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar56 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar56", SolsanoVar.strPar56);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar57 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar57 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar57", SolsanoVar.strPar57);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar58 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar58 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar58", SolsanoVar.strPar58);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar59 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar59 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar59", SolsanoVar.strPar59);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar60 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar60 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar60", SolsanoVar.strPar60);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar61 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar61 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar61", SolsanoVar.strPar61);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar62 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar62 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar62", SolsanoVar.strPar62);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPar63 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar63 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar63", SolsanoVar.strPar63);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
             // This is the last field of the block, so the index is not advanced afterwards.
-            SolsanoVar.strPar64 = Utils.Set_BLOCK_Value(indx, strData, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPar64 = Utils.Set_BLOCK_Value(indx, strData, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_PAR2.Add("SolsanoVar.strPar64", SolsanoVar.strPar64);
         }
         /// <summary>
@@ -320,66 +320,66 @@ namespace TorbeRel
             DRIVE_DATA_BLOCK_2 = new Dictionary<string, string>();
             // The leading Uint32 field is the only wide field in the block. The index moves by
             // Uint32 after it, so the Uint16 fields that follow start at 7 + Uint32.
-            string strNum = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint32);
+            string strNum = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint32);
             // strPid_PPos gets this value only for a moment. The next read replaces it with the
             // following Uint16 field.
             SolsanoVar.strPid_PPos = strNum;
             SolsanoVar.strFci = strNum;
 
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strFci", SolsanoVar.strFci);
-            indx += (int)INi31DriveBD.Uint32;
+            indx += (int)ValueWidth.Uint32;
 
-            SolsanoVar.strPid_PPos = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPid_PPos = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strParam_PPos", SolsanoVar.strPid_PPos);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPid_IPos = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPid_IPos = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strParam_IPos", SolsanoVar.strPid_IPos);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPid_VPos = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPid_VPos = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strParam_SPos", SolsanoVar.strPid_VPos);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strFF_Ra_V = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strFF_Ra_V = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strFF_Ra_V", SolsanoVar.strFF_Ra_V);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strFF_Ra_A = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strFF_Ra_A = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strFF_Ra_A", SolsanoVar.strFF_Ra_A);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strFF_Vr_V = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strFF_Vr_V = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strFF_Vr_V", SolsanoVar.strFF_Vr_V);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strFF_Rd_V = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strFF_Rd_V = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strFF_Rd_V", SolsanoVar.strFF_Rd_V);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strFF_Rd_A = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strFF_Rd_A = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strFF_Rd_A", SolsanoVar.strFF_Rd_A);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strTC_Pos = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strTC_Pos = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strTC_Pos", SolsanoVar.strTC_Pos);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strFiller2 = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strFiller2 = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strFiller2", SolsanoVar.strFiller2);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strMotModelloTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strMotModelloTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strMotModelloTemp", SolsanoVar.strMotModelloTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strMotOffsetTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strMotOffsetTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strMotOffsetTemp", SolsanoVar.strMotOffsetTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strMotNPoliTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strMotNPoliTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strMotNPoliTemp", SolsanoVar.strMotNPoliTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
             // Only a string that is too short is handled here. Substring throws
             // ArgumentOutOfRangeException when the field runs past the end of data, and then the
@@ -387,7 +387,7 @@ namespace TorbeRel
             // is left partly filled.
             try
             {
-                strTemp = data.Substring(indx, (int)INi31DriveBD.Uint16);
+                strTemp = data.Substring(indx, (int)ValueWidth.Uint16);
                 // Casting to short reads the word as two's complement, so hex 0xFFFF gives -1 and
                 // 0x8000 gives -32768, not 65535 or 32768.
                 val = (short)Utils.HexToWord(strTemp);
@@ -404,13 +404,13 @@ namespace TorbeRel
             }
             // The index moves forward even when the fallback was used, so the fields after this
             // one stay at their fixed offsets.
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strMot_In_SEND", SolsanoVar.strMot_In_SEND);
 
             // Same signed conversion and the same fallback as the field above.
             try
             {
-                strTemp = data.Substring(indx, (int)INi31DriveBD.Uint16);
+                strTemp = data.Substring(indx, (int)ValueWidth.Uint16);
                 val = (short)Utils.HexToWord(strTemp);
                 strTemp = val.ToString("F1", System.Globalization.CultureInfo.CreateSpecificCulture("en-EN"));
                 SolsanoVar.strMot_Ip_SEND = strTemp;
@@ -420,68 +420,68 @@ namespace TorbeRel
                 string mess = e.Message;
                 SolsanoVar.strMot_Ip_SEND = "0";
             }
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strMot_Ip_SEND", SolsanoVar.strMot_Ip_SEND);
 
-            SolsanoVar.strMot_I2tTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strMot_I2tTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strMot_I2tTemp", SolsanoVar.strMot_I2tTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPid_PCurTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPid_PCurTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strParam_PCurTemp", SolsanoVar.strPid_PCurTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPid_ICurTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPid_ICurTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strParam_ICurTemp", SolsanoVar.strPid_ICurTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPid_VCurTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPid_VCurTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strParam_SCurTemp", SolsanoVar.strPid_VCurTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPid_DCurTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPid_DCurTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strParam_DCurTemp", SolsanoVar.strPid_DCurTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPid_NCurTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPid_NCurTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strParam_NCurTemp", SolsanoVar.strPid_NCurTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPid_FCurTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPid_FCurTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strParam_FCurTemp", SolsanoVar.strPid_FCurTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPid_FliTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPid_FliTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strParam_FliTemp", SolsanoVar.strPid_FliTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPid_EfemTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPid_EfemTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strParam_EfemTemp", SolsanoVar.strPid_EfemTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPid_PVelTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPid_PVelTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strParam_PVelTemp", SolsanoVar.strPid_PVelTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPid_IVelTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPid_IVelTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strParam_IVelTemp", SolsanoVar.strPid_IVelTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPid_VVelTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPid_VVelTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strParam_SVelTemp", SolsanoVar.strPid_VVelTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPid_DVelTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPid_DVelTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strParam_DVelTemp", SolsanoVar.strPid_DVelTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPid_NVelTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPid_NVelTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strParam_NVelTemp", SolsanoVar.strPid_NVelTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strPid_FVelTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strPid_FVelTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_2.Add("SolsanoVar.strParam_FVelTemp", SolsanoVar.strPid_FVelTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
         }
 
         /// <summary>
@@ -496,18 +496,18 @@ namespace TorbeRel
             int indx = 7;
             DRIVE_DATA_BLOCK_3 = new Dictionary<string, string>();
 
-            SolsanoVar.strEiMinTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strEiMinTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_3.Add("SolsanoVar.strEiMinTemp", SolsanoVar.strEiMinTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strTempoEiTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strTempoEiTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_3.Add("SolsanoVar.strTempoEiTemp", SolsanoVar.strTempoEiTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
             // The option flags are shown bit by bit rather than as a number.
             try
             {
-                strTemp = data.Substring(indx, (int)INi31DriveBD.Uint16);
+                strTemp = data.Substring(indx, (int)ValueWidth.Uint16);
                 val = (short)Utils.HexToWord(strTemp);
                 // Casting back to ushort restores the raw 16-bit pattern, so the bit string covers
                 // all 16 bits even when the short was negative. The fallback "0" is a single
@@ -522,16 +522,16 @@ namespace TorbeRel
                 SolsanoVar.strFlagOpzClienteTemp = "0";
             }
             DRIVE_DATA_BLOCK_3.Add("SolsanoVar.strFlagOpzClienteTemp", SolsanoVar.strFlagOpzClienteTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strTimerReleTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strTimerReleTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_3.Add("SolsanoVar.strTimerReleTemp", SolsanoVar.strTimerReleTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
             // The raw word is signed, and the value shown is that word divided by 4.
             try
             {
-                strTemp = data.Substring(indx, (int)INi31DriveBD.Uint16);
+                strTemp = data.Substring(indx, (int)ValueWidth.Uint16);
                 val = (short)Utils.HexToWord(strTemp);
                 // This is integer division on a short, and it truncates toward zero. For example,
                 // 0x0065 (101) gives 25, 0x0003 gives 0, and 0xFFFB (-5) gives -1. The remainder
@@ -546,12 +546,12 @@ namespace TorbeRel
                 SolsanoVar.strRdDynamicSEND = "0";
             }
             DRIVE_DATA_BLOCK_3.Add("SolsanoVar.strRdDynamicSEND", SolsanoVar.strRdDynamicSEND);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
             // Same divide-by-4 conversion and the same "0" fallback as the field above.
             try
             {
-                strTemp = data.Substring(indx, (int)INi31DriveBD.Uint16);
+                strTemp = data.Substring(indx, (int)ValueWidth.Uint16);
                 val = (short)Utils.HexToWord(strTemp);
                 val /= 4;
                 strTemp = val.ToString();
@@ -582,7 +582,7 @@ namespace TorbeRel
             // second word always comes from 7 + Uint16.
             try
             {
-                strTemp = data.Substring(indx, (int)INi31DriveBD.Uint16);
+                strTemp = data.Substring(indx, (int)ValueWidth.Uint16);
                 val = (short)Utils.HexToWord(strTemp);
                 strTemp = Utils.BinaryStringFromWordValue((ushort)val);
                 SolsanoVar.strFlagParam1Temp = strTemp;
@@ -592,12 +592,12 @@ namespace TorbeRel
                 string mess = e.Message;
                 SolsanoVar.strFlagParam1Temp = "0";
             }
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
             DRIVE_DATA_BLOCK_FLAG_PARAM.Add("SolsanoVar.strFlagParam1Temp", SolsanoVar.strFlagParam1Temp);
 
             try
             {
-                strTemp = data.Substring(indx, (int)INi31DriveBD.Uint16);
+                strTemp = data.Substring(indx, (int)ValueWidth.Uint16);
                 val = (short)Utils.HexToWord(strTemp);
                 strTemp = Utils.BinaryStringFromWordValue((ushort)val);
                 SolsanoVar.strFlagParam2Temp = strTemp;
@@ -607,7 +607,7 @@ namespace TorbeRel
                 string mess = e.Message;
                 SolsanoVar.strFlagParam2Temp = "0";
             }
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
             DRIVE_DATA_BLOCK_FLAG_PARAM.Add("SolsanoVar.strFlagParam2Temp", SolsanoVar.strFlagParam2Temp);
         }
         /// <summary>
@@ -631,7 +631,7 @@ namespace TorbeRel
                 DRIVE_DATA_BLOCK_DISABLE_ALARM = new Dictionary<string, string>();
                 try
                 {
-                    strTemp = data.Substring(indx, (int)INi31DriveBD.Uint16);
+                    strTemp = data.Substring(indx, (int)ValueWidth.Uint16);
                     val = (short)Utils.HexToWord(strTemp);
                     strTemp = Utils.BinaryStringFromWordValue((ushort)val);
                     SolsanoVar.strDisableAlarm1Temp = strTemp;
@@ -641,12 +641,12 @@ namespace TorbeRel
                     string mess = e.Message;
                     SolsanoVar.strDisableAlarm1Temp = "0";
                 }
-                indx += (int)INi31DriveBD.Uint16;
+                indx += (int)ValueWidth.Uint16;
                 DRIVE_DATA_BLOCK_DISABLE_ALARM.Add("SolsanoVar.strDisableAlarm1Temp", SolsanoVar.strDisableAlarm1Temp);
 
                 try
                 {
-                    strTemp = data.Substring(indx, (int)INi31DriveBD.Uint16);
+                    strTemp = data.Substring(indx, (int)ValueWidth.Uint16);
                     val = (short)Utils.HexToWord(strTemp);
                     strTemp = Utils.BinaryStringFromWordValue((ushort)val);
                     SolsanoVar.strDisableAlarm2Temp = strTemp;
@@ -656,7 +656,7 @@ namespace TorbeRel
                     string mess = e.Message;
                     SolsanoVar.strDisableAlarm2Temp = "0";
                 }
-                indx += (int)INi31DriveBD.Uint16;
+                indx += (int)ValueWidth.Uint16;
                 DRIVE_DATA_BLOCK_DISABLE_ALARM.Add("SolsanoVar.strDisableAlarm2Temp", SolsanoVar.strDisableAlarm2Temp);
             }
             else
@@ -666,7 +666,7 @@ namespace TorbeRel
                 indx = 7;
                 try
                 {
-                    strTemp = data.Substring(indx, (int)INi31DriveBD.Uint16);
+                    strTemp = data.Substring(indx, (int)ValueWidth.Uint16);
                     val = (short)Utils.HexToWord(strTemp);
                     strTemp = Utils.BinaryStringFromWordValue((ushort)val);
                     SolsanoVar.strDisableAlarm3Temp = strTemp;
@@ -676,12 +676,12 @@ namespace TorbeRel
                     string mess = e.Message;
                     SolsanoVar.strDisableAlarm3Temp = "0";
                 }
-                indx += (int)INi31DriveBD.Uint16;
+                indx += (int)ValueWidth.Uint16;
                 DRIVE_DATA_BLOCK_DISABLE_ALARM.Add("SolsanoVar.strDisableAlarm3Temp", SolsanoVar.strDisableAlarm3Temp);
 
                 try
                 {
-                    strTemp = data.Substring(indx, (int)INi31DriveBD.Uint16);
+                    strTemp = data.Substring(indx, (int)ValueWidth.Uint16);
                     val = (short)Utils.HexToWord(strTemp);
                     strTemp = Utils.BinaryStringFromWordValue((ushort)val);
                     SolsanoVar.strDisableAlarm4Temp = strTemp;
@@ -713,13 +713,13 @@ namespace TorbeRel
 
             // The two offsets are stored under separate keys. Their order here is their order in
             // the block.
-            SolsanoVar.strROffsetTemp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strROffsetTemp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_OFFSET.Add("SolsanoVar.strROffsetTemp", SolsanoVar.strROffsetTemp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
 
-            SolsanoVar.strROffsetx4Temp = Utils.Set_BLOCK_Value(indx, data, (int)INi31DriveBD.Uint16);
+            SolsanoVar.strROffsetx4Temp = Utils.Set_BLOCK_Value(indx, data, (int)ValueWidth.Uint16);
             DRIVE_DATA_BLOCK_OFFSET.Add("SolsanoVar.strROffsetx4Temp", SolsanoVar.strROffsetx4Temp);
-            indx += (int)INi31DriveBD.Uint16;
+            indx += (int)ValueWidth.Uint16;
         }
     }
 }
