@@ -21,7 +21,7 @@ namespace TorbeRel.Forms
         /// </summary>
         void stopCycleButton_Thread()
         {
-            int uaa = 0;
+            int controlWord = 0;
             int torque = 0;
             double rms_avg = 0;
             short real_size = 0;
@@ -140,14 +140,14 @@ namespace TorbeRel.Forms
                     StopButton_Exit_Modbus_Error();
                     return;
                 }
-                uaa = SplitParamsMCModbus(ret, 1)[0];
+                controlWord = SplitParamsMCModbus(ret, 1)[0];
                 // Read-modify-write of the control word. Masking with RESETCOMMAND clears the
                 // command bits and adding STANDBY sets the new command, while the other bits keep
                 // the value the drive reported. Adding works only because the mask has cleared
                 // those bits first.
-                uaa &= RESETCOMMAND;
-                uaa += STANDBY;
-                byte[] ret2 = Modbus.WriteSingleRegister((byte)GlobalVar.Modbus_addressValue, SerialLib.MB_06_SET_CONTROL_WORD_0x0001, (UInt16)uaa);
+                controlWord &= RESETCOMMAND;
+                controlWord += STANDBY;
+                byte[] ret2 = Modbus.WriteSingleRegister((byte)GlobalVar.Modbus_addressValue, SerialLib.MB_06_SET_CONTROL_WORD_0x0001, (UInt16)controlWord);
                 // An exception reply is the function code with its high bit set. 0x86 is function
                 // 06 failing, exception code 0x03 means illegal data value, and 0x01 means illegal
                 // function. Any reply with a zero first byte counts as a timeout.
@@ -179,10 +179,10 @@ namespace TorbeRel.Forms
                     StopButton_Exit_Modbus_Error();
                     return;
                 }
-                uaa = SplitParamsMCModbus(ret, 1)[0];
-                uaa &= RESETCOMMAND;
-                uaa += STANDBY;
-                ret2 = Modbus.WriteSingleRegister((byte)GlobalVar.Modbus2_addressValue, SerialLib.MB_06_SET_CONTROL_WORD_0x0001, (UInt16)uaa);
+                controlWord = SplitParamsMCModbus(ret, 1)[0];
+                controlWord &= RESETCOMMAND;
+                controlWord += STANDBY;
+                ret2 = Modbus.WriteSingleRegister((byte)GlobalVar.Modbus2_addressValue, SerialLib.MB_06_SET_CONTROL_WORD_0x0001, (UInt16)controlWord);
                 if (ret2[0] == 0 || (ret2[0] == 0 && ret2[1] == 0 && ret2[2] == 0))
                 {
                     MessageList.MsgBoxWarning(MessageList.MODBUS_ERR_CONN_TIMEOUT);
@@ -267,12 +267,12 @@ namespace TorbeRel.Forms
                     StopButton_Exit_Modbus_Error();
                     return;
                 }
-                uaa = SplitParamsMCModbus(ret, 1)[0];
-                uaa &= RESETCOMMAND;
+                controlWord = SplitParamsMCModbus(ret, 1)[0];
+                controlWord &= RESETCOMMAND;
                 // Drive 1's control word is read here. Drive 2's own control word is read and
                 // rebuilt the same way before its write.
-                uaa += STANDBY2;
-                ret2 = Modbus.WriteSingleRegister((byte)GlobalVar.Modbus_addressValue, SerialLib.MB_06_SET_CONTROL_WORD_0x0001, (UInt16)uaa);
+                controlWord += STANDBY2;
+                ret2 = Modbus.WriteSingleRegister((byte)GlobalVar.Modbus_addressValue, SerialLib.MB_06_SET_CONTROL_WORD_0x0001, (UInt16)controlWord);
                 if (ret2[0] == 0 || (ret2[0] == 0 && ret2[1] == 0 && ret2[2] == 0))
                 {
                     MessageList.MsgBoxWarning(MessageList.MODBUS_ERR_CONN_TIMEOUT);
@@ -301,10 +301,10 @@ namespace TorbeRel.Forms
                     StopButton_Exit_Modbus_Error();
                     return;
                 }
-                uaa = SplitParamsMCModbus(ret, 1)[0];
-                uaa &= RESETCOMMAND;
-                uaa += STANDBY2;
-                ret2 = Modbus.WriteSingleRegister((byte)(GlobalVar.Modbus2_addressValue), SerialLib.MB_06_SET_CONTROL_WORD_0x0001, (UInt16)uaa);
+                controlWord = SplitParamsMCModbus(ret, 1)[0];
+                controlWord &= RESETCOMMAND;
+                controlWord += STANDBY2;
+                ret2 = Modbus.WriteSingleRegister((byte)(GlobalVar.Modbus2_addressValue), SerialLib.MB_06_SET_CONTROL_WORD_0x0001, (UInt16)controlWord);
                 if (ret2[0] == 0 || (ret2[0] == 0 && ret2[1] == 0 && ret2[2] == 0))
                 {
                     MessageList.MsgBoxWarning(MessageList.MODBUS_ERR_CONN_TIMEOUT);

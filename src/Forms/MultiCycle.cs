@@ -443,7 +443,7 @@ namespace TorbeRel.Forms
         {
             int j = 0;
             int k = 0;
-            int uaa;
+            int controlWord;
             string[] strSection = new string[30];
 
             string getSection = ""; // dato contenuto del file .INI da ricercare all'interno della sezione
