@@ -544,12 +544,12 @@ namespace TorbeRel.Forms
             int index1 = 0;
             int index2;
 
-            ManagementINI iniMngNell;
+            ManagementINI pdoIni;
             System.Collections.ArrayList arrayList1;
-            System.Collections.ArrayList Eee;
+            System.Collections.ArrayList sectionLines;
             string[] ArrayAllSection;
             string readString;
-            string strring = "";
+            string mapEntry = "";
 
             if ((GlobalVar.pswLevel == GlobalVar.pswLevel_UserBase))//CHECK PSW
             {
@@ -596,8 +596,8 @@ namespace TorbeRel.Forms
 
 
             // Ini Reading Procedure
-            iniMngNell = new ManagementINI(strIniPath);
-            arrayList1 = iniMngNell.ReadAllSection();
+            pdoIni = new ManagementINI(strIniPath);
+            arrayList1 = pdoIni.ReadAllSection();
 
             ArrayAllSection = new string[30];
             Array.Resize<string>(ref ArrayAllSection, arrayList1.Count);
@@ -608,15 +608,15 @@ namespace TorbeRel.Forms
 
             while (index1 < ArrayAllSection.Count<string>())
             {
-                Eee = iniMngNell.ReadSection(ArrayAllSection[index1]);
+                sectionLines = pdoIni.ReadSection(ArrayAllSection[index1]);
                 switch (ArrayAllSection[index1])
                 {
                     case ("RPDO"):
-                        for (index2 = 0; index2 < Eee.Count; ++index2)
+                        for (index2 = 0; index2 < sectionLines.Count; ++index2)
                         {
-                            readString = Eee[index2].ToString();
-                            strring = readString.Substring(readString.IndexOf('=') + 1, readString.Length - (readString.IndexOf('=') + 1));
-                            ArrayRPDOmap[index2] = strring;
+                            readString = sectionLines[index2].ToString();
+                            mapEntry = readString.Substring(readString.IndexOf('=') + 1, readString.Length - (readString.IndexOf('=') + 1));
+                            ArrayRPDOmap[index2] = mapEntry;
 
                             comboBox_RPDO_Map1.Items.Add((object)ArrayRPDOmap[index2]);
                             comboBox_RPDO_Map2.Items.Add((object)ArrayRPDOmap[index2]);
