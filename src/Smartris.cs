@@ -1587,7 +1587,7 @@ namespace TorbeRel
                 double temp;
                 // Same rounding as Convert_FactoryGroup_Vel, but computed in double throughout.
                 // For example num=3, div=60, acc=7 gives 140 + 0.5, shown as "140".
-                temp = (double)acc / num;
+                temp = acc / num;
                 temp = temp * div;
                 temp = temp * 2;
                 temp += 1;
