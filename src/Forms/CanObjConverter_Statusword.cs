@@ -145,7 +145,7 @@ namespace TorbeRel.Forms
 
             if (radioBtn_Hex.Checked)
             {
-                Value_sw_tmp = (UInt16)(Utils.HexToWord(textBox_HEX.Text));
+                Value_sw_tmp = Utils.HexToWord(textBox_HEX.Text);
 
                 CanObjConverter.UpdateTextBox(Value_sw_tmp, out st_swhex, out st_swdec, out st_swbin);
                 textBox_HEX.Text = st_swhex;
@@ -478,7 +478,7 @@ namespace TorbeRel.Forms
                         // The stored value and all three displays update only after the text
                         // passes validation, so a rejected entry leaves the previous value in
                         // place.
-                        Value_sw_tmp = (UInt16)(Utils.HexToWord(textBox_HEX.Text));
+                        Value_sw_tmp = Utils.HexToWord(textBox_HEX.Text);
 
                         CanObjConverter.UpdateTextBox(Value_sw_tmp, out st_swhex, out st_swdec, out st_swbin);
                         textBox_HEX.Text = st_swhex;
