@@ -231,13 +231,13 @@ namespace TorbeRel.Forms
             // summaries after earlier ones.
             MessageBoxDisplay.Text += "- " + msgTitle + ", ";
             // The full uint is passed so bit 31 is still present for the enabled/disabled text.
-            msgTitle = Convert_PDO_Enabled((uint)can_TPDO3_CommPar_CobId);
+            msgTitle = Convert_PDO_Enabled(can_TPDO3_CommPar_CobId);
             MessageBoxDisplay.Text += msgTitle + ", ";
             // Bit 30 of the same COB-ID entry carries the RTR setting in CANopen, so this text
             // also needs the unmasked value.
-            msgTitle = Convert_PDO_RTR((uint)can_TPDO3_CommPar_CobId);
+            msgTitle = Convert_PDO_RTR(can_TPDO3_CommPar_CobId);
             MessageBoxDisplay.Text += msgTitle + ", ";
-            msgTitle = Convert_PDO_ext((uint)can_TPDO3_CommPar_CobId);
+            msgTitle = Convert_PDO_ext(can_TPDO3_CommPar_CobId);
             MessageBoxDisplay.Text += msgTitle + Environment.NewLine;
 
             msgTitle = Convert_TPDO_TxType(can_TPDO3_CommPar_TxType);
