@@ -276,15 +276,13 @@ namespace TorbeRel
         public static String Convert_DynBrakeStepRamp(short value)
         {
             // Each raw step is 100 rpm/s, so 15 gives "1500 rpm/sec".
-            String str = ((value) * 100).ToString() + " rpm/sec";
-            return str; ;
+            return ((value) * 100).ToString() + " rpm/sec";
         }
 
         // ********************************************************
         public static String Convert_DynBrakeStepRampCurveS(short value)
         {
-            String str = ((value) * 100).ToString() + " rpm/sec";
-            return str; ;
+            return ((value) * 100).ToString() + " rpm/sec";
         }
 
         // ********************************************************
@@ -564,10 +562,7 @@ namespace TorbeRel
         // ********************************************************
         public static String Convert_ParLong17_MotRatCurr(uint value)
         {
-            String ret;
-            ret = value.ToString() + " mArms";
-
-            return ret;
+            return value.ToString() + " mArms";
         }
 
         // ********************************************************
@@ -638,9 +633,7 @@ namespace TorbeRel
         // ********************************************************
         public static String Convert_Par91_Thrs_Cfg45(short value)
         {
-            String ret;
-            ret = " " + value.ToString() + " mV";
-            return ret;
+            return " " + value.ToString() + " mV";
         }
 
         // ********************************************************
@@ -812,17 +805,13 @@ namespace TorbeRel
         // ********************************************************
         public static String ConvertProfileAcceleration(uint value, string units)
         {
-            String ret;
-            ret = value.ToString() + " " + units;
-            return ret;
+            return value.ToString() + " " + units;
         }
 
         // ********************************************************
         public static String ConvertProfileDeceleration(uint value, string units)
         {
-            String ret;
-            ret = value.ToString() + " " + units;
-            return ret;
+            return value.ToString() + " " + units;
         }
 
         // ********************************************************
@@ -878,17 +867,13 @@ namespace TorbeRel
         // ********************************************************
         public static String Convert_MaxAcceleration(uint value, string units)
         {
-            String ret;
-            ret = value.ToString() + " " + units;
-            return ret;
+            return value.ToString() + " " + units;
         }
 
         // ********************************************************
         public static String Convert_MaxDeceleration(uint value, string units)
         {
-            String ret;
-            ret = value.ToString() + " " + units;
-            return ret;
+            return value.ToString() + " " + units;
         }
 
         // ********************************************************
@@ -896,29 +881,25 @@ namespace TorbeRel
         {
             // The short is cast to sbyte before decoding. Values outside -128..127 wrap, so 256
             // reads as 0.
-            String ret = Read_Different_Brake((sbyte)value);
-            return ret;
+            return Read_Different_Brake((sbyte)value);
         }
 
         // ********************************************************
         public static String Convert_TransitionMode_AllStateFault(short value)
         {
-            String ret = Read_Different_Brake((sbyte)value);
-            return ret;
+            return Read_Different_Brake((sbyte)value);
         }
 
         // ********************************************************
         public static String Convert_TransitionMode_RunInit(short value)
         {
-            String ret = Read_Different_Brake((sbyte)value);
-            return ret;
+            return Read_Different_Brake((sbyte)value);
         }
 
         // ********************************************************
         public static String Convert_TransitionMode_RunStop(short value)
         {
-            String ret = Read_Different_Brake((sbyte)value);
-            return ret;
+            return Read_Different_Brake((sbyte)value);
         }
 
         // ********************************************************
@@ -952,8 +933,7 @@ namespace TorbeRel
         // ********************************************************
         public static String Convert_TransitionMode_RunStby_Emrgy(short value)
         {
-            String ret = Read_Different_Brake((sbyte)value);
-            return ret;
+            return Read_Different_Brake((sbyte)value);
         }
 
         // ********************************************************
@@ -1089,46 +1069,39 @@ namespace TorbeRel
         // ********************************************************
         public static String Convert_SDO_3001_1_rpm(uint value)
         {
-            String ret = value.ToString() + " [rpm]";
-            return ret;
+            return value.ToString() + " [rpm]";
         }
 
         // ********************************************************
         public static String Convert_SDO_3001_1_inc(uint value, short resolution)
         {
-            String ret;
             // Unlike the other conversions, this one keeps two decimals. For example 1 rpm at 1000
             // gives "16.67 [inc/s]".
             double data = (double)value * resolution;
             data /= 60;
-            ret = data.ToString("0.00")+ " [inc/s]";
-            return ret;
+            return data.ToString("0.00")+ " [inc/s]";
         }
 
         // ********************************************************
         public static String Convert_SDO_3001_2_rpm(uint value)
         {
-            String ret = value.ToString() + " [rpm/s]";
-            return ret;
+            return value.ToString() + " [rpm/s]";
         }
 
         // ********************************************************
         public static String Convert_SDO_3001_2_inc(uint value, short resolution)
         {
-            String ret;
             // This applies the same /60 conversion to acceleration. For example 10 rpm/s at 1024
             // gives 170.67.
             double data = (double)value * resolution;
             data /= 60;
-            ret = data.ToString("0.00") + " [inc/s^2]";
-            return ret;
+            return data.ToString("0.00") + " [inc/s^2]";
         }
 
         // ********************************************************
         public static String Convert_SDO_3001_3_rpm(uint value)
         {
-            String ret = value.ToString() + " [rpm]";
-            return ret;
+            return value.ToString() + " [rpm]";
         }
 
         // ********************************************************
@@ -1276,9 +1249,7 @@ namespace TorbeRel
         // ********************************************************
         public static String Convert_SDO_3300_0(short value)
         {
-            String ret;
-            ret = value.ToString() + " rpm";
-            return ret;
+            return value.ToString() + " rpm";
         }
 
         // ********************************************************
@@ -1298,26 +1269,19 @@ namespace TorbeRel
         // ********************************************************
         public static String Convert_SDO_606D_0(ushort value, string units)
         {
-            String ret;
-            ret = value.ToString() + " " + units;
-            return ret;
+            return value.ToString() + " " + units;
         }
 
         // ********************************************************
         public static String Convert_SDO_606F_0(ushort value, string units)
         {
-            String ret;
-            ret = value.ToString() + " " + units;
-            return ret;
+            return value.ToString() + " " + units;
         }
 
         // ********************************************************
         public static String Convert_SDO_6075_0(uint value)
         {
-            String ret;
-            ret = value.ToString() + " mArms";
-
-            return ret;
+            return value.ToString() + " mArms";
         }
 
         // ********************************************************
@@ -1486,9 +1450,7 @@ namespace TorbeRel
         // ********************************************************
         public static String Convert_SDO_607F_0(uint value)
         {
-            String ret;
-            ret = value.ToString() + " rpm";
-            return ret;
+            return value.ToString() + " rpm";
         }
 
         // ********************************************************
