@@ -30,8 +30,7 @@ namespace TorbeRel
             len = source.Length - (source.IndexOf("=") + 1);
             source.CopyTo(posStart, temp_source, 0, len);
             temp = new string(temp_source);
-            int tempN = Int32.Parse(temp, System.Globalization.NumberStyles.Integer);
-            return tempN;
+            return Int32.Parse(temp, System.Globalization.NumberStyles.Integer);
         }
 
         //METODI PER CONVERSIONE DA BYTE A STRINGA ESADECIMALE e viceversa
@@ -39,12 +38,10 @@ namespace TorbeRel
         {
             // The high byte is written first, so 0x1A2B gives "1A2B". The output is always four
             // uppercase hex digits.
-            string hex;
             byte[] data = new byte[2];
             data[0] = (byte)((WordValue & 0xff00) >> 8);
             data[1] = (byte)(WordValue & 0x00ff);
-            hex = BitConverter.ToString(data).Replace("-", "");
-            return hex;
+            return BitConverter.ToString(data).Replace("-", "");
         }
 
         /// <summary>
@@ -53,14 +50,12 @@ namespace TorbeRel
         /// </summary>
         public static string DWordToHexString(uint DWordValue)
         {
-            string hex;
             byte[] data = new byte[4];
             data[0] = (byte)((DWordValue & 0xff000000) >> 24);
             data[1] = (byte)((DWordValue & 0x00ff0000) >> 16);
             data[2] = (byte)((DWordValue & 0x0000ff00) >> 8);
             data[3] = (byte)(DWordValue & 0x000000ff);
-            hex = BitConverter.ToString(data).Replace("-", "");
-            return hex;
+            return BitConverter.ToString(data).Replace("-", "");
         }
 
         /// <summary>
@@ -68,11 +63,9 @@ namespace TorbeRel
         /// </summary>
         public static string ByteToHexString(byte ByteValue)
         {
-            string hex;
             byte[] data = new byte[1];
             data[0] = ByteValue;
-            hex = BitConverter.ToString(data).Replace("-", "");
-            return hex;
+            return BitConverter.ToString(data).Replace("-", "");
         }
 
 
@@ -118,9 +111,7 @@ namespace TorbeRel
         /// </summary>
         public static uint HexToDWord(string HexValue)
         {
-            uint DoubleWordValue;
-            DoubleWordValue = uint.Parse(HexValue, System.Globalization.NumberStyles.HexNumber);
-            return DoubleWordValue;
+            return uint.Parse(HexValue, System.Globalization.NumberStyles.HexNumber);
         }
 
         //METODI PER ALLINEAMENTO DELLA STRINGA ESADECIMALE
