@@ -82,8 +82,7 @@ namespace TorbeRel
         /// </summary>
         public static DialogResult MsgBoxQuestion(string st)
         {
-            DialogResult result = MessageBox.Show(st, "Question!",MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            return result;
+            return MessageBox.Show(st, "Question!",MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         }
         //==============================================================================
         //RS232 
