@@ -44,7 +44,7 @@ namespace TorbeRel.Forms
             Fill_Label_COBID(_data);
             // The same 96 is passed in and then compared with the return value below; ab receives
             // the library's out value and is not read here.
-            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_1, CanOpenLib.SDO_CMD_WRITE_REQ_4BYTE, 96, out ab);
+            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_1, CanOpenLib.SDO_CMD_WRITE_REQ_4BYTE, CanOpenLib.SDO_CMD_WRITE_RESPONSE, out ab);
 
             // Both recognised return codes, and any other code, end the method the same way, and
             // nothing is reported to the caller.
@@ -71,7 +71,7 @@ namespace TorbeRel.Forms
             _data = 0;  //numer of map
 
             // One byte is written to subindex 0, the number of mapped entries.
-            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_0, CanOpenLib.SDO_CMD_WRITE_REQ_1BYTE, 96, out ab);
+            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_0, CanOpenLib.SDO_CMD_WRITE_REQ_1BYTE, CanOpenLib.SDO_CMD_WRITE_RESPONSE, out ab);
 
             if (ret == 96)
             {
@@ -99,7 +99,7 @@ namespace TorbeRel.Forms
             Fill_Label_TxType((byte)_data);
 
       
-            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_2, CanOpenLib.SDO_CMD_WRITE_REQ_1BYTE, 96, out ab);
+            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_2, CanOpenLib.SDO_CMD_WRITE_REQ_1BYTE, CanOpenLib.SDO_CMD_WRITE_RESPONSE, out ab);
 
             if (ret == 96)
             {
@@ -127,7 +127,7 @@ namespace TorbeRel.Forms
             _data = num_map;    //number of map
 
 
-            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_0, CanOpenLib.SDO_CMD_WRITE_REQ_1BYTE, 96, out ab);
+            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_0, CanOpenLib.SDO_CMD_WRITE_REQ_1BYTE, CanOpenLib.SDO_CMD_WRITE_RESPONSE, out ab);
 
             if (ret == 96)
             {
@@ -152,7 +152,7 @@ namespace TorbeRel.Forms
             uint ab = 0;
 
             _data = TimerEvent; 
-            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_5, CanOpenLib.SDO_CMD_WRITE_REQ_2BYTE, 96, out ab);
+            ret = CanOpenLib.WriteSDO(_data, Index, CanOpenLib.SUBINDEX_5, CanOpenLib.SDO_CMD_WRITE_REQ_2BYTE, CanOpenLib.SDO_CMD_WRITE_RESPONSE, out ab);
 
             if (ret == 96)
             {
