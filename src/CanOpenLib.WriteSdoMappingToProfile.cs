@@ -20,17 +20,17 @@ namespace TorbeRel
         {
             // The status starts at 0, but the WriteSDO call always overwrites it before the
             // return, so this initial value never reaches the caller.
-            int krt = 0;
+            int result = 0;
             // datard exists only to satisfy WriteSDO's out parameter. Nothing in this wrapper
             // reads it afterwards, so any value read back is lost to the caller.
             uint datard = 0;
             // Passes the 32-bit value unchanged, since the cast from uint is a no-op. 0x23 and
             // 0x60 go in as WriteSDO's fourth and fifth arguments, the same pair every uint entry
             // of the mapping tables uses.
-            krt = WriteSDO((uint)(datawr), INDEX_1600, (byte)SUBINDEX_3, 0x23, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1600, (byte)SUBINDEX_3, 0x23, 0x60, out datard);
             // Returns exactly what WriteSDO produced and shows no message for any status, unlike
             // Write_SDO_6040_0, which reacts to 1 and to other nonzero values.
-            return krt;
+            return result;
         }
 
         /// <summary>
@@ -40,10 +40,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1600_4(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1600, (byte)SUBINDEX_4, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1600, (byte)SUBINDEX_4, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -52,10 +52,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1600_5(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1600, (byte)SUBINDEX_5, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1600, (byte)SUBINDEX_5, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -64,10 +64,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1600_6(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1600, (byte)SUBINDEX_6, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1600, (byte)SUBINDEX_6, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -76,10 +76,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1600_7(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1600, (byte)SUBINDEX_7, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1600, (byte)SUBINDEX_7, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -88,10 +88,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1600_8(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1600, (byte)SUBINDEX_8, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1600, (byte)SUBINDEX_8, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -100,12 +100,12 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1601_0(byte datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
             // The byte is zero-extended by the cast, so 8 arrives at WriteSDO as 0x00000008.
             // Values above 255 cannot be passed at all because of the parameter type.
-            krt = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_0, 0x2F, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_0, 0x2F, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -114,10 +114,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1601_1(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -125,50 +125,50 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1601_2(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_2, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_2, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1601_3(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_3, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_3, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1601_4(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_4, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_4, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1601_5(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_5, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_5, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1601_6(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_6, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_6, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1601_7(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_7, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_7, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -176,10 +176,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1601_8(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_8, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1601, (byte)SUBINDEX_8, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -188,10 +188,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1602_0(byte datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_0, 0x2F, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_0, 0x2F, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -200,66 +200,66 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1602_1(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1602_2(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_2, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_2, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1602_3(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_3, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_3, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1602_4(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_4, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_4, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1602_5(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_5, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_5, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1602_6(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_6, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_6, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1602_7(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_7, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_7, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1602_8(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_8, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1602, (byte)SUBINDEX_8, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -268,10 +268,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1603_0(byte datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_0, 0x2F, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_0, 0x2F, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -279,58 +279,58 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1603_1(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1603_2(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_2, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_2, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1603_3(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_3, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_3, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1603_4(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_4, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_4, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1603_5(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_5, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_5, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1603_6(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_6, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_6, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1603_7(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_7, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_7, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -339,10 +339,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1603_8(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_8, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1603, (byte)SUBINDEX_8, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -351,12 +351,12 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1800_1(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
             // The status from WriteSDO is the only result. datard is filled and then dropped when
             // the method returns.
-            krt = WriteSDO((uint)(datawr), INDEX_1800, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1800, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -365,11 +365,11 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1800_2(byte datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
             // Zero-extension applies here too: 254 becomes 0x000000FE before WriteSDO sees it.
-            krt = WriteSDO((uint)(datawr), INDEX_1800, (byte)SUBINDEX_2, 0x2F, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1800, (byte)SUBINDEX_2, 0x2F, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -378,12 +378,12 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1800_3(ushort datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
             // The ushort is zero-extended, so 60000 becomes 0x0000EA60 and the upper 16 bits are
             // always clear.
-            krt = WriteSDO((uint)(datawr), INDEX_1800, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1800, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -391,10 +391,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1800_5(ushort datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1800, (byte)SUBINDEX_5, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1800, (byte)SUBINDEX_5, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -403,10 +403,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1801_1(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1801, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1801, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -414,10 +414,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1801_2(byte datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1801, (byte)SUBINDEX_2, 0x2F, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1801, (byte)SUBINDEX_2, 0x2F, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -425,10 +425,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1801_3(ushort datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1801, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1801, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -437,10 +437,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1801_5(ushort datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1801, (byte)SUBINDEX_5, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1801, (byte)SUBINDEX_5, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -448,10 +448,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1802_1(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1802, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1802, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -459,10 +459,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1802_2(byte datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1802, (byte)SUBINDEX_2, 0x2F, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1802, (byte)SUBINDEX_2, 0x2F, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -470,10 +470,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1802_3(ushort datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1802, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1802, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -482,10 +482,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1802_5(ushort datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1802, (byte)SUBINDEX_5, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1802, (byte)SUBINDEX_5, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -494,10 +494,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1803_1(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1803, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1803, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -505,10 +505,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1803_2(byte datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1803, (byte)SUBINDEX_2, 0x2F, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1803, (byte)SUBINDEX_2, 0x2F, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -517,10 +517,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1803_3(ushort datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1803, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1803, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -528,10 +528,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1803_5(ushort datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1803, (byte)SUBINDEX_5, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1803, (byte)SUBINDEX_5, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -540,10 +540,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1A00_0(byte datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_0, 0x2F, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_0, 0x2F, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -552,58 +552,58 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1A00_1(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A00_2(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_2, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_2, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A00_3(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_3, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_3, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A00_4(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_4, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_4, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A00_5(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_5, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_5, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A00_6(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_6, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_6, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A00_7(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_7, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_7, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -612,10 +612,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1A00_8(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_8, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A00, (byte)SUBINDEX_8, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -623,10 +623,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1A01_0(byte datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_0, 0x2F, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_0, 0x2F, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -634,66 +634,66 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1A01_1(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A01_2(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_2, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_2, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A01_3(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_3, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_3, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A01_4(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_4, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_4, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A01_5(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_5, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_5, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A01_6(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_6, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_6, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A01_7(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_7, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_7, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A01_8(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_8, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A01, (byte)SUBINDEX_8, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -701,10 +701,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1A02_0(byte datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_0, 0x2F, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_0, 0x2F, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -713,66 +713,66 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1A02_1(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A02_2(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_2, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_2, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A02_3(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_3, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_3, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A02_4(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_4, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_4, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A02_5(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_5, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_5, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A02_6(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_6, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_6, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A02_7(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_7, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_7, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A02_8(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_8, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A02, (byte)SUBINDEX_8, 0x23, 0x60, out datard);
+            return result;
         }
 
 
@@ -781,10 +781,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1A03_0(byte datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_0, 0x2F, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_0, 0x2F, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -792,58 +792,58 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1A03_1(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_1, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A03_2(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_2, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_2, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A03_3(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_3, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_3, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A03_4(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_4, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_4, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A03_5(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_5, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_5, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A03_6(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_6, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_6, 0x23, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_1A03_7(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_7, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_7, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -851,10 +851,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_1A03_8(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_8, 0x23, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)(datawr), INDEX_1A03, (byte)SUBINDEX_8, 0x23, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -863,12 +863,12 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3100_0(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
             // In an unchecked context the cast sign-extends, so -1 reaches WriteSDO as 0xFFFFFFFF
             // and -100 as 0xFFFFFF9C, while 300 stays 0x0000012C.
-            krt = WriteSDO((uint)datawr, INDEX_3100, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3100, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -877,10 +877,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3101_0(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3101, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3101, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -888,10 +888,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3102_0(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3102, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3102, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -899,10 +899,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3103_0(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3103, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3103, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -911,42 +911,42 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3002_1(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3002, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3002, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3002_2(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3002, (byte)SUBINDEX_2, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3002, (byte)SUBINDEX_2, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3002_3(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3002, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3002, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3002_4(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3002, (byte)SUBINDEX_4, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3002, (byte)SUBINDEX_4, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3002_5(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3002, (byte)SUBINDEX_5, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3002, (byte)SUBINDEX_5, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -955,10 +955,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3002_7(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3002, (byte)SUBINDEX_7, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3002, (byte)SUBINDEX_7, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -967,12 +967,12 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3007_4(Int32 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
             // The Int32 is reinterpreted bit for bit as uint, so -2 becomes 0xFFFFFFFE and 70000
             // stays 0x00011170.
-            krt = WriteSDO((uint)datawr, INDEX_3007, (byte)SUBINDEX_4, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3007, (byte)SUBINDEX_4, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -980,10 +980,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3007_8(Int32 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3007, (byte)SUBINDEX_8, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3007, (byte)SUBINDEX_8, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -991,10 +991,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3008_4(Int32 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3008, (byte)SUBINDEX_4, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3008, (byte)SUBINDEX_4, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -1003,10 +1003,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3021_1(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3021, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3021, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -1014,58 +1014,58 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3021_3(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3021, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3021, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3022_1(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3022, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3022, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3022_3(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3022, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3022, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3023_1(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3023, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3023, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3023_3(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3023, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3023, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3024_1(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3024, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3024, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3024_3(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3024, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3024, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -1074,66 +1074,66 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3031_1(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3031, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3031, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3031_3(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3031, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3031, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3032_1(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3032, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3032, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3032_3(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3032, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3032, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3033_1(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3033, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3033, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3033_3(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3033, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3033, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3034_1(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3034, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3034, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3034_3(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3034, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3034, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -1141,10 +1141,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3050_1(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3050, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3050, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -1153,50 +1153,50 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3200_1(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3200, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3200, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3200_2(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3200, (byte)SUBINDEX_2, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3200, (byte)SUBINDEX_2, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3200_3(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3200, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3200, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3200_4(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3200, (byte)SUBINDEX_4, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3200, (byte)SUBINDEX_4, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3200_5(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3200, (byte)SUBINDEX_5, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3200, (byte)SUBINDEX_5, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3200_6(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3200, (byte)SUBINDEX_6, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3200, (byte)SUBINDEX_6, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -1205,50 +1205,50 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3201_1(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3201, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3201, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3201_2(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3201, (byte)SUBINDEX_2, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3201, (byte)SUBINDEX_2, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3201_3(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3201, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3201, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3201_4(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3201, (byte)SUBINDEX_4, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3201, (byte)SUBINDEX_4, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3201_5(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3201, (byte)SUBINDEX_5, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3201, (byte)SUBINDEX_5, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3201_6(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3201, (byte)SUBINDEX_6, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3201, (byte)SUBINDEX_6, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -1257,74 +1257,74 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3202_1(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_1, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3202_2(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_2, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_2, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3202_3(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_3, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3202_4(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_4, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_4, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3202_5(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_5, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_5, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3202_6(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_6, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_6, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3202_7(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_7, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_7, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3202_8(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_8, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_8, 0x2B, 0x60, out datard);
+            return result;
         }
 
         public static int Write_SDO_3202_9(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_9, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_9, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -1333,10 +1333,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3202_10(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_10, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_10, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -1344,10 +1344,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3202_11(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_11, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3202, (byte)SUBINDEX_11, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -1355,10 +1355,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_3300_0(Int16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_3300, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_3300, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -1367,17 +1367,17 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_6040_0(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
             // The uint goes to WriteSDO unchanged with 0x2B, so any bits above the low 16 are
             // still present in what is passed.
-            krt = WriteSDO((uint)datawr, INDEX_6040, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_6040, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
             // Status 0 takes the empty branch and shows no message. Any other value, including
             // negatives, falls through to the checks below.
-            if (krt == 0)
+            if (result == 0)
             {
             }
-            else if (krt == 1)
+            else if (result == 1)
             {
                 // A status of exactly 1 shows the ABORT message constant from MessageList.
                 MessageList.MsgBoxError(MessageList.CAN_ERROR_SDO_RW_CMD_WRITE_6040_ABORT);
@@ -1390,7 +1390,7 @@ namespace TorbeRel
             }
             // The status is returned after any message has been shown, so callers still see 0, 1
             // or another code and can act on it.
-            return krt;
+            return result;
         }
 
         /// <summary>
@@ -1398,12 +1398,12 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_605B_0(Int32 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
             // A negative option code such as -1 reaches WriteSDO as 0xFFFFFFFF after the uint
             // reinterpretation.
-            krt = WriteSDO((uint)datawr, INDEX_605B, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_605B, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -1412,10 +1412,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_605C_0(Int32 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_605C, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_605C, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -1423,10 +1423,10 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_605E_0(Int32 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
-            krt = WriteSDO((uint)datawr, INDEX_605E, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_605E, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -1435,12 +1435,12 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_6060_0(uint datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
             // Whatever WriteSDO returns for the mode write goes straight to the caller, with no
             // check here.
-            krt = WriteSDO((uint)datawr, INDEX_6060, (byte)SUBINDEX_0, 0x2F, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_6060, (byte)SUBINDEX_0, 0x2F, 0x60, out datard);
+            return result;
         }
 
         /// <summary>
@@ -1449,12 +1449,12 @@ namespace TorbeRel
         /// </summary>
         public static int Write_SDO_606D_0(UInt16 datawr)
         {
-            int krt = 0;
+            int result = 0;
             uint datard = 0;
             // Sent with 0x2B like the other 16-bit wrappers, and the status is returned as
             // WriteSDO gave it.
-            krt = WriteSDO((uint)datawr, INDEX_606D, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
-            return krt;
+            result = WriteSDO((uint)datawr, INDEX_606D, (byte)SUBINDEX_0, 0x2B, 0x60, out datard);
+            return result;
         }
 
 
