@@ -24,10 +24,10 @@ namespace TorbeRel
             // datard exists only to satisfy WriteSDO's out parameter. Nothing in this wrapper
             // reads it afterwards, so any value read back is lost to the caller.
             uint datard = 0;
-            // Passes the 32-bit value unchanged, since the cast from uint is a no-op. 0x23 and
+            // Passes the 32-bit value unchanged. 0x23 and
             // 0x60 go in as WriteSDO's fourth and fifth arguments, the same pair every uint entry
             // of the mapping tables uses.
-            result = WriteSDO((uint)(datawr), INDEX_1600, SUBINDEX_3, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_3, 0x23, 0x60, out datard);
             // Returns exactly what WriteSDO produced and shows no message for any status, unlike
             // Write_SDO_6040_0, which reacts to 1 and to other nonzero values.
             return result;
@@ -42,7 +42,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1600, SUBINDEX_4, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_4, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -54,7 +54,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1600, SUBINDEX_5, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_5, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -66,7 +66,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1600, SUBINDEX_6, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_6, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -78,7 +78,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1600, SUBINDEX_7, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_7, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -90,7 +90,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1600, SUBINDEX_8, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_8, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -116,7 +116,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1601, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_1, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -127,7 +127,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1601, SUBINDEX_2, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_2, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -135,7 +135,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1601, SUBINDEX_3, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_3, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -143,7 +143,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1601, SUBINDEX_4, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_4, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -151,7 +151,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1601, SUBINDEX_5, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_5, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -159,7 +159,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1601, SUBINDEX_6, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_6, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -167,7 +167,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1601, SUBINDEX_7, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_7, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -178,7 +178,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1601, SUBINDEX_8, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_8, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -202,7 +202,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1602, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_1, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -210,7 +210,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1602, SUBINDEX_2, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_2, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -218,7 +218,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1602, SUBINDEX_3, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_3, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -226,7 +226,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1602, SUBINDEX_4, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_4, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -234,7 +234,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1602, SUBINDEX_5, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_5, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -242,7 +242,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1602, SUBINDEX_6, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_6, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -250,7 +250,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1602, SUBINDEX_7, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_7, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -258,7 +258,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1602, SUBINDEX_8, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_8, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -281,7 +281,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1603, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_1, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -289,7 +289,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1603, SUBINDEX_2, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_2, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -297,7 +297,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1603, SUBINDEX_3, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_3, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -305,7 +305,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1603, SUBINDEX_4, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_4, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -313,7 +313,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1603, SUBINDEX_5, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_5, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -321,7 +321,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1603, SUBINDEX_6, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_6, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -329,7 +329,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1603, SUBINDEX_7, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_7, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -341,7 +341,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1603, SUBINDEX_8, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_8, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -355,7 +355,7 @@ namespace TorbeRel
             uint datard = 0;
             // The status from WriteSDO is the only result. datard is filled and then dropped when
             // the method returns.
-            result = WriteSDO((uint)(datawr), INDEX_1800, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1800, SUBINDEX_1, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -405,7 +405,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1801, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1801, SUBINDEX_1, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -450,7 +450,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1802, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1802, SUBINDEX_1, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -496,7 +496,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1803, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1803, SUBINDEX_1, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -554,7 +554,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A00, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_1, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -562,7 +562,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A00, SUBINDEX_2, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_2, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -570,7 +570,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A00, SUBINDEX_3, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_3, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -578,7 +578,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A00, SUBINDEX_4, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_4, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -586,7 +586,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A00, SUBINDEX_5, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_5, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -594,7 +594,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A00, SUBINDEX_6, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_6, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -602,7 +602,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A00, SUBINDEX_7, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_7, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -614,7 +614,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A00, SUBINDEX_8, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_8, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -636,7 +636,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A01, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_1, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -644,7 +644,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A01, SUBINDEX_2, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_2, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -652,7 +652,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A01, SUBINDEX_3, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_3, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -660,7 +660,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A01, SUBINDEX_4, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_4, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -668,7 +668,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A01, SUBINDEX_5, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_5, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -676,7 +676,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A01, SUBINDEX_6, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_6, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -684,7 +684,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A01, SUBINDEX_7, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_7, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -692,7 +692,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A01, SUBINDEX_8, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_8, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -715,7 +715,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A02, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_1, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -723,7 +723,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A02, SUBINDEX_2, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_2, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -731,7 +731,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A02, SUBINDEX_3, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_3, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -739,7 +739,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A02, SUBINDEX_4, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_4, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -747,7 +747,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A02, SUBINDEX_5, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_5, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -755,7 +755,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A02, SUBINDEX_6, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_6, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -763,7 +763,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A02, SUBINDEX_7, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_7, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -771,7 +771,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A02, SUBINDEX_8, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_8, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -794,7 +794,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A03, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_1, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -802,7 +802,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A03, SUBINDEX_2, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_2, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -810,7 +810,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A03, SUBINDEX_3, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_3, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -818,7 +818,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A03, SUBINDEX_4, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_4, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -826,7 +826,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A03, SUBINDEX_5, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_5, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -834,7 +834,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A03, SUBINDEX_6, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_6, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -842,7 +842,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A03, SUBINDEX_7, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_7, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -853,7 +853,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A03, SUBINDEX_8, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_8, 0x23, 0x60, out datard);
             return result;
         }
 
@@ -1371,7 +1371,7 @@ namespace TorbeRel
             uint datard = 0;
             // The uint goes to WriteSDO unchanged with 0x2B, so any bits above the low 16 are
             // still present in what is passed.
-            result = WriteSDO((uint)datawr, INDEX_6040, SUBINDEX_0, 0x2B, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_6040, SUBINDEX_0, 0x2B, 0x60, out datard);
             // Status 0 takes the empty branch and shows no message. Any other value, including
             // negatives, falls through to the checks below.
             if (result == 0)
@@ -1439,7 +1439,7 @@ namespace TorbeRel
             uint datard = 0;
             // Whatever WriteSDO returns for the mode write goes straight to the caller, with no
             // check here.
-            result = WriteSDO((uint)datawr, INDEX_6060, SUBINDEX_0, 0x2F, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_6060, SUBINDEX_0, 0x2F, 0x60, out datard);
             return result;
         }
 
