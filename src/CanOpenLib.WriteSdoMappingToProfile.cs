@@ -1328,7 +1328,7 @@ namespace TorbeRel
         }
 
         /// <summary>
-        /// SUBINDEX_10 of INDEX_3202, cast to byte like every other subindex constant before the
+        /// SUBINDEX_10 of INDEX_3202, a byte like every other subindex constant, passed as it is to the
         /// call.
         /// </summary>
         public static int Write_SDO_3202_10(Int16 datawr)
