@@ -27,7 +27,7 @@ namespace TorbeRel
             // Passes the 32-bit value unchanged. 0x23 and
             // 0x60 go in as WriteSDO's fourth and fifth arguments, the same pair every uint entry
             // of the mapping tables uses.
-            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_3, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_3, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             // Returns exactly what WriteSDO produced and shows no message for any status, unlike
             // Write_SDO_6040_0, which reacts to 1 and to other nonzero values.
             return result;
@@ -42,7 +42,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_4, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_4, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -54,7 +54,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_5, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_5, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -66,7 +66,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_6, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_6, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -78,7 +78,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_7, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_7, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -90,7 +90,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_8, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1600, SUBINDEX_8, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -104,7 +104,7 @@ namespace TorbeRel
             uint datard = 0;
             // The byte is zero-extended by the cast, so 8 arrives at WriteSDO as 0x00000008.
             // Values above 255 cannot be passed at all because of the parameter type.
-            result = WriteSDO((uint)(datawr), INDEX_1601, SUBINDEX_0, 0x2F, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1601, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -116,7 +116,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -127,7 +127,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_2, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -135,7 +135,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_3, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_3, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -143,7 +143,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_4, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_4, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -151,7 +151,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_5, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_5, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -159,7 +159,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_6, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_6, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -167,7 +167,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_7, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_7, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -178,7 +178,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_8, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1601, SUBINDEX_8, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -190,7 +190,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1602, SUBINDEX_0, 0x2F, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1602, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -202,7 +202,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -210,7 +210,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_2, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -218,7 +218,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_3, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_3, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -226,7 +226,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_4, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_4, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -234,7 +234,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_5, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_5, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -242,7 +242,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_6, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_6, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -250,7 +250,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_7, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_7, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -258,7 +258,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_8, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1602, SUBINDEX_8, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -270,7 +270,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1603, SUBINDEX_0, 0x2F, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1603, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -281,7 +281,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -289,7 +289,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_2, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -297,7 +297,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_3, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_3, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -305,7 +305,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_4, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_4, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -313,7 +313,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_5, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_5, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -321,7 +321,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_6, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_6, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -329,7 +329,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_7, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_7, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -341,7 +341,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_8, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1603, SUBINDEX_8, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -355,7 +355,7 @@ namespace TorbeRel
             uint datard = 0;
             // The status from WriteSDO is the only result. datard is filled and then dropped when
             // the method returns.
-            result = WriteSDO(datawr, INDEX_1800, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1800, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -368,7 +368,7 @@ namespace TorbeRel
             int result = 0;
             uint datard = 0;
             // Zero-extension applies here too: 254 becomes 0x000000FE before WriteSDO sees it.
-            result = WriteSDO((uint)(datawr), INDEX_1800, SUBINDEX_2, 0x2F, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1800, SUBINDEX_2, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -382,7 +382,7 @@ namespace TorbeRel
             uint datard = 0;
             // The ushort is zero-extended, so 60000 becomes 0x0000EA60 and the upper 16 bits are
             // always clear.
-            result = WriteSDO((uint)(datawr), INDEX_1800, SUBINDEX_3, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1800, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -393,7 +393,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1800, SUBINDEX_5, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1800, SUBINDEX_5, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -405,7 +405,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1801, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1801, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -416,7 +416,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1801, SUBINDEX_2, 0x2F, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1801, SUBINDEX_2, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -427,7 +427,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1801, SUBINDEX_3, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1801, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -439,7 +439,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1801, SUBINDEX_5, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1801, SUBINDEX_5, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -450,7 +450,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1802, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1802, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -461,7 +461,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1802, SUBINDEX_2, 0x2F, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1802, SUBINDEX_2, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -472,7 +472,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1802, SUBINDEX_3, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1802, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -484,7 +484,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1802, SUBINDEX_5, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1802, SUBINDEX_5, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -496,7 +496,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1803, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1803, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -507,7 +507,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1803, SUBINDEX_2, 0x2F, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1803, SUBINDEX_2, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -519,7 +519,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1803, SUBINDEX_3, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1803, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -530,7 +530,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1803, SUBINDEX_5, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1803, SUBINDEX_5, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -542,7 +542,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A00, SUBINDEX_0, 0x2F, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1A00, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -554,7 +554,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -562,7 +562,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_2, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -570,7 +570,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_3, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_3, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -578,7 +578,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_4, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_4, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -586,7 +586,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_5, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_5, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -594,7 +594,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_6, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_6, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -602,7 +602,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_7, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_7, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -614,7 +614,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_8, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A00, SUBINDEX_8, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -625,7 +625,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A01, SUBINDEX_0, 0x2F, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1A01, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -636,7 +636,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -644,7 +644,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_2, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -652,7 +652,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_3, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_3, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -660,7 +660,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_4, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_4, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -668,7 +668,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_5, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_5, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -676,7 +676,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_6, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_6, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -684,7 +684,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_7, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_7, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -692,7 +692,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_8, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A01, SUBINDEX_8, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -703,7 +703,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A02, SUBINDEX_0, 0x2F, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1A02, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -715,7 +715,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -723,7 +723,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_2, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -731,7 +731,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_3, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_3, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -739,7 +739,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_4, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_4, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -747,7 +747,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_5, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_5, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -755,7 +755,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_6, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_6, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -763,7 +763,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_7, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_7, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -771,7 +771,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_8, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A02, SUBINDEX_8, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -783,7 +783,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)(datawr), INDEX_1A03, SUBINDEX_0, 0x2F, 0x60, out datard);
+            result = WriteSDO((uint)(datawr), INDEX_1A03, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -794,7 +794,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_1, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -802,7 +802,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_2, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -810,7 +810,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_3, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_3, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -818,7 +818,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_4, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_4, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -826,7 +826,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_5, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_5, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -834,7 +834,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_6, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_6, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -842,7 +842,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_7, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_7, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -853,7 +853,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_8, 0x23, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_1A03, SUBINDEX_8, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -867,7 +867,7 @@ namespace TorbeRel
             uint datard = 0;
             // In an unchecked context the cast sign-extends, so -1 reaches WriteSDO as 0xFFFFFFFF
             // and -100 as 0xFFFFFF9C, while 300 stays 0x0000012C.
-            result = WriteSDO((uint)datawr, INDEX_3100, SUBINDEX_0, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3100, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -879,7 +879,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3101, SUBINDEX_0, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3101, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -890,7 +890,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3102, SUBINDEX_0, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3102, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -901,7 +901,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3103, SUBINDEX_0, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3103, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -913,7 +913,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3002, SUBINDEX_1, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3002, SUBINDEX_1, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -921,7 +921,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3002, SUBINDEX_2, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3002, SUBINDEX_2, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -929,7 +929,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3002, SUBINDEX_3, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3002, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -937,7 +937,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3002, SUBINDEX_4, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3002, SUBINDEX_4, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -945,7 +945,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3002, SUBINDEX_5, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3002, SUBINDEX_5, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -957,7 +957,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3002, SUBINDEX_7, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3002, SUBINDEX_7, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -971,7 +971,7 @@ namespace TorbeRel
             uint datard = 0;
             // The Int32 is reinterpreted bit for bit as uint, so -2 becomes 0xFFFFFFFE and 70000
             // stays 0x00011170.
-            result = WriteSDO((uint)datawr, INDEX_3007, SUBINDEX_4, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3007, SUBINDEX_4, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -982,7 +982,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3007, SUBINDEX_8, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3007, SUBINDEX_8, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -993,7 +993,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3008, SUBINDEX_4, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3008, SUBINDEX_4, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1005,7 +1005,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3021, SUBINDEX_1, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3021, SUBINDEX_1, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1016,7 +1016,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3021, SUBINDEX_3, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3021, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1024,7 +1024,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3022, SUBINDEX_1, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3022, SUBINDEX_1, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1032,7 +1032,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3022, SUBINDEX_3, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3022, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1040,7 +1040,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3023, SUBINDEX_1, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3023, SUBINDEX_1, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1048,7 +1048,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3023, SUBINDEX_3, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3023, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1056,7 +1056,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3024, SUBINDEX_1, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3024, SUBINDEX_1, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1064,7 +1064,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3024, SUBINDEX_3, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3024, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1076,7 +1076,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3031, SUBINDEX_1, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3031, SUBINDEX_1, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1084,7 +1084,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3031, SUBINDEX_3, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3031, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1092,7 +1092,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3032, SUBINDEX_1, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3032, SUBINDEX_1, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1100,7 +1100,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3032, SUBINDEX_3, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3032, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1108,7 +1108,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3033, SUBINDEX_1, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3033, SUBINDEX_1, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1116,7 +1116,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3033, SUBINDEX_3, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3033, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1124,7 +1124,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3034, SUBINDEX_1, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3034, SUBINDEX_1, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1132,7 +1132,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3034, SUBINDEX_3, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3034, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1143,7 +1143,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3050, SUBINDEX_1, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3050, SUBINDEX_1, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1155,7 +1155,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3200, SUBINDEX_1, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3200, SUBINDEX_1, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1163,7 +1163,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3200, SUBINDEX_2, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3200, SUBINDEX_2, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1171,7 +1171,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3200, SUBINDEX_3, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3200, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1179,7 +1179,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3200, SUBINDEX_4, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3200, SUBINDEX_4, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1187,7 +1187,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3200, SUBINDEX_5, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3200, SUBINDEX_5, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1195,7 +1195,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3200, SUBINDEX_6, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3200, SUBINDEX_6, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1207,7 +1207,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3201, SUBINDEX_1, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3201, SUBINDEX_1, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1215,7 +1215,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3201, SUBINDEX_2, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3201, SUBINDEX_2, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1223,7 +1223,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3201, SUBINDEX_3, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3201, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1231,7 +1231,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3201, SUBINDEX_4, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3201, SUBINDEX_4, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1239,7 +1239,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3201, SUBINDEX_5, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3201, SUBINDEX_5, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1247,7 +1247,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3201, SUBINDEX_6, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3201, SUBINDEX_6, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1259,7 +1259,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_1, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_1, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1267,7 +1267,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_2, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_2, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1275,7 +1275,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_3, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1283,7 +1283,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_4, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_4, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1291,7 +1291,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_5, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_5, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1299,7 +1299,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_6, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_6, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1307,7 +1307,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_7, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_7, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1315,7 +1315,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_8, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_8, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1323,7 +1323,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_9, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_9, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1335,7 +1335,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_10, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_10, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1346,7 +1346,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_11, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3202, SUBINDEX_11, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1357,7 +1357,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_3300, SUBINDEX_0, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_3300, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1371,7 +1371,7 @@ namespace TorbeRel
             uint datard = 0;
             // The uint goes to WriteSDO unchanged with 0x2B, so any bits above the low 16 are
             // still present in what is passed.
-            result = WriteSDO(datawr, INDEX_6040, SUBINDEX_0, 0x2B, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_6040, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             // Status 0 takes the empty branch and shows no message. Any other value, including
             // negatives, falls through to the checks below.
             if (result == 0)
@@ -1402,7 +1402,7 @@ namespace TorbeRel
             uint datard = 0;
             // A negative option code such as -1 reaches WriteSDO as 0xFFFFFFFF after the uint
             // reinterpretation.
-            result = WriteSDO((uint)datawr, INDEX_605B, SUBINDEX_0, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_605B, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1414,7 +1414,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_605C, SUBINDEX_0, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_605C, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1425,7 +1425,7 @@ namespace TorbeRel
         {
             int result = 0;
             uint datard = 0;
-            result = WriteSDO((uint)datawr, INDEX_605E, SUBINDEX_0, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_605E, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1439,7 +1439,7 @@ namespace TorbeRel
             uint datard = 0;
             // Whatever WriteSDO returns for the mode write goes straight to the caller, with no
             // check here.
-            result = WriteSDO(datawr, INDEX_6060, SUBINDEX_0, 0x2F, 0x60, out datard);
+            result = WriteSDO(datawr, INDEX_6060, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
@@ -1453,7 +1453,7 @@ namespace TorbeRel
             uint datard = 0;
             // Sent with 0x2B like the other 16-bit wrappers, and the status is returned as
             // WriteSDO gave it.
-            result = WriteSDO((uint)datawr, INDEX_606D, SUBINDEX_0, 0x2B, 0x60, out datard);
+            result = WriteSDO((uint)datawr, INDEX_606D, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out datard);
             return result;
         }
 
