@@ -19,7 +19,7 @@ namespace TorbeRel
             UInt32 objdata = 0;
             // 0x2B sends only two data bytes, so the UInt16 parameter already limits the value to
             // 0..65535.
-            result = WriteSDO(datawr, INDEX_606F, SUBINDEX_0, 0x2B, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_606F, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -30,7 +30,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6073, SUBINDEX_0, 0x2B, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_6073, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -41,7 +41,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6075, SUBINDEX_0, 0x23, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_6075, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -54,7 +54,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO((UInt32)datawr, INDEX_607B, SUBINDEX_1, 0x23, 0x60, out objdata);
+            result = WriteSDO((UInt32)datawr, INDEX_607B, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -65,7 +65,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO((UInt32)datawr, INDEX_607B, SUBINDEX_2, 0x23, 0x60, out objdata);
+            result = WriteSDO((UInt32)datawr, INDEX_607B, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -76,7 +76,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO((UInt32)datawr, INDEX_607D, SUBINDEX_1, 0x23, 0x60, out objdata);
+            result = WriteSDO((UInt32)datawr, INDEX_607D, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -87,7 +87,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO((UInt32)datawr, INDEX_607D, SUBINDEX_2, 0x23, 0x60, out objdata);
+            result = WriteSDO((UInt32)datawr, INDEX_607D, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -101,7 +101,7 @@ namespace TorbeRel
             UInt32 objdata = 0;
             // The cast to UInt32 happens before the one-byte command limits the payload, so
             // callers should keep datawr within 0..255 or -128..127.
-            result = WriteSDO((UInt32)datawr, INDEX_607E, SUBINDEX_0, 0x2F, 0x60, out objdata);
+            result = WriteSDO((UInt32)datawr, INDEX_607E, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -112,7 +112,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_607F, SUBINDEX_0, 0x23, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_607F, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -124,7 +124,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO((UInt32)datawr, INDEX_60FF, SUBINDEX_0, 0x23, 0x60, out objdata);
+            result = WriteSDO((UInt32)datawr, INDEX_60FF, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
         /// <summary>
@@ -134,7 +134,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6081, SUBINDEX_0, 0x23, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_6081, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -145,7 +145,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6082, SUBINDEX_0, 0x23, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_6082, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -156,7 +156,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6083, SUBINDEX_0, 0x23, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_6083, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -167,7 +167,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6084, SUBINDEX_0, 0x23, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_6084, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -178,7 +178,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6086, SUBINDEX_0, 0x2B, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_6086, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -190,7 +190,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6096, SUBINDEX_1, 0x23, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_6096, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -198,7 +198,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6096, SUBINDEX_2, 0x23, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_6096, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -209,7 +209,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6097, SUBINDEX_1, 0x23, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_6097, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -217,7 +217,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6097, SUBINDEX_2, 0x23, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_6097, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -228,7 +228,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_60A2, SUBINDEX_1, 0x23, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_60A2, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -236,7 +236,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_60A2, SUBINDEX_2, 0x23, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_60A2, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -247,7 +247,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_60A4, SUBINDEX_1, 0x23, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_60A4, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -255,7 +255,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_60A4, SUBINDEX_2, 0x23, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_60A4, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -266,7 +266,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_60C5, SUBINDEX_0, 0x23, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_60C5, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -277,7 +277,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_60C6, SUBINDEX_0, 0x23, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_60C6, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -288,7 +288,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_60FE, SUBINDEX_1, 0x23, 0x60, out objdata);
+            result = WriteSDO(datawr, INDEX_60FE, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
             return result;
         }
 
@@ -303,7 +303,7 @@ namespace TorbeRel
             int result;
             UInt32 objdata = 0;
             // The node is chosen by the Id string here, not by whatever ReadSDO uses by default.
-            result = ReadSDO_Id(0, INDEX_1000, SUBINDEX_0, 0x40, 0x43, out objdata, Id);
+            result = ReadSDO_Id(0, INDEX_1000, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata, Id);
             if (result == 0)
             {
                 CanOpenVar.can_DeviceType = objdata;
@@ -317,7 +317,7 @@ namespace TorbeRel
             UInt32 objdata = 0;
             // The 1-byte response is expected, so casting to byte loses nothing when the drive
             // answers as requested.
-            result = ReadSDO(0, INDEX_1001, SUBINDEX_0, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1001, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_ErrorRegister = (byte)objdata;
@@ -329,7 +329,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1002, SUBINDEX_0, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1002, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_ManStatus = objdata;
@@ -341,7 +341,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1005, SUBINDEX_0, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1005, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 // The response is requested as 4 bytes (0x43), but only the low 8 bits are kept in
@@ -355,7 +355,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1014, SUBINDEX_0, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1014, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_EmrgyCOBID = objdata;
@@ -441,7 +441,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO_Id(0, INDEX_1018, SUBINDEX_1, 0x40, 0x43, out objdata, Id);
+            result = ReadSDO_Id(0, INDEX_1018, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata, Id);
             if (result == 0)
             {
                 CanOpenVar.can_VendorID = objdata;
@@ -459,7 +459,7 @@ namespace TorbeRel
             UInt32 objdata = 0;
             // Subindex 0 of 1003 is read as a single byte. It holds the number of entries the
             // caller can then fetch with Read_SDO_1003_x.
-            result = ReadSDO(0, INDEX_1003, SUBINDEX_0, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1003, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_NumbFault = objdata;
@@ -479,7 +479,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1003, subi, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1003, subi, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 // Entry n is stored at index n - 1, and only the low 16 bits of the 4-byte value
@@ -495,7 +495,7 @@ namespace TorbeRel
             UInt32 objdata = 0;
             // The 2-byte response is cast to UInt16. The value is stored exactly as read, with no
             // unit conversion.
-            result = ReadSDO(0, INDEX_100C, SUBINDEX_0, 0x40, 0x4B, out objdata);
+            result = ReadSDO(0, INDEX_100C, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_NodeGuardingTime = (UInt16)objdata;
@@ -508,7 +508,7 @@ namespace TorbeRel
             int result;
             UInt32 objdata = 0;
             // A 1-byte value, cast to byte.
-            result = ReadSDO(0, INDEX_100D, SUBINDEX_0, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_100D, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_LifeTimeFactor = (byte)objdata;
@@ -521,7 +521,7 @@ namespace TorbeRel
             int result;
             UInt32 objdata = 0;
             // A 2-byte value, cast to UInt16.
-            result = ReadSDO(0, INDEX_1017, SUBINDEX_0, 0x40, 0x4B, out objdata);
+            result = ReadSDO(0, INDEX_1017, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_HeartbeatTimeProd = (UInt16)objdata;
@@ -539,7 +539,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1400, SUBINDEX_0, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1400, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO1_CommPar_n = (byte)objdata;
@@ -551,7 +551,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1400, SUBINDEX_1, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1400, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO1_CommPar_CobId = objdata;
@@ -563,7 +563,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1400, SUBINDEX_2, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1400, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO1_CommPar_TxType = (byte)objdata;
@@ -575,7 +575,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1400, SUBINDEX_3, 0x40, 0x4B, out objdata);
+            result = ReadSDO(0, INDEX_1400, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO1_CommPar_InTime = (UInt16)objdata;
@@ -587,7 +587,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1400, SUBINDEX_4, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1400, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO1_CommPar_CompEntry = (byte)objdata;
@@ -599,7 +599,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1400, SUBINDEX_5, 0x40, 0x4B, out objdata);
+            result = ReadSDO(0, INDEX_1400, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO1_CommPar_EventTimer = (UInt16)objdata;
@@ -614,7 +614,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1401, SUBINDEX_0, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1401, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO2_CommPar_n = (byte)objdata;
@@ -626,7 +626,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1401, SUBINDEX_1, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1401, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO2_CommPar_CobId = objdata;
@@ -637,7 +637,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1401, SUBINDEX_2, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1401, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO2_CommPar_TxType = (byte)objdata;
@@ -648,7 +648,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1401, SUBINDEX_3, 0x40, 0x4B, out objdata);
+            result = ReadSDO(0, INDEX_1401, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO2_CommPar_InTime = (UInt16)objdata;
@@ -659,7 +659,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1401, SUBINDEX_4, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1401, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO2_CommPar_CompEntry = (byte)objdata;
@@ -671,7 +671,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1401, SUBINDEX_5, 0x40, 0x4B, out objdata);
+            result = ReadSDO(0, INDEX_1401, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO2_CommPar_EventTimer = (UInt16)objdata;
@@ -686,7 +686,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1402, SUBINDEX_0, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1402, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO3_CommPar_n = (byte)objdata;
@@ -698,7 +698,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1402, SUBINDEX_1, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1402, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO3_CommPar_CobId = objdata;
@@ -709,7 +709,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1402, SUBINDEX_2, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1402, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO3_CommPar_TxType = (byte)objdata;
@@ -720,7 +720,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1402, SUBINDEX_3, 0x40, 0x4B, out objdata);
+            result = ReadSDO(0, INDEX_1402, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO3_CommPar_InTime = (UInt16)objdata;
@@ -731,7 +731,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1402, SUBINDEX_4, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1402, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO3_CommPar_CompEntry = (byte)objdata;
@@ -744,7 +744,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1402, SUBINDEX_5, 0x40, 0x4B, out objdata);
+            result = ReadSDO(0, INDEX_1402, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO3_CommPar_EventTimer = (UInt16)objdata;
@@ -759,7 +759,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1403, SUBINDEX_0, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1403, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO4_CommPar_n = (byte)objdata;
@@ -771,7 +771,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1403, SUBINDEX_1, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1403, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO4_CommPar_CobId = objdata;
@@ -782,7 +782,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1403, SUBINDEX_2, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1403, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO4_CommPar_TxType = (byte)objdata;
@@ -793,7 +793,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1403, SUBINDEX_3, 0x40, 0x4B, out objdata);
+            result = ReadSDO(0, INDEX_1403, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO4_CommPar_InTime = (UInt16)objdata;
@@ -804,7 +804,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1403, SUBINDEX_4, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1403, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO4_CommPar_CompEntry = (byte)objdata;
@@ -816,7 +816,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1403, SUBINDEX_5, 0x40, 0x4B, out objdata);
+            result = ReadSDO(0, INDEX_1403, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO4_CommPar_EventTimer = (UInt16)objdata;
@@ -833,7 +833,7 @@ namespace TorbeRel
             // in place.
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1600, SUBINDEX_0, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1600, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO1_MapPar_N = (byte)objdata;
@@ -848,7 +848,7 @@ namespace TorbeRel
             UInt32 objdata = 0;
             // Each mapping entry is stored as the raw 32-bit value, with no splitting into its
             // parts.
-            result = ReadSDO(0, INDEX_1600, SUBINDEX_1, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1600, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO1_MapPar_Map1 = objdata;
@@ -861,7 +861,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1600, SUBINDEX_2, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1600, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO1_MapPar_Map2 = objdata;
@@ -874,7 +874,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1600, SUBINDEX_3, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1600, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO1_MapPar_Map3 = objdata;
@@ -887,7 +887,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1600, SUBINDEX_4, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1600, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO1_MapPar_Map4 = objdata;
@@ -900,7 +900,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1600, SUBINDEX_5, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1600, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO1_MapPar_Map5 = objdata;
@@ -913,7 +913,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1600, SUBINDEX_6, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1600, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO1_MapPar_Map6 = objdata;
@@ -926,7 +926,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1600, SUBINDEX_7, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1600, SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO1_MapPar_Map7 = objdata;
@@ -939,7 +939,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1600, SUBINDEX_8, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1600, SUBINDEX_8, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO1_MapPar_Map8 = objdata;
@@ -954,7 +954,7 @@ namespace TorbeRel
             // Same layout as 1600, written into the RPDO2 mapping fields.
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1601, SUBINDEX_0, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1601, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO2_MapPar_N = (byte)objdata;
@@ -967,7 +967,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1601, SUBINDEX_1, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1601, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO2_MapPar_Map1 = objdata;
@@ -980,7 +980,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1601, SUBINDEX_2, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1601, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO2_MapPar_Map2 = objdata;
@@ -993,7 +993,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1601, SUBINDEX_3, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1601, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO2_MapPar_Map3 = objdata;
@@ -1006,7 +1006,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1601, SUBINDEX_4, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1601, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO2_MapPar_Map4 = objdata;
@@ -1019,7 +1019,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1601, SUBINDEX_5, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1601, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO2_MapPar_Map5 = objdata;
@@ -1032,7 +1032,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1601, SUBINDEX_6, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1601, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO2_MapPar_Map6 = objdata;
@@ -1045,7 +1045,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1601, SUBINDEX_7, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1601, SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO2_MapPar_Map7 = objdata;
@@ -1058,7 +1058,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1601, SUBINDEX_8, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1601, SUBINDEX_8, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO2_MapPar_Map8 = objdata;
@@ -1073,7 +1073,7 @@ namespace TorbeRel
             // Same layout as 1600, written into the RPDO3 mapping fields.
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1602, SUBINDEX_0, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1602, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO3_MapPar_N = (byte)objdata;
@@ -1086,7 +1086,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1602, SUBINDEX_1, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1602, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO3_MapPar_Map1 = objdata;
@@ -1099,7 +1099,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1602, SUBINDEX_2, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1602, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO3_MapPar_Map2 = objdata;
@@ -1112,7 +1112,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1602, SUBINDEX_3, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1602, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO3_MapPar_Map3 = objdata;
@@ -1125,7 +1125,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1602, SUBINDEX_4, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1602, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO3_MapPar_Map4 = objdata;
@@ -1138,7 +1138,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1602, SUBINDEX_5, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1602, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO3_MapPar_Map5 = objdata;
@@ -1151,7 +1151,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1602, SUBINDEX_6, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1602, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO3_MapPar_Map6 = objdata;
@@ -1164,7 +1164,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1602, SUBINDEX_7, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1602, SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO3_MapPar_Map7 = objdata;
@@ -1177,7 +1177,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1602, SUBINDEX_8, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1602, SUBINDEX_8, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO3_MapPar_Map8 = objdata;
@@ -1192,7 +1192,7 @@ namespace TorbeRel
             // Same layout as 1600, written into the RPDO4 mapping fields.
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1603, SUBINDEX_0, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1603, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO4_MapPar_N = (byte)objdata;
@@ -1205,7 +1205,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1603, SUBINDEX_1, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1603, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO4_MapPar_Map1 = objdata;
@@ -1218,7 +1218,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1603, SUBINDEX_2, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1603, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO4_MapPar_Map2 = objdata;
@@ -1231,7 +1231,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1603, SUBINDEX_3, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1603, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO4_MapPar_Map3 = objdata;
@@ -1244,7 +1244,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1603, SUBINDEX_4, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1603, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO4_MapPar_Map4 = objdata;
@@ -1257,7 +1257,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1603, SUBINDEX_5, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1603, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO4_MapPar_Map5 = objdata;
@@ -1270,7 +1270,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1603, SUBINDEX_6, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1603, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO4_MapPar_Map6 = objdata;
@@ -1283,7 +1283,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1603, SUBINDEX_7, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1603, SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO4_MapPar_Map7 = objdata;
@@ -1296,7 +1296,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1603, SUBINDEX_8, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1603, SUBINDEX_8, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_RPDO4_MapPar_Map8 = objdata;
@@ -1312,7 +1312,7 @@ namespace TorbeRel
             // RPDO objects at 1400.
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1800, SUBINDEX_0, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1800, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_TPDO1_CommPar_n = (byte)objdata;
@@ -1324,7 +1324,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1800, SUBINDEX_1, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1800, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_TPDO1_CommPar_CobId = objdata;
@@ -1336,7 +1336,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1800, SUBINDEX_2, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1800, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_TPDO1_CommPar_TxType = (byte)objdata;
@@ -1348,7 +1348,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1800, SUBINDEX_3, 0x40, 0x4B, out objdata);
+            result = ReadSDO(0, INDEX_1800, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_TPDO1_CommPar_InTime = (UInt16)objdata;
@@ -1360,7 +1360,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1800, SUBINDEX_4, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1800, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_TPDO1_CommPar_CompEntry = (byte)objdata;
@@ -1372,7 +1372,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1800, SUBINDEX_5, 0x40, 0x4B, out objdata);
+            result = ReadSDO(0, INDEX_1800, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_TPDO1_CommPar_EventTimer = (UInt16)objdata;
@@ -1387,7 +1387,7 @@ namespace TorbeRel
             // readers here.
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1801, SUBINDEX_0, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1801, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_TPDO2_CommPar_n = (byte)objdata;
@@ -1399,7 +1399,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1801, SUBINDEX_1, 0x40, 0x43, out objdata);
+            result = ReadSDO(0, INDEX_1801, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_TPDO2_CommPar_CobId = objdata;
@@ -1411,7 +1411,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1801, SUBINDEX_2, 0x40, 0x4F, out objdata);
+            result = ReadSDO(0, INDEX_1801, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_TPDO2_CommPar_TxType = (byte)objdata;
@@ -1423,7 +1423,7 @@ namespace TorbeRel
         {
             int result;
             UInt32 objdata = 0;
-            result = ReadSDO(0, INDEX_1801, SUBINDEX_3, 0x40, 0x4B, out objdata);
+            result = ReadSDO(0, INDEX_1801, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out objdata);
             if (result == 0)
             {
                 CanOpenVar.can_TPDO2_CommPar_InTime = (UInt16)objdata;
