@@ -16,7 +16,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             // In this file, 79 is paired with fields stored as byte, 75 with 16-bit fields, and 67
             // with 32-bit fields. A new reader should follow the same pairing for its target type.
-            res = ReadSDO(0, INDEX_1801, SUBINDEX_4, 64, 79, out Resparam);
+            res = ReadSDO(0, INDEX_1801, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO2_CommPar_CompEntry = (byte)Resparam;
             return res;
@@ -27,7 +27,7 @@ namespace TorbeRel
             int res;
             UInt32 Resparam = 0;
             // Uses 75 because the field is 16 bits. The cast drops everything above bit 15.
-            res = ReadSDO(0, INDEX_1801, SUBINDEX_5, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_1801, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO2_CommPar_EventTimer = (UInt16)Resparam;
             return res;
@@ -36,7 +36,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1802, SUBINDEX_0, 64, 79, out Resparam);
+            res = ReadSDO(0, INDEX_1802, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO3_CommPar_n = (byte)Resparam;
             return res;
@@ -46,7 +46,7 @@ namespace TorbeRel
             int res;
             UInt32 Resparam = 0;
             // Uses 67 because the COB-ID is kept as a full 32-bit value, so no bits are lost here.
-            res = ReadSDO(0, INDEX_1802, SUBINDEX_1, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1802, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO3_CommPar_CobId = (UInt32)Resparam;
             return res;
@@ -55,7 +55,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1802, SUBINDEX_2, 64, 79, out Resparam);
+            res = ReadSDO(0, INDEX_1802, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO3_CommPar_TxType = (byte)Resparam;
             return res;
@@ -64,7 +64,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1802, SUBINDEX_3, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_1802, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO3_CommPar_InTime = (UInt16)Resparam;
             return res;
@@ -73,7 +73,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1802, SUBINDEX_4, 64, 79, out Resparam);
+            res = ReadSDO(0, INDEX_1802, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO3_CommPar_CompEntry = (byte)Resparam;
             return res;
@@ -82,7 +82,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1802, SUBINDEX_5, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_1802, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO3_CommPar_EventTimer = (UInt16)Resparam;
             return res;
@@ -91,7 +91,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1803, SUBINDEX_0, 64, 79, out Resparam);
+            res = ReadSDO(0, INDEX_1803, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO4_CommPar_n = (byte)Resparam;
             return res;
@@ -100,7 +100,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1803, SUBINDEX_1, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1803, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO4_CommPar_CobId = (UInt32)Resparam;
             return res;
@@ -109,7 +109,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1803, SUBINDEX_2, 64, 79, out Resparam);
+            res = ReadSDO(0, INDEX_1803, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO4_CommPar_TxType = (byte)Resparam;
             return res;
@@ -118,7 +118,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1803, SUBINDEX_3, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_1803, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO4_CommPar_InTime = (UInt16)Resparam;
             return res;
@@ -127,7 +127,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1803, SUBINDEX_4, 64, 79, out Resparam);
+            res = ReadSDO(0, INDEX_1803, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO4_CommPar_CompEntry = (byte)Resparam;
             return res;
@@ -136,7 +136,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1803, SUBINDEX_5, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_1803, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO4_CommPar_EventTimer = (UInt16)Resparam;
             return res;
@@ -149,7 +149,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A00, SUBINDEX_0, 64, 79, out Resparam);
+            res = ReadSDO(0, INDEX_1A00, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO1_MapPar_N = (byte)Resparam;
             return res;
@@ -162,7 +162,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A00, SUBINDEX_1, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A00, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO1_MapPar_Map1 = (UInt32)Resparam;
             return res;
@@ -171,7 +171,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A00, SUBINDEX_2, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A00, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO1_MapPar_Map2 = (UInt32)Resparam;
             return res;
@@ -180,7 +180,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A00, SUBINDEX_3, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A00, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO1_MapPar_Map3 = (UInt32)Resparam;
             return res;
@@ -189,7 +189,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A00, SUBINDEX_4, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A00, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO1_MapPar_Map4 = (UInt32)Resparam;
             return res;
@@ -198,7 +198,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A00, SUBINDEX_5, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A00, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO1_MapPar_Map5 = (UInt32)Resparam;
             return res;
@@ -207,7 +207,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A00, SUBINDEX_6, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A00, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO1_MapPar_Map6 = (UInt32)Resparam;
             return res;
@@ -216,7 +216,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A00, SUBINDEX_7, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A00, SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO1_MapPar_Map7 = (UInt32)Resparam;
             return res;
@@ -225,7 +225,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A00, SUBINDEX_8, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A00, SUBINDEX_8, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO1_MapPar_Map8 = (UInt32)Resparam;
             return res;
@@ -234,7 +234,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A01, SUBINDEX_0, 64, 79, out Resparam);
+            res = ReadSDO(0, INDEX_1A01, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO2_MapPar_N = (byte)Resparam;
             return res;
@@ -243,7 +243,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A01, SUBINDEX_1, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A01, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO2_MapPar_Map1 = (UInt32)Resparam;
             return res;
@@ -252,7 +252,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A01, SUBINDEX_2, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A01, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO2_MapPar_Map2 = (UInt32)Resparam;
             return res;
@@ -261,7 +261,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A01, SUBINDEX_3, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A01, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO2_MapPar_Map3 = (UInt32)Resparam;
             return res;
@@ -270,7 +270,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A01, SUBINDEX_4, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A01, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO2_MapPar_Map4 = (UInt32)Resparam;
             return res;
@@ -279,7 +279,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A01, SUBINDEX_5, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A01, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO2_MapPar_Map5 = (UInt32)Resparam;
             return res;
@@ -288,7 +288,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A01, SUBINDEX_6, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A01, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO2_MapPar_Map6 = (UInt32)Resparam;
             return res;
@@ -297,7 +297,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A01, SUBINDEX_7, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A01, SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO2_MapPar_Map7 = (UInt32)Resparam;
             return res;
@@ -306,7 +306,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A01, SUBINDEX_8, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A01, SUBINDEX_8, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO2_MapPar_Map8 = (UInt32)Resparam;
             return res;
@@ -315,7 +315,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A02, SUBINDEX_0, 64, 79, out Resparam);
+            res = ReadSDO(0, INDEX_1A02, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO3_MapPar_N = (byte)Resparam;
             return res;
@@ -324,7 +324,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A02, SUBINDEX_1, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A02, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO3_MapPar_Map1 = (UInt32)Resparam;
             return res;
@@ -333,7 +333,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A02, SUBINDEX_2, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A02, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO3_MapPar_Map2 = (UInt32)Resparam;
             return res;
@@ -342,7 +342,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A02, SUBINDEX_3, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A02, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO3_MapPar_Map3 = (UInt32)Resparam;
             return res;
@@ -351,7 +351,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A02, SUBINDEX_4, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A02, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO3_MapPar_Map4 = (UInt32)Resparam;
             return res;
@@ -360,7 +360,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A02, SUBINDEX_5, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A02, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO3_MapPar_Map5 = (UInt32)Resparam;
             return res;
@@ -369,7 +369,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A02, SUBINDEX_6, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A02, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO3_MapPar_Map6 = (UInt32)Resparam;
             return res;
@@ -378,7 +378,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A02, SUBINDEX_7, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A02, SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO3_MapPar_Map7 = (UInt32)Resparam;
             return res;
@@ -387,7 +387,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A02, SUBINDEX_8, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A02, SUBINDEX_8, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO3_MapPar_Map8 = (UInt32)Resparam;
             return res;
@@ -396,7 +396,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A03, SUBINDEX_0, 64, 79, out Resparam);
+            res = ReadSDO(0, INDEX_1A03, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO4_MapPar_N = (byte)Resparam;
             return res;
@@ -405,7 +405,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A03, SUBINDEX_1, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A03, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO4_MapPar_Map1 = (UInt32)Resparam;
             return res;
@@ -414,7 +414,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A03, SUBINDEX_2, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A03, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO4_MapPar_Map2 = (UInt32)Resparam;
             return res;
@@ -423,7 +423,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A03, SUBINDEX_3, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A03, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO4_MapPar_Map3 = (UInt32)Resparam;
             return res;
@@ -432,7 +432,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A03, SUBINDEX_4, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A03, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO4_MapPar_Map4 = (UInt32)Resparam;
             return res;
@@ -441,7 +441,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A03, SUBINDEX_5, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A03, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO4_MapPar_Map5 = (UInt32)Resparam;
             return res;
@@ -450,7 +450,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A03, SUBINDEX_6, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A03, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO4_MapPar_Map6 = (UInt32)Resparam;
             return res;
@@ -459,7 +459,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A03, SUBINDEX_7, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A03, SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO4_MapPar_Map7 = (UInt32)Resparam;
             return res;
@@ -468,7 +468,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_1A03, SUBINDEX_8, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_1A03, SUBINDEX_8, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TPDO4_MapPar_Map8 = (UInt32)Resparam;
             return res;
@@ -481,7 +481,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_2000, SUBINDEX_0, 64, 79, out Resparam);
+            res = ReadSDO(0, INDEX_2000, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out Resparam);
             if (res == 0)
                 CanOpenVar.can_IdNodeCfg = (Int16)Resparam;
             return res;
@@ -491,7 +491,7 @@ namespace TorbeRel
             int res;
             UInt32 Resparam = 0;
             // Uses 75 like the other 16-bit reads, then reinterprets the result as signed.
-            res = ReadSDO(0, INDEX_2001, SUBINDEX_0, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2001, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_BaudRateCfg = (Int16)Resparam;
             return res;
@@ -500,7 +500,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_2002, SUBINDEX_0, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2002, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_DriveStatus = (Int16)Resparam;
             return res;
@@ -510,7 +510,7 @@ namespace TorbeRel
             int res;
             UInt32 Resparam = 0;
             // Warning is kept whole as 32 bits, so every bit of the reply stays available.
-            res = ReadSDO(0, INDEX_2003, SUBINDEX_0, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_2003, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_Warning = (UInt32)Resparam;
             return res;
@@ -519,7 +519,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_2004, SUBINDEX_0, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2004, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_StateDsp402 = (Int16)Resparam;
             return res;
@@ -698,7 +698,7 @@ namespace TorbeRel
             UInt32 i = 0;
             UInt32 j = 0;
             // Resparam is assigned by this call but never read afterwards.
-            res = ReadSDO(0, INDEX_2005, SUBINDEX_5, 64, 65, out Resparam);
+            res = ReadSDO(0, INDEX_2005, SUBINDEX_5, SDO_CMD_READ_REQUEST, 65, out Resparam);
             if (res == 0)
             {
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x60, 0x00, out Vet);
@@ -728,7 +728,7 @@ namespace TorbeRel
             Byte[] Str = new byte[8];
             UInt32 i = 0;
             UInt32 j = 0;
-            res = ReadSDO(0, INDEX_2005, SUBINDEX_6, 64, 65, out Resparam);
+            res = ReadSDO(0, INDEX_2005, SUBINDEX_6, SDO_CMD_READ_REQUEST, 65, out Resparam);
             if (res == 0)
             {
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x60, 0x00, out Vet);
@@ -760,7 +760,7 @@ namespace TorbeRel
             Byte[] Str = new byte[8];
             UInt32 i = 0;
             UInt32 j = 0;
-            res = ReadSDO(0, INDEX_2005, SUBINDEX_7, 64, 65, out Resparam);
+            res = ReadSDO(0, INDEX_2005, SUBINDEX_7, SDO_CMD_READ_REQUEST, 65, out Resparam);
             if (res == 0)
             {
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x60, 0x00, out Vet);
@@ -792,7 +792,7 @@ namespace TorbeRel
             Byte[] Str = new byte[8];
             UInt32 i = 0;
             UInt32 j = 0;
-            res = ReadSDO(0, INDEX_2005, SUBINDEX_8, 64, 65, out Resparam);
+            res = ReadSDO(0, INDEX_2005, SUBINDEX_8, SDO_CMD_READ_REQUEST, 65, out Resparam);
             if (res == 0)
             {
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x60, 0x00, out Vet);
@@ -824,7 +824,7 @@ namespace TorbeRel
             Byte[] Str = new byte[8];
             UInt32 i = 0;
             UInt32 j = 0;
-            res = ReadSDO(0, INDEX_2005, SUBINDEX_9, 64, 65, out Resparam);
+            res = ReadSDO(0, INDEX_2005, SUBINDEX_9, SDO_CMD_READ_REQUEST, 65, out Resparam);
             if (res == 0)
             {
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x60, 0x00, out Vet);
@@ -852,7 +852,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam;
-            res = ReadSDO(0, INDEX_2006, SUBINDEX_1, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2006, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_ProtocolType = (Int16)Resparam;
             return res;
@@ -861,7 +861,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam;
-            res = ReadSDO(0, INDEX_2006, SUBINDEX_2, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2006, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_RS232OpMode = (Int16)Resparam;
             return res;
@@ -870,7 +870,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam;
-            res = ReadSDO(0, INDEX_2006, SUBINDEX_3, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2006, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_CANOpMode = (Int16)Resparam;
             return res;
@@ -879,7 +879,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam;
-            res = ReadSDO(0, INDEX_2006, SUBINDEX_4, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2006, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_ModBusOpMode = (Int16)Resparam;
             return res;
@@ -890,7 +890,7 @@ namespace TorbeRel
             UInt32 Resparam;
 
             // Same pattern as the other 2006 subindexes, with the result stored as signed 16-bit.
-            res = ReadSDO(0, INDEX_2006, SUBINDEX_5, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2006, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_EthercatOpMode = (Int16)Resparam;
             return res;
@@ -905,7 +905,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             // No scaling is applied. The stored value is the raw count exactly as the drive
             // returns it.
-            res = ReadSDO(0, INDEX_2030, SUBINDEX_0, 64, 75, out Resparam); 
+            res = ReadSDO(0, INDEX_2030, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam); 
             if (res == 0)
                 CanOpenVar.can_TempDrive = (Int16)Resparam;
             return res;
@@ -914,7 +914,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_2031, SUBINDEX_0, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2031, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TempMotor = (Int16)Resparam;
             return res;
@@ -923,7 +923,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_2032, SUBINDEX_0, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2032, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TempHeatSink = (Int16)Resparam;
             return res;
@@ -932,7 +932,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_2041, SUBINDEX_0, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2041, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_VdcLink = (Int16)Resparam;
             return res;
@@ -941,7 +941,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_2043, SUBINDEX_0, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2043, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_VReference = (Int16)Resparam;
             return res;
@@ -950,7 +950,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_2050, SUBINDEX_0, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2050, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_CurrentTorque = (Int16)Resparam;
             return res;
@@ -959,7 +959,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_2053, SUBINDEX_0, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2053, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_ActVelFeedback = (Int16)Resparam;
             return res;
@@ -968,7 +968,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_2054, SUBINDEX_0, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2054, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_EnergyI2t = (Int16)Resparam;
             return res;
@@ -979,7 +979,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             // Like the other measurements, this is stored signed, so a reply of 0x8000 or more
             // reads as negative.
-            res = ReadSDO(0, INDEX_2060, SUBINDEX_0, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2060, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_Impulse = (Int16)Resparam;
             return res;
@@ -988,7 +988,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_2061, SUBINDEX_0, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2061, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             // Stored as a signed 16-bit value, the same as the other measurements.
             if (res == 0)
                 CanOpenVar.can_ThetaE = (Int16)Resparam;
@@ -998,7 +998,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_2062, SUBINDEX_0, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2062, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_ThetaM = (Int16)Resparam;
             return res;
@@ -1008,7 +1008,7 @@ namespace TorbeRel
         {
             int res;
             UInt32 Resparam = 0;
-            res = ReadSDO(0, INDEX_2070, SUBINDEX_0, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2070, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_TqWindowed = (Int16)Resparam;
             return res;
@@ -1019,7 +1019,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             // Stored as Int16 like the measurements, so a status word with bit 15 set appears
             // negative. Test its bits on the raw pattern rather than comparing it as a number.
-            res = ReadSDO(0, INDEX_2080, SUBINDEX_0, 64, 75, out Resparam);
+            res = ReadSDO(0, INDEX_2080, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_StoStatusword = (Int16)Resparam;
             return res;
@@ -1030,7 +1030,7 @@ namespace TorbeRel
             int res;
             UInt32 Resparam = 0;
             // Uses 67 and a UInt32 field, so values above 65535 are kept in full.
-            res = ReadSDO(0, INDEX_3001, SUBINDEX_1, 64, 67, out Resparam);
+            res = ReadSDO(0, INDEX_3001, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
                 CanOpenVar.can_AbsMaxRatingVelocity = (UInt32)Resparam;
             return res;
