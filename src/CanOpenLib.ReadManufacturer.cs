@@ -28,7 +28,7 @@ namespace TorbeRel {
             UInt32 APIRetBuffer = 0x00000;
             // Both INDEX_3001 reads pass 67 where the later reads pass 75, and they are also the
             // only reads that store the buffer without a cast.
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3001, SUBINDEX_2, 64, 67, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3001, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out APIRetBuffer);
             // Zero is the only success value tested. A failed read returns its nonzero code
             // without touching the shared variable, so a caller that ignores the result may
             // display a stale value.
@@ -51,7 +51,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3001, SUBINDEX_3, 64, 67, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3001, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_AbsLimitProfileVelocity = APIRetBuffer;
@@ -68,7 +68,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3002, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3002, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 // This explicit cast is where 32-bit data becomes 16-bit. Values outside the Int16
@@ -85,7 +85,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3002, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3002, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_Brake_MotorBrakeDelay = (Int16)APIRetBuffer;
@@ -101,7 +101,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3002, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3002, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_Brake_UnlockBrakeTime = (Int16)APIRetBuffer;
@@ -117,7 +117,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3002, SUBINDEX_4, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3002, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_Brake_BrakeTimeout = (Int16)APIRetBuffer;
@@ -133,7 +133,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3002, SUBINDEX_5, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3002, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_Brake_OptAutoMan = (Int16)APIRetBuffer;
@@ -149,7 +149,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3002, SUBINDEX_6, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3002, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_Brake_Status = (Int16)APIRetBuffer;
@@ -165,7 +165,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3002, SUBINDEX_7, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3002, SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_Brake_Type = (Int16)APIRetBuffer;
@@ -181,7 +181,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3003, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3003, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_SOLSANO_CurrFullScale = (Int16)APIRetBuffer;
@@ -197,7 +197,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3003, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3003, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_SOLSANO_PeakCurrent = (Int16)APIRetBuffer;
@@ -213,7 +213,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3003, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3003, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_SOLSANO_RatedCurrent = (Int16)APIRetBuffer;
@@ -225,7 +225,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3003, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3003, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_SOLSANO_CurrFullScale = (Int16)APIRetBuffer;
@@ -241,7 +241,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3004, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3004, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_FeedbackType = (Int16)APIRetBuffer;
@@ -257,7 +257,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3004, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3004, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 // This assignment has to come before the next line, which reads can_Resolution
@@ -280,7 +280,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3004, SUBINDEX_7, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3004, SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_Fb_Code = (Int16)APIRetBuffer;
@@ -297,7 +297,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3005, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3005, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_FilterPar1 = (Int16)APIRetBuffer;
@@ -313,7 +313,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3005, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3005, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_FilterPar2 = (Int16)APIRetBuffer;
@@ -329,7 +329,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3005, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3005, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_FilterPar3 = (Int16)APIRetBuffer;
@@ -344,7 +344,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3005, SUBINDEX_4, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3005, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_FilterPar4 = (Int16)APIRetBuffer;
@@ -360,7 +360,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3005, SUBINDEX_5, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3005, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_FilterPar5 = (Int16)APIRetBuffer;
@@ -375,7 +375,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3005, SUBINDEX_6, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3005, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_FilterPar6 = (Int16)APIRetBuffer;
@@ -391,7 +391,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3005, SUBINDEX_7, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3005, SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_FilterPar7 = (Int16)APIRetBuffer;
@@ -407,7 +407,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3005, SUBINDEX_8, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3005, SUBINDEX_8, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_FilterPar8 = (Int16)APIRetBuffer;
@@ -423,7 +423,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3006, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3006, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_motor_PartNumber = (Int16)APIRetBuffer;
@@ -439,7 +439,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3006, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3006, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_motor_MaxMotorSpeed = (Int16)APIRetBuffer;
@@ -455,7 +455,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3006, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3006, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_motor_NumPoli = (Int16)APIRetBuffer;
@@ -471,7 +471,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3006, SUBINDEX_4, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3006, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_motor_kt = (Int16)APIRetBuffer;
@@ -487,7 +487,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3006, SUBINDEX_5, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3006, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_motor_SensorType = (Int16)APIRetBuffer;
@@ -504,7 +504,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3007, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3007, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DynBrake_OptionEnable = (Int16)APIRetBuffer;
@@ -520,7 +520,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3007, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3007, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DynBrake_HoldingTorqueTime = (Int16)APIRetBuffer;
@@ -536,7 +536,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3007, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3007, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DynBrake_Status = (Int16)APIRetBuffer;
@@ -552,7 +552,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3007, SUBINDEX_4, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3007, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DynBrake_DecrementStepRamp = (Int16)APIRetBuffer;
@@ -568,7 +568,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3007, SUBINDEX_5, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3007, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DynBrake_MaxTimeoutDynBrake = (Int16)APIRetBuffer;
@@ -583,7 +583,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3007, SUBINDEX_6, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3007, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DynBrake_DBactive = (Int16)APIRetBuffer;
@@ -599,7 +599,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3007, SUBINDEX_7, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3007, SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DynBrake_OptCodeNewMode = (Int16)APIRetBuffer;
@@ -616,7 +616,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3007, SUBINDEX_8, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3007, SUBINDEX_8, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DynBrake_DecrementStepRampS = (Int16)APIRetBuffer;
@@ -632,7 +632,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3008, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3008, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_EmrgInpEn_Option = (Int16)APIRetBuffer;
@@ -648,7 +648,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3008, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3008, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_EmrgInpEn_NegLev = (Int16)APIRetBuffer;
@@ -664,7 +664,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3008, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3008, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_EmrgInpEn_Status = (Int16)APIRetBuffer;
@@ -680,7 +680,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3008, SUBINDEX_4, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3008, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_EmrgInpEn_OptCode = (Int16)APIRetBuffer;
@@ -696,7 +696,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3010, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3010, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_disable_Alarm_1 = (Int16)APIRetBuffer;
@@ -712,7 +712,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3010, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3010, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_disable_Alarm_2 = (Int16)APIRetBuffer;
@@ -728,7 +728,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3010, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3010, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_disable_Alarm_3 = (Int16)APIRetBuffer;
@@ -744,7 +744,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3010, SUBINDEX_4, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3010, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_disable_Alarm_4 = (Int16)APIRetBuffer;
@@ -761,7 +761,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3020, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3020, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_EnableDigInput = (Int16)APIRetBuffer;
@@ -777,7 +777,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3020, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3020, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_PlcInputState = (Int16)APIRetBuffer;
@@ -792,7 +792,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3020, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3020, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_LevelDigInput = (Int16)APIRetBuffer;
@@ -808,7 +808,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3020, SUBINDEX_4, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3020, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigInputRaw = (Int16)APIRetBuffer;
@@ -823,7 +823,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3020, SUBINDEX_5, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3020, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigInputCfgSetPoint = (Int16)APIRetBuffer;
@@ -839,7 +839,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3020, SUBINDEX_6, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3020, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigInputDirectiont = (Int16)APIRetBuffer;
@@ -855,7 +855,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3021, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3021, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigIn1_Config = (Int16)APIRetBuffer;
@@ -871,7 +871,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3021, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3021, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigIn1_State = (Int16)APIRetBuffer;
@@ -887,7 +887,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3021, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3021, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigIn1_Level = (Int16)APIRetBuffer;
@@ -903,7 +903,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3022, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3022, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigIn2_Config = (Int16)APIRetBuffer;
@@ -918,7 +918,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3022, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3022, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigIn2_State = (Int16)APIRetBuffer;
@@ -934,7 +934,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3022, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3022, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigIn2_Level = (Int16)APIRetBuffer;
@@ -949,7 +949,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3023, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3023, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigIn3_Config = (Int16)APIRetBuffer;
@@ -964,7 +964,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3023, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3023, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigIn3_State = (Int16)APIRetBuffer;
@@ -979,7 +979,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3023, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3023, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigIn3_Level = (Int16)APIRetBuffer;
@@ -994,7 +994,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3024, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3024, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigIn4_Config = (Int16)APIRetBuffer;
@@ -1009,7 +1009,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3024, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3024, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigIn4_State = (Int16)APIRetBuffer;
@@ -1024,7 +1024,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3024, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3024, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigIn4_Level = (Int16)APIRetBuffer;
@@ -1040,7 +1040,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3030, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3030, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_EnableDigOutput = (Int16)APIRetBuffer;
@@ -1056,7 +1056,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3030, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3030, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_PlcOutputState = (Int16)APIRetBuffer;
@@ -1072,7 +1072,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3030, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3030, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_LevelDigOutput = (Int16)APIRetBuffer;
@@ -1088,7 +1088,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3030, SUBINDEX_4, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3030, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigOutputRaw = (Int16)APIRetBuffer;
@@ -1104,7 +1104,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3031, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3031, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigOut1_Config = (Int16)APIRetBuffer;
@@ -1119,7 +1119,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3031, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3031, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigOut1_State = (Int16)APIRetBuffer;
@@ -1134,7 +1134,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3031, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3031, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigOut1_Level = (Int16)APIRetBuffer;
@@ -1149,7 +1149,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3032, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3032, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigOut2_Config = (Int16)APIRetBuffer;
@@ -1164,7 +1164,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3032, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3032, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigOut2_State = (Int16)APIRetBuffer;
@@ -1179,7 +1179,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3032, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3032, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigOut2_Level = (Int16)APIRetBuffer;
@@ -1194,7 +1194,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3033, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3033, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigOut3_Config = (Int16)APIRetBuffer;
@@ -1209,7 +1209,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3033, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3033, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigOut3_State = (Int16)APIRetBuffer;
@@ -1224,7 +1224,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3033, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3033, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigOut3_Level = (Int16)APIRetBuffer;
@@ -1239,7 +1239,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3034, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3034, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigOut4_Config = (Int16)APIRetBuffer;
@@ -1254,7 +1254,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3034, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3034, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigOut4_State = (Int16)APIRetBuffer;
@@ -1269,7 +1269,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3034, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3034, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DigOut4_Level = (Int16)APIRetBuffer;
@@ -1285,7 +1285,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3040, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3040, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_CfgADCref = (Int16)APIRetBuffer;
@@ -1301,7 +1301,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3040, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3040, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_ADCvalueQ12 = (Int16)APIRetBuffer;
@@ -1317,7 +1317,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3040, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3040, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_ADCvalueQ16 = (Int16)APIRetBuffer;
@@ -1332,7 +1332,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3040, SUBINDEX_4, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3040, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_ThrsADC = (Int16)APIRetBuffer;
@@ -1347,7 +1347,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3040, SUBINDEX_5, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3040, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_ZeroGap = (Int16)APIRetBuffer;
@@ -1362,7 +1362,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3050, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3050, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_CfgDAC = (Int16)APIRetBuffer;
@@ -1378,7 +1378,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3050, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3050, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_ValueDac = (Int16)APIRetBuffer;
@@ -1393,7 +1393,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3050, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3050, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_DacOutput = (Int16)APIRetBuffer;
@@ -1409,7 +1409,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3100, SUBINDEX_0, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3100, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_Cfg1_statusword = (Int16)APIRetBuffer;
@@ -1425,7 +1425,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3101, SUBINDEX_0, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3101, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_Cfg2_i2t = (Int16)APIRetBuffer;
@@ -1441,7 +1441,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3102, SUBINDEX_0, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3102, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_Cfg3_STO = (Int16)APIRetBuffer;
@@ -1456,7 +1456,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3103, SUBINDEX_0, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3103, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_Cfg4_SafetyManage = (Int16)APIRetBuffer;
@@ -1472,7 +1472,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3104, SUBINDEX_0, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3104, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_Cfg5_Warning = (Int16)APIRetBuffer;
@@ -1487,7 +1487,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3105, SUBINDEX_0, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3105, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_Config6 = (Int16)APIRetBuffer;
@@ -1502,7 +1502,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3106, SUBINDEX_0, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3106, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_Config7 = (Int16)APIRetBuffer;
@@ -1517,7 +1517,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3107, SUBINDEX_0, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3107, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_Config8 = (Int16)APIRetBuffer;
@@ -1533,7 +1533,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3200, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3200, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_PIDCurrentKP = (Int16)APIRetBuffer;
@@ -1549,7 +1549,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3200, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3200, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_PIDCurrentKI = (Int16)APIRetBuffer;
@@ -1564,7 +1564,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3200, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3200, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_PIDCurrentKV = (Int16)APIRetBuffer;
@@ -1579,7 +1579,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3200, SUBINDEX_4, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3200, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_PIDCurrentKD = (Int16)APIRetBuffer;
@@ -1594,7 +1594,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3200, SUBINDEX_5, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3200, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_PIDCurrentN = (Int16)APIRetBuffer;
@@ -1609,7 +1609,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3200, SUBINDEX_6, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3200, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_PIDCurrentF = (Int16)APIRetBuffer;
@@ -1625,7 +1625,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3201, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3201, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_PIDVelocityKP = (Int16)APIRetBuffer;
@@ -1641,7 +1641,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3201, SUBINDEX_2, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3201, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_PIDVelocityKI = (Int16)APIRetBuffer;
@@ -1656,7 +1656,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3201, SUBINDEX_3, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3201, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_PIDVelocityKV = (Int16)APIRetBuffer;
@@ -1671,7 +1671,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3201, SUBINDEX_4, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3201, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_PIDVelocityKD = (Int16)APIRetBuffer;
@@ -1686,7 +1686,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3201, SUBINDEX_5, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3201, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_PIDVelocityN = (Int16)APIRetBuffer;
@@ -1701,7 +1701,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3201, SUBINDEX_6, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3201, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_PIDVelocityF = (Int16)APIRetBuffer;
@@ -1717,7 +1717,7 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3202, SUBINDEX_1, 64, 75, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3202, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
                 CanOpenVar.can_PIDPositionKP = (Int16)APIRetBuffer;
