@@ -19,7 +19,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_2, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 // The 32-bit raw value is cut to 16 bits. Example: 0xFFFF becomes -1.
@@ -36,7 +36,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_3, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_PIDPositionKV = (short)Value;
@@ -52,7 +52,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_4, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_PIDPositionFFRaA = (short)Value;
@@ -68,7 +68,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_5, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_PIDPositionFFRaV = (short)Value;
@@ -84,7 +84,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_6, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_PIDPositionFFVrV = (short)Value;
@@ -100,7 +100,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_7, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_PIDPositionFFRdV = (short)Value;
@@ -116,7 +116,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_8, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_8, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_PIDPositionFFRdA = (short)Value;
@@ -132,7 +132,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_9, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_9, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_PIDPositionTc = (short)Value;
@@ -148,7 +148,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_10, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_10, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_PIDPositionFFKpDiff = (short)Value;
@@ -164,7 +164,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_11, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_3202, CanOpenLib.SUBINDEX_11, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_PIDPositionFFKFric = (short)Value;
@@ -180,7 +180,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_3300, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_3300, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_VelFullScale = (short)Value;
@@ -200,7 +200,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_3900, CanOpenLib.SUBINDEX_1, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_3900, CanOpenLib.SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_WarningEnableUser = (short)Value;
@@ -219,7 +219,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_3900, CanOpenLib.SUBINDEX_2, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_3900, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_WarningSelOutput = (short)Value;
@@ -235,7 +235,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4000, CanOpenLib.SUBINDEX_1, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4000, CanOpenLib.SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_safety_state = (short)Value;
@@ -251,7 +251,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4000, CanOpenLib.SUBINDEX_2, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4000, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_safety_STO = (short)Value;
@@ -267,7 +267,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4100, CanOpenLib.SUBINDEX_1, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4100, CanOpenLib.SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_CommCanStatus_TECreg = (short)Value;
@@ -283,7 +283,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4100, CanOpenLib.SUBINDEX_2, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4100, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_CommCanStatus_RECreg = (short)Value;
@@ -299,7 +299,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4100, CanOpenLib.SUBINDEX_3, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4100, CanOpenLib.SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_CommCanStatus_statusFlag = (short)Value;
@@ -315,7 +315,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4100, CanOpenLib.SUBINDEX_4, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4100, CanOpenLib.SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_CommCanStatus_state = (short)Value;
@@ -331,7 +331,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4100, CanOpenLib.SUBINDEX_5, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4100, CanOpenLib.SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_CommCanStatus_CANcommLSD = (short)Value;
@@ -347,7 +347,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4101, CanOpenLib.SUBINDEX_1, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4101, CanOpenLib.SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_CommCanCounter_BusOff = (short)Value;
@@ -363,7 +363,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4101, CanOpenLib.SUBINDEX_2, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4101, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_CommCanCounter_Recovery_BusOff = (short)Value;
@@ -379,7 +379,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4102, CanOpenLib.SUBINDEX_1, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4102, CanOpenLib.SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_CommCanSett_Sensibility = (short)Value;
@@ -399,7 +399,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4102, CanOpenLib.SUBINDEX_2, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4102, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_CommCanSett_Sensibility = (short)Value;
@@ -419,7 +419,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4103, CanOpenLib.SUBINDEX_1, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4103, CanOpenLib.SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_CommCanCounter_BusOff = (short)Value;
@@ -438,7 +438,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4103, CanOpenLib.SUBINDEX_2, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4103, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_CommCanCounter_Recovery_BusOff = (short)Value;
@@ -454,7 +454,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4200, CanOpenLib.SUBINDEX_1, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4200, CanOpenLib.SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 // The cast is unsigned, so error codes of 0x8000 and above stay positive.
@@ -471,7 +471,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4200, CanOpenLib.SUBINDEX_2, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4200, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_Alarm_ManufCode_L = (UInt16)Value;
@@ -487,7 +487,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4200, CanOpenLib.SUBINDEX_3, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4200, CanOpenLib.SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 // Holds the high half of the manufacturer code, read from subindex 3. The low half
@@ -508,13 +508,13 @@ namespace TorbeRel
             int ret;
             uint Value = 0,AlarmCode = 0,AlarmActive = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4200, CanOpenLib.SUBINDEX_2, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4200, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 AlarmCode = (UInt16)Value;
             }
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4200, CanOpenLib.SUBINDEX_3, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4200, CanOpenLib.SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 AlarmActive = (UInt16)Value;
@@ -529,7 +529,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4400, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4400, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Configuration = (short)Value;
@@ -545,7 +545,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_1, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Vel_0 = (short)Value;
@@ -561,7 +561,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_2, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Vel_1 = (short)Value;
@@ -577,7 +577,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_3, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Vel_2 = (short)Value;
@@ -593,7 +593,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_4, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Vel_3 = (short)Value;
@@ -609,7 +609,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_5, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Vel_4 = (short)Value;
@@ -625,7 +625,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_6, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Vel_5 = (short)Value;
@@ -641,7 +641,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_7, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Vel_6 = (short)Value;
@@ -657,7 +657,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_8, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_8, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Vel_7 = (short)Value;
@@ -673,7 +673,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_9, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_9, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Vel_8 = (short)Value;
@@ -689,7 +689,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_10, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4401, CanOpenLib.SUBINDEX_10, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Vel_9 = (short)Value;
@@ -705,7 +705,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_1, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Tq_0 = (short)Value;
@@ -721,7 +721,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_2, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Tq_1 = (short)Value;
@@ -737,7 +737,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_3, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Tq_2 = (short)Value;
@@ -753,7 +753,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_4, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Tq_3 = (short)Value;
@@ -769,7 +769,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_5, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Tq_4 = (short)Value;
@@ -785,7 +785,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_6, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Tq_5 = (short)Value;
@@ -801,7 +801,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_7, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Tq_6 = (short)Value;
@@ -817,7 +817,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_8, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_8, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Tq_7 = (short)Value;
@@ -833,7 +833,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_9, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_9, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Tq_8 = (short)Value;
@@ -849,7 +849,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_10, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_4402, CanOpenLib.SUBINDEX_10, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ECL_Dyn_Table_Tq_9 = (short)Value;
@@ -865,7 +865,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6007, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6007, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_AbortConnOptCode = (short)Value;
@@ -881,7 +881,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_603F, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_603F, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 // The cast is unsigned, so a code such as 0x8110 keeps its value and does not turn
@@ -904,7 +904,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6040, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6040, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ControlWord = (UInt16)Value;
@@ -928,7 +928,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6041, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6041, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_StatusWord = (UInt16)Value;
@@ -944,7 +944,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_605A, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_605A, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_QuickStopOptCode = (short)Value;
@@ -960,7 +960,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_605B, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_605B, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ShutdownOptCode = (short)Value;
@@ -976,7 +976,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_605C, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_605C, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_DisableOperatOptCode = (short)Value;
@@ -992,7 +992,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_605D, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_605D, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_HaltOptCode = (short)Value;
@@ -1008,7 +1008,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_605E, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_605E, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_FaultReactOptCode = (short)Value;
@@ -1024,7 +1024,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6060, CanOpenLib.SUBINDEX_0, 0x40, 0x4F, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6060, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out Value);
             if (ret == 0)
             {
                 // A one-byte signed read. Example: 0xFF becomes -1, so negative mode values
@@ -1046,7 +1046,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6061, CanOpenLib.SUBINDEX_0, 0x40, 0x4F, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6061, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ModeOfOperDisplay = (sbyte)Value;
@@ -1067,7 +1067,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6064, CanOpenLib.SUBINDEX_0, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6064, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 // The cast to Int32 reinterprets the bits of the 4-byte value. Example: 0xFFFFFFFE
@@ -1085,7 +1085,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_606C, CanOpenLib.SUBINDEX_0, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_606C, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 // Velocity is signed, so 0xFFFFFF9C becomes -100.
@@ -1102,7 +1102,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_606D, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_606D, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_VelocityWindow = (UInt16)Value;
@@ -1118,7 +1118,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_606E, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_606E, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_VelocityWindowTime = (UInt16)Value;
@@ -1134,7 +1134,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_606F, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_606F, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_VelocityThreshold = (UInt16)Value;
@@ -1150,7 +1150,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6070, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6070, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_VelocityThresholdTime = (UInt16)Value;
@@ -1166,7 +1166,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6077, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6077, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ActualTorque = (short)Value;
@@ -1182,7 +1182,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_607E, CanOpenLib.SUBINDEX_0, 0x40, 0x4F, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_607E, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out Value);
             if (ret == 0)
             {
                 // A one-byte read, where each bit can carry a separate flag.
@@ -1199,7 +1199,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_607F, CanOpenLib.SUBINDEX_0, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_607F, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 // The unsigned 4-byte value is stored with no cast.
@@ -1216,7 +1216,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6075, CanOpenLib.SUBINDEX_0, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6075, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_MotorRatedCurrent = Value;
@@ -1232,7 +1232,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6096, CanOpenLib.SUBINDEX_1, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6096, CanOpenLib.SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 // The numerator of the velocity factor group. The divisor is read separately from
@@ -1251,7 +1251,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6096, CanOpenLib.SUBINDEX_2, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6096, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_FactoryGroupVelocityDiv = Value;
@@ -1267,7 +1267,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6097, CanOpenLib.SUBINDEX_1, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6097, CanOpenLib.SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_FactoryGroupAccelerationNum = Value;
@@ -1283,7 +1283,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6097, CanOpenLib.SUBINDEX_2, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6097, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_FactoryGroupAccelerationDiv = Value;
@@ -1299,7 +1299,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_60A2, CanOpenLib.SUBINDEX_1, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_60A2, CanOpenLib.SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_FactoryGroupJerkNum = Value;
@@ -1315,7 +1315,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_60A2, CanOpenLib.SUBINDEX_2, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_60A2, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_FactoryGroupJerkDiv = Value;
@@ -1331,7 +1331,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_60A3, CanOpenLib.SUBINDEX_0, 0x40, 0x4F, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_60A3, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_1BYTE, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ProfileJerkUse = (byte)Value;
@@ -1347,7 +1347,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_60A4, CanOpenLib.SUBINDEX_1, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_60A4, CanOpenLib.SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ProfileJerk1 = Value;
@@ -1363,7 +1363,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_60A4, CanOpenLib.SUBINDEX_2, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_60A4, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ProfileJerk2 = Value;
@@ -1379,7 +1379,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_60C5, CanOpenLib.SUBINDEX_0, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_60C5, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_MaxAcceleration = Value;
@@ -1395,7 +1395,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_60C6, CanOpenLib.SUBINDEX_0, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_60C6, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_MaxDeceleration = Value;
@@ -1411,7 +1411,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6071, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6071, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 // Read as unsigned 16 bits, so a negative torque set on the drive shows up as a
@@ -1429,7 +1429,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_607B, CanOpenLib.SUBINDEX_1, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_607B, CanOpenLib.SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 // A signed 32-bit limit, so 0x80000000 becomes -2147483648.
@@ -1446,7 +1446,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_607B, CanOpenLib.SUBINDEX_2, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_607B, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_MaxPositionRangeLimit = (Int32)Value;
@@ -1462,7 +1462,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_607D, CanOpenLib.SUBINDEX_1, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_607D, CanOpenLib.SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_MinSoftwarePosLimit = (Int32)Value;
@@ -1478,7 +1478,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_607D, CanOpenLib.SUBINDEX_2, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_607D, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_MaxSoftwarePosLimit = (Int32)Value;
@@ -1494,7 +1494,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6081, CanOpenLib.SUBINDEX_0, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6081, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ProfileVelocity = Value;
@@ -1510,7 +1510,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6082, CanOpenLib.SUBINDEX_0, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6082, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_EndVelocity = Value;
@@ -1526,7 +1526,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6083, CanOpenLib.SUBINDEX_0, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6083, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ProfileAcceleration = Value;
@@ -1542,7 +1542,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6084, CanOpenLib.SUBINDEX_0, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6084, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ProfileDeceleration = Value;
@@ -1558,7 +1558,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6073, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6073, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_MaxCurrent = (UInt16)Value;
@@ -1574,7 +1574,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6086, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6086, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_MotionProfileType = (short)Value;
@@ -1590,7 +1590,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6088, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6088, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_TorqueProfileType = (short)Value;
@@ -1606,7 +1606,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_60E0, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_60E0, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 // The positive and negative torque limits are both read as unsigned magnitudes.
@@ -1623,7 +1623,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_60E1, CanOpenLib.SUBINDEX_0, 0x40, 0x4B, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_60E1, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_NegTorqueLim = (UInt16)Value;
@@ -1639,7 +1639,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_60FF, CanOpenLib.SUBINDEX_0, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_60FF, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 // The signed target velocity is reinterpreted from the raw 32 bits.
@@ -1656,7 +1656,7 @@ namespace TorbeRel
             int ret;
             uint Value = 0;
 
-            ret = ReadSDO(0, CanOpenLib.INDEX_6502, CanOpenLib.SUBINDEX_0, 0x40, 0x43, out Value);
+            ret = ReadSDO(0, CanOpenLib.INDEX_6502, CanOpenLib.SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Value);
             if (ret == 0)
             {
                 CanOpenVar.can_ProfileSupported = Value;
