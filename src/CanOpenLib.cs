@@ -955,14 +955,10 @@ namespace TorbeRel
 
         public static int NMT_ApplicationReset_All()
         {
-            int res;
-
             // Node ID 0 makes the command reach all nodes.
             byte id = 0x00;
             // Send to all node
-            res = Send_NMT_msg(NMT_CMD_RESET_APPLIC, id);
-
-            return res;
+            return Send_NMT_msg(NMT_CMD_RESET_APPLIC, id);
 
         }
 
@@ -976,14 +972,10 @@ namespace TorbeRel
 
         public static int NMT_ApplicationReset_Node()
         {
-            int res;
-
             // Convert.ToByte throws for an ID string outside 0 to 255.
             byte id = System.Convert.ToByte(CanOpenVar.m_IdnodeApplication);
 
-            res = Send_NMT_msg(NMT_CMD_RESET_APPLIC, id);
-
-            return res;
+            return Send_NMT_msg(NMT_CMD_RESET_APPLIC, id);
 
         }
 
@@ -997,13 +989,9 @@ namespace TorbeRel
 
         public static int NMT_CommunicationReset_All()
         {
-            int res;
-
             byte id = 0x00;
 
-            res = Send_NMT_msg(NMT_CMD_RESET_COMMUN, id);
-
-            return res;
+            return Send_NMT_msg(NMT_CMD_RESET_COMMUN, id);
 
         }
 
@@ -1017,13 +1005,9 @@ namespace TorbeRel
 
         public static int NMT_CommunicationReset_Node()
         {
-            int res;
-
             byte id = System.Convert.ToByte(CanOpenVar.m_IdnodeApplication);
 
-            res = Send_NMT_msg(NMT_CMD_RESET_COMMUN, id);
-
-            return res;
+            return Send_NMT_msg(NMT_CMD_RESET_COMMUN, id);
 
         }
 
@@ -1037,13 +1021,9 @@ namespace TorbeRel
 
         public static int NMT_Stop_All()
         {
-            int res;
-
             byte id = 0x00;
 
-            res = Send_NMT_msg(NMT_CMD_REMOTE_STOP, id);
-
-            return res;
+            return Send_NMT_msg(NMT_CMD_REMOTE_STOP, id);
 
         }
 
@@ -1057,13 +1037,9 @@ namespace TorbeRel
 
         public static int NMT_Stop_Node()
         {
-            int res;
-
             byte id = System.Convert.ToByte(CanOpenVar.m_IdnodeApplication);
 
-            res = Send_NMT_msg(NMT_CMD_REMOTE_STOP, id);
-
-            return res;
+            return Send_NMT_msg(NMT_CMD_REMOTE_STOP, id);
 
         }
 
@@ -1077,13 +1053,9 @@ namespace TorbeRel
 
         public static int NMT_MovePreoper_All()
         {
-            int res;
-
             byte id = 0x00;
 
-            res = Send_NMT_msg(NMT_CMD_MOVE_PREOPER, id);
-
-            return res;
+            return Send_NMT_msg(NMT_CMD_MOVE_PREOPER, id);
 
         }
 
@@ -1097,13 +1069,9 @@ namespace TorbeRel
 
         public static int NMT_MovePreoper_Node()
         {
-            int res;
-
             byte id = System.Convert.ToByte(CanOpenVar.m_IdnodeApplication);
 
-            res = Send_NMT_msg(NMT_CMD_MOVE_PREOPER, id);
-
-            return res;
+            return Send_NMT_msg(NMT_CMD_MOVE_PREOPER, id);
         }
 
         //
@@ -1116,13 +1084,9 @@ namespace TorbeRel
 
         public static int NMT_StartOperat_All()
         {
-            int res;
-
             byte id = 0x00;
 
-            res = Send_NMT_msg(NMT_CMD_START_OPERAT, id);
-
-            return res;
+            return Send_NMT_msg(NMT_CMD_START_OPERAT, id);
 
         }
 
@@ -1136,13 +1100,9 @@ namespace TorbeRel
 
         public static int NMT_StartOperat_Node()
         {
-            int res;
-
             byte id = System.Convert.ToByte(CanOpenVar.m_IdnodeApplication);
 
-            res = Send_NMT_msg(NMT_CMD_START_OPERAT, id);
-
-            return res;
+            return Send_NMT_msg(NMT_CMD_START_OPERAT, id);
 
         }
 
@@ -1158,11 +1118,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1011_1(UInt32 datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO(datawr, INDEX_1011, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO(datawr, INDEX_1011, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1175,12 +1132,9 @@ namespace TorbeRel
 
         public static int Write_SDO_1003_0()
         {
-            int res;
             uint value;
             // Writes a single byte 0 to subindex 0, which the node takes as the clear request.
-            res = CanOpenLib.WriteSDO(0x00000000, INDEX_1003, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO(0x00000000, INDEX_1003, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
 
@@ -1195,11 +1149,8 @@ namespace TorbeRel
         public static int Write_SDO_1010_1(UInt32 datawr)
         {
             // Callers pass the save key SDO_1010_SAVE as datawr.
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO(datawr, INDEX_1010, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO(datawr, INDEX_1010, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
 
@@ -1213,11 +1164,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1010_2(UInt32 datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO(datawr, INDEX_1010, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO(datawr, INDEX_1010, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1230,11 +1178,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1010_3(UInt32 datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO(datawr, INDEX_1010, SUBINDEX_3, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO(datawr, INDEX_1010, SUBINDEX_3, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
 
@@ -1248,11 +1193,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1010_4(UInt32 datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO(datawr, INDEX_1010, SUBINDEX_4, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO(datawr, INDEX_1010, SUBINDEX_4, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1265,11 +1207,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1010_5(UInt32 datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO(datawr, INDEX_1010, SUBINDEX_5, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO(datawr, INDEX_1010, SUBINDEX_5, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
 
@@ -1283,12 +1222,9 @@ namespace TorbeRel
 
         public static int Write_SDO_100C_0_id(UInt32 datawr, String st_id)
         {
-            int res;
             uint value;
             // Guard time is written as 2 bytes, so only the low 16 bits of datawr count.
-            res = CanOpenLib.WriteSDO_Id(datawr, INDEX_100C, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value, st_id);
-
-            return res;
+            return CanOpenLib.WriteSDO_Id(datawr, INDEX_100C, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value, st_id);
         }
 
         //
@@ -1301,12 +1237,9 @@ namespace TorbeRel
 
         public static int Write_SDO_100D_0_id(UInt32 datawr, String st_id)
         {
-            int res;
             uint value;
             // Life time factor is written as 1 byte; only the low 8 bits of datawr count.
-            res = CanOpenLib.WriteSDO_Id(datawr, INDEX_100D, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out value, st_id);
-
-            return res;
+            return CanOpenLib.WriteSDO_Id(datawr, INDEX_100D, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out value, st_id);
         }
 
         //
@@ -1319,12 +1252,9 @@ namespace TorbeRel
 
         public static int Write_SDO_1017_0_id(UInt32 datawr, String st_id)
         {
-            int res;
             uint value;
             // Heartbeat time is written as 2 bytes; only the low 16 bits of datawr count.
-            res = CanOpenLib.WriteSDO_Id(datawr, INDEX_1017, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value, st_id);
-
-            return res;
+            return CanOpenLib.WriteSDO_Id(datawr, INDEX_1017, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value, st_id);
         }
 
         //
@@ -1337,11 +1267,8 @@ namespace TorbeRel
 
         public static int Write_SDO_2000_0(byte datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO((uint)datawr, INDEX_2000, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO((uint)datawr, INDEX_2000, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1354,11 +1281,8 @@ namespace TorbeRel
 
         public static int Write_SDO_2001_0(UInt16 datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO((uint)datawr, INDEX_2001, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO((uint)datawr, INDEX_2001, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1371,12 +1295,9 @@ namespace TorbeRel
 
         public static int Write_SDO_1400_1(UInt32 datawr)
         {
-            int res;
             uint value;
             // The COB-ID entry is written as a full 4-byte value.
-            res = CanOpenLib.WriteSDO(datawr, INDEX_1400, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO(datawr, INDEX_1400, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1389,11 +1310,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1401_1(UInt32 datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO(datawr, INDEX_1401, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO(datawr, INDEX_1401, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1406,11 +1324,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1402_1(UInt32 datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO(datawr, INDEX_1402, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO(datawr, INDEX_1402, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1423,11 +1338,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1403_1(UInt32 datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO(datawr, INDEX_1403, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO(datawr, INDEX_1403, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
 
@@ -1441,11 +1353,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1400_2(byte datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO((uint)datawr, INDEX_1400, SUBINDEX_2, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO((uint)datawr, INDEX_1400, SUBINDEX_2, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1458,11 +1367,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1401_2(byte datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO((uint)datawr, INDEX_1401, SUBINDEX_2, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO((uint)datawr, INDEX_1401, SUBINDEX_2, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1475,11 +1381,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1402_2(byte datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO((uint)datawr, INDEX_1402, SUBINDEX_2, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO((uint)datawr, INDEX_1402, SUBINDEX_2, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1492,11 +1395,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1403_2(byte datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO((uint)datawr, INDEX_1403, SUBINDEX_2, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO((uint)datawr, INDEX_1403, SUBINDEX_2, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1509,12 +1409,9 @@ namespace TorbeRel
 
         public static int Write_SDO_1400_3(UInt16 datawr)
         {
-            int res;
             uint value;
             // Inhibit time is written as 2 bytes.
-            res = CanOpenLib.WriteSDO((uint)datawr, INDEX_1400, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO((uint)datawr, INDEX_1400, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1527,11 +1424,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1401_3(UInt16 datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO((uint)datawr, INDEX_1401, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO((uint)datawr, INDEX_1401, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1544,11 +1438,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1402_3(UInt16 datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO((uint)datawr, INDEX_1402, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO((uint)datawr, INDEX_1402, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1561,11 +1452,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1403_3(UInt16 datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO((uint)datawr, INDEX_1403, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO((uint)datawr, INDEX_1403, SUBINDEX_3, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1578,11 +1466,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1400_5(UInt16 datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO((uint)datawr, INDEX_1400, SUBINDEX_5, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO((uint)datawr, INDEX_1400, SUBINDEX_5, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1595,11 +1480,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1401_5(UInt16 datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO((uint)datawr, INDEX_1401, SUBINDEX_5, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO((uint)datawr, INDEX_1401, SUBINDEX_5, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1612,11 +1494,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1402_5(UInt16 datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO((uint)datawr, INDEX_1402, SUBINDEX_5, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO((uint)datawr, INDEX_1402, SUBINDEX_5, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1629,11 +1508,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1403_5(UInt16 datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO((uint)datawr, INDEX_1403, SUBINDEX_5, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO((uint)datawr, INDEX_1403, SUBINDEX_5, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
 
@@ -1647,13 +1523,10 @@ namespace TorbeRel
 
         public static int Write_SDO_1600_0(byte datawr)
         {
-            int res;
             uint value;
             // Subindex 0 holds the number of mapped entries, written as 1 byte; writing it after
             // the mapping entries brings them into use.
-            res = CanOpenLib.WriteSDO((uint)datawr, INDEX_1600, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO((uint)datawr, INDEX_1600, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
         //
@@ -1666,12 +1539,9 @@ namespace TorbeRel
 
         public static int Write_SDO_1600_1(UInt32 datawr)
         {
-            int res;
             uint value;
             // Each mapping entry is a 4-byte value written in full.
-            res = CanOpenLib.WriteSDO(datawr, INDEX_1600, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO(datawr, INDEX_1600, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
 
 
@@ -1685,11 +1555,8 @@ namespace TorbeRel
 
         public static int Write_SDO_1600_2(UInt32 datawr)
         {
-            int res;
             uint value;
-            res = CanOpenLib.WriteSDO(datawr, INDEX_1600, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
-
-            return res;
+            return CanOpenLib.WriteSDO(datawr, INDEX_1600, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out value);
         }
     }
 }
