@@ -15,12 +15,10 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_606F_0(UInt16 datawr)
         {
-            int result;
             UInt32 objdata = 0;
             // 0x2B sends only two data bytes, so the UInt16 parameter already limits the value to
             // 0..65535.
-            result = WriteSDO(datawr, INDEX_606F, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_606F, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -28,10 +26,8 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_6073_0(UInt16 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6073, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_6073, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -39,10 +35,8 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_6075_0(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6075, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_6075, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -52,10 +46,8 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_607B_1(Int32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO((UInt32)datawr, INDEX_607B, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO((UInt32)datawr, INDEX_607B, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -63,10 +55,8 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_607B_2(Int32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO((UInt32)datawr, INDEX_607B, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO((UInt32)datawr, INDEX_607B, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -74,10 +64,8 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_607D_1(Int32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO((UInt32)datawr, INDEX_607D, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO((UInt32)datawr, INDEX_607D, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -85,10 +73,8 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_607D_2(Int32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO((UInt32)datawr, INDEX_607D, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO((UInt32)datawr, INDEX_607D, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -97,12 +83,10 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_607E_0(Int32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
             // The cast to UInt32 happens before the one-byte command limits the payload, so
             // callers should keep datawr within 0..255 or -128..127.
-            result = WriteSDO((UInt32)datawr, INDEX_607E, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO((UInt32)datawr, INDEX_607E, SUBINDEX_0, SDO_CMD_WRITE_REQ_1BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -110,10 +94,8 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_607F_0(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_607F, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_607F, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -122,20 +104,16 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_60FF_0(Int32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO((UInt32)datawr, INDEX_60FF, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO((UInt32)datawr, INDEX_60FF, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
         /// <summary>
         /// Unsigned 4-byte write to 6081 subindex 0.
         /// </summary>
         static public int Write_SDO_6081_0(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6081, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_6081, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -143,10 +121,8 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_6082_0(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6082, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_6082, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -154,10 +130,8 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_6083_0(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6083, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_6083, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -165,10 +139,8 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_6084_0(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6084, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_6084, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -176,10 +148,8 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_6086_0(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6086, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_6086, SUBINDEX_0, SDO_CMD_WRITE_REQ_2BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -188,18 +158,14 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_6096_1(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6096, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_6096, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         static public int Write_SDO_6096_2(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6096, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_6096, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -207,18 +173,14 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_6097_1(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6097, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_6097, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         static public int Write_SDO_6097_2(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_6097, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_6097, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -226,18 +188,14 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_60A2_1(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_60A2, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_60A2, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         static public int Write_SDO_60A2_2(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_60A2, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_60A2, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -245,18 +203,14 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_60A4_1(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_60A4, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_60A4, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         static public int Write_SDO_60A4_2(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_60A4, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_60A4, SUBINDEX_2, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -264,10 +218,8 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_60C5_0(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_60C5, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_60C5, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -275,10 +227,8 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_60C6_0(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_60C6, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_60C6, SUBINDEX_0, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
@@ -286,10 +236,8 @@ namespace TorbeRel
         /// </summary>
         static public int Write_SDO_60FE_1(UInt32 datawr)
         {
-            int result;
             UInt32 objdata = 0;
-            result = WriteSDO(datawr, INDEX_60FE, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
-            return result;
+            return WriteSDO(datawr, INDEX_60FE, SUBINDEX_1, SDO_CMD_WRITE_REQ_4BYTE, SDO_CMD_WRITE_RESPONSE, out objdata);
         }
 
         /// <summary>
