@@ -293,7 +293,7 @@ namespace TorbeRel
         }
         public static string MsgDisplayMessageWriteSDO(string IdNode, UInt16 ind, byte SubInd, byte cmd, UInt32 data)
         {
-            string MsgDefaultBuf, readCmdSpesific, readIndex, readSubind, readData, DataStatus;
+            string MsgDefaultBuf, readCmdSpesific, readIndex, readSubind, readData;
             UInt32 ID;
 
             // The request COB-ID is 0x600 plus the node id; node 5 gives 0x605. IdNode must be a
@@ -311,23 +311,20 @@ namespace TorbeRel
             // low byte first, to match the CAN frame order; the hex strings are assumed to be
             // zero-padded to 4 and 8 digits, or Substring throws. Example: index 0x6040 and data
             // 0x0000000F give "40 60 .. 0F 00 00 00".
-            DataStatus = "COBID:" + MsgDefaultBuf + " - DLC=8 - Message= " + readCmdSpesific + " " + readIndex.Substring(2, 2) + " "
+            return "COBID:" + MsgDefaultBuf + " - DLC=8 - Message= " + readCmdSpesific + " " + readIndex.Substring(2, 2) + " "
                         + readIndex.Substring(0, 2) + " " + readSubind + " " + readData.Substring(6, 2) + " " + readData.Substring(4, 2) + " " + readData.Substring(2, 2) + " " + readData.Substring(0, 2);
-           return DataStatus;
 
         }
 
         public static string MsgDisplayMessageNMT(byte cmd, string IdNode)
         {
-            string DataStatus;
             string DataCmd = Utils.ByteToHexString(cmd);
             // The node id is printed in hex without padding, so node 10 shows as "A".
             string DataNode = Convert.ToUInt16(IdNode).ToString("X");
 
             // NMT messages always go to COB-ID 0x00 with two data bytes: the command, then the
             // node id.
-            DataStatus = "COBID: 0x00 - DLC=2 - Message= " + DataCmd + " " + DataNode; ;
-            return DataStatus;
+            return "COBID: 0x00 - DLC=2 - Message= " + DataCmd + " " + DataNode;
         }
 
         /// <summary>
