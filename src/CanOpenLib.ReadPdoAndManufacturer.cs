@@ -48,7 +48,7 @@ namespace TorbeRel
             // Uses 67 because the COB-ID is kept as a full 32-bit value, so no bits are lost here.
             res = ReadSDO(0, INDEX_1802, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO3_CommPar_CobId = (UInt32)Resparam;
+                CanOpenVar.can_TPDO3_CommPar_CobId = Resparam;
             return res;
         }
         public static int Read_SDO_1802_2()
@@ -102,7 +102,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1803, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO4_CommPar_CobId = (UInt32)Resparam;
+                CanOpenVar.can_TPDO4_CommPar_CobId = Resparam;
             return res;
         }
         public static int Read_SDO_1803_2()
@@ -164,7 +164,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A00, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO1_MapPar_Map1 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO1_MapPar_Map1 = Resparam;
             return res;
         }
         public static int Read_SDO_1A00_2()
@@ -173,7 +173,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A00, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO1_MapPar_Map2 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO1_MapPar_Map2 = Resparam;
             return res;
         }
         public static int Read_SDO_1A00_3()
@@ -182,7 +182,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A00, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO1_MapPar_Map3 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO1_MapPar_Map3 = Resparam;
             return res;
         }        
         public static int Read_SDO_1A00_4()
@@ -191,7 +191,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A00, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO1_MapPar_Map4 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO1_MapPar_Map4 = Resparam;
             return res;
         }
         public static int Read_SDO_1A00_5()
@@ -200,7 +200,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A00, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO1_MapPar_Map5 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO1_MapPar_Map5 = Resparam;
             return res;
         }
         public static int Read_SDO_1A00_6()
@@ -209,7 +209,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A00, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO1_MapPar_Map6 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO1_MapPar_Map6 = Resparam;
             return res;
         }
         public static int Read_SDO_1A00_7()
@@ -218,7 +218,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A00, SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO1_MapPar_Map7 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO1_MapPar_Map7 = Resparam;
             return res;
         }        
         public static int Read_SDO_1A00_8()
@@ -227,7 +227,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A00, SUBINDEX_8, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO1_MapPar_Map8 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO1_MapPar_Map8 = Resparam;
             return res;
         }        
         public static int Read_SDO_1A01_0()
@@ -245,7 +245,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A01, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO2_MapPar_Map1 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO2_MapPar_Map1 = Resparam;
             return res;
         }
         public static int Read_SDO_1A01_2()
@@ -254,7 +254,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A01, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO2_MapPar_Map2 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO2_MapPar_Map2 = Resparam;
             return res;
         }
         public static int Read_SDO_1A01_3()
@@ -263,7 +263,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A01, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO2_MapPar_Map3 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO2_MapPar_Map3 = Resparam;
             return res;
         }
         public static int Read_SDO_1A01_4()
@@ -272,7 +272,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A01, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO2_MapPar_Map4 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO2_MapPar_Map4 = Resparam;
             return res;
         }
         public static int Read_SDO_1A01_5()
@@ -281,7 +281,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A01, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO2_MapPar_Map5 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO2_MapPar_Map5 = Resparam;
             return res;
         }
         public static int Read_SDO_1A01_6()
@@ -290,7 +290,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A01, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO2_MapPar_Map6 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO2_MapPar_Map6 = Resparam;
             return res;
         }
         public static int Read_SDO_1A01_7()
@@ -299,7 +299,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A01, SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO2_MapPar_Map7 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO2_MapPar_Map7 = Resparam;
             return res;
         }
         public static int Read_SDO_1A01_8()
@@ -308,7 +308,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A01, SUBINDEX_8, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO2_MapPar_Map8 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO2_MapPar_Map8 = Resparam;
             return res;
         }
         public static int Read_SDO_1A02_0()
@@ -326,7 +326,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A02, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO3_MapPar_Map1 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO3_MapPar_Map1 = Resparam;
             return res;
         }
         public static int Read_SDO_1A02_2()
@@ -335,7 +335,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A02, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO3_MapPar_Map2 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO3_MapPar_Map2 = Resparam;
             return res;
         }
         public static int Read_SDO_1A02_3()
@@ -344,7 +344,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A02, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO3_MapPar_Map3 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO3_MapPar_Map3 = Resparam;
             return res;
         }
         public static int Read_SDO_1A02_4()
@@ -353,7 +353,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A02, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO3_MapPar_Map4 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO3_MapPar_Map4 = Resparam;
             return res;
         }
         public static int Read_SDO_1A02_5()
@@ -362,7 +362,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A02, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO3_MapPar_Map5 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO3_MapPar_Map5 = Resparam;
             return res;
         }
         public static int Read_SDO_1A02_6()
@@ -371,7 +371,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A02, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO3_MapPar_Map6 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO3_MapPar_Map6 = Resparam;
             return res;
         }
         public static int Read_SDO_1A02_7()
@@ -380,7 +380,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A02, SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO3_MapPar_Map7 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO3_MapPar_Map7 = Resparam;
             return res;
         }
         public static int Read_SDO_1A02_8()
@@ -389,7 +389,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A02, SUBINDEX_8, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO3_MapPar_Map8 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO3_MapPar_Map8 = Resparam;
             return res;
         }
         public static int Read_SDO_1A03_0()
@@ -407,7 +407,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A03, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO4_MapPar_Map1 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO4_MapPar_Map1 = Resparam;
             return res;
         }
         public static int Read_SDO_1A03_2()
@@ -416,7 +416,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A03, SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO4_MapPar_Map2 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO4_MapPar_Map2 = Resparam;
             return res;
         }
         public static int Read_SDO_1A03_3()
@@ -425,7 +425,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A03, SUBINDEX_3, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO4_MapPar_Map3 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO4_MapPar_Map3 = Resparam;
             return res;
         }
         public static int Read_SDO_1A03_4()
@@ -434,7 +434,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A03, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO4_MapPar_Map4 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO4_MapPar_Map4 = Resparam;
             return res;
         }
         public static int Read_SDO_1A03_5()
@@ -443,7 +443,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A03, SUBINDEX_5, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO4_MapPar_Map5 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO4_MapPar_Map5 = Resparam;
             return res;
         }
         public static int Read_SDO_1A03_6()
@@ -452,7 +452,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A03, SUBINDEX_6, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO4_MapPar_Map6 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO4_MapPar_Map6 = Resparam;
             return res;
         }
         public static int Read_SDO_1A03_7()
@@ -461,7 +461,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A03, SUBINDEX_7, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO4_MapPar_Map7 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO4_MapPar_Map7 = Resparam;
             return res;
         }
         public static int Read_SDO_1A03_8()
@@ -470,7 +470,7 @@ namespace TorbeRel
             UInt32 Resparam = 0;
             res = ReadSDO(0, INDEX_1A03, SUBINDEX_8, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_TPDO4_MapPar_Map8 = (UInt32)Resparam;
+                CanOpenVar.can_TPDO4_MapPar_Map8 = Resparam;
             return res;
         }
         /// <summary>
@@ -512,7 +512,7 @@ namespace TorbeRel
             // Warning is kept whole as 32 bits, so every bit of the reply stays available.
             res = ReadSDO(0, INDEX_2003, SUBINDEX_0, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_Warning = (UInt32)Resparam;
+                CanOpenVar.can_Warning = Resparam;
             return res;
         }
         public static int Read_SDO_2004_0()
@@ -554,17 +554,17 @@ namespace TorbeRel
                 // stay zero from the array allocation.
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
 
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x70, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
 
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x60, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
 
                 // Val is 32 bytes so that j, which reaches at most 21, never overruns it.
                 for (i = 0; i < 16; i++)
@@ -597,17 +597,17 @@ namespace TorbeRel
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x60, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
                 // Must stay 0x70 between the two 0x60 requests, keeping the same alternation as
                 // the other text readers.
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x70, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x60, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
                 for (i = 0; i < 16; i++)
                     Str[i] = Val[i];
                 // Trailing '\0' characters are kept when fewer than 16 real bytes arrive.
@@ -634,14 +634,14 @@ namespace TorbeRel
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x60, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
 
                 // There is no third frame here. Str has 8 bytes, so Val positions 8 to 13 are read
                 // but never used.
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x70, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
 
 
                 for (i = 0; i < 8; i++)
@@ -670,12 +670,12 @@ namespace TorbeRel
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x60, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
 
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x70, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
 
                 for (i = 0; i < 8; i++)
                     Str[i] = Val[i];
@@ -704,12 +704,12 @@ namespace TorbeRel
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x60, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
 
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x70, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
                 for (i = 0; i < 8; i++)
                     Str[i] = Val[i];
                 CanOpenVar.can_Info_VersPar = Encoding.UTF8.GetString(Str);
@@ -734,12 +734,12 @@ namespace TorbeRel
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x60, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
 
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x70, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
 
 
                 for (i = 0; i < 8; i++)
@@ -766,12 +766,12 @@ namespace TorbeRel
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x60, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
 
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x70, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
 
 
                 for (i = 0; i < 8; i++)
@@ -798,12 +798,12 @@ namespace TorbeRel
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x60, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
 
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x70, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
 
 
                 for (i = 0; i < 8; i++)
@@ -830,12 +830,12 @@ namespace TorbeRel
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x60, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
 
                 res = ReadSDO_multipli(0, 0x0000, 0x00, 0x70, 0x00, out Vet);
                 if (res == 0)
                     for (i = 1; i < 8; i++)
-                        Val[j++] = (byte)Vet[i];
+                        Val[j++] = Vet[i];
 
 
                 for (i = 0; i < 8; i++)
@@ -1032,7 +1032,7 @@ namespace TorbeRel
             // Uses 67 and a UInt32 field, so values above 65535 are kept in full.
             res = ReadSDO(0, INDEX_3001, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_4BYTES, out Resparam);
             if (res == 0)
-                CanOpenVar.can_AbsMaxRatingVelocity = (UInt32)Resparam;
+                CanOpenVar.can_AbsMaxRatingVelocity = Resparam;
             return res;
         }
 
