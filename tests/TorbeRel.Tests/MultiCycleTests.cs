@@ -158,27 +158,15 @@ namespace TorbeRel.Tests
             OpenBench();
             Click(bench, "mcycleStartBtn");
             Thread.Sleep(1500);
+            // A bit that the stop keeps (RESETCOMMAND) set in drive 2's control word only.
+            Modbus.WriteSingleRegister(2, 0x0001, 4);
             Click(bench, "stopCycleButton");
             Assert.Equal("Averange Current rms: 4.00 Arms", WaitMessage("Averange Current rms", 20));
             // The label is written after the box is answered.
             Stopwatch sw = Stopwatch.StartNew();
             while (Text(bench, "rmsResultLbl") == "-.-- Arms" && sw.Elapsed.TotalSeconds < 5) Thread.Sleep(50);
             Assert.Equal("4.00 Arms", Text(bench, "rmsResultLbl"));
-            Assert.Equal(new[] { 0, 0, 0, 0 }, Registers(1, 0x42, 2, 0x42, 1, 0x01, 2, 0x01));
-        }
-
-        [Fact]
-        public void StoppingKeepsTheSecondDrivesOwnControlBits()
-        {
-            WriteTable(Row(1, 1500, 100, 1500, 100, 60, 0, 1));
-            OpenBench();
-            Click(bench, "mcycleStartBtn");
-            Thread.Sleep(1500);
-            // A bit that the stop keeps (RESETCOMMAND) set in drive 2's control word only.
-            Modbus.WriteSingleRegister(2, 0x0001, 4);
-            Click(bench, "stopCycleButton");
-            WaitMessage("Averange Current rms", 20);
-            Assert.Equal(new[] { 0, 4 }, Registers(1, 0x01, 2, 0x01));
+            Assert.Equal(new[] { 0, 0, 0, 4 }, Registers(1, 0x42, 2, 0x42, 1, 0x01, 2, 0x01));
         }
 
         [Fact]
