@@ -1207,7 +1207,7 @@ namespace TorbeRel
             {
                 System.Windows.Forms.MessageBox.Show("Resolution Calculation Error.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 Communication.serialPort1.Close();
-                string cicciobello = Communication.SendCommand(9999, "00");
+                Communication.SendCommand(9999, "00");
                 return 4;
             }
             else
