@@ -3810,11 +3810,11 @@ namespace TorbeRel
                     // characters left makes Substring throw.
                     tempost = System.Text.RegularExpressions.Regex.Replace(tempost, @"[A-Za-z-.\*@ ]", "");
                     tempost = tempost.Substring(0, 4);
-                    int magnum = Int16.Parse(tempost);
+                    int fwVersionNumber = Int16.Parse(tempost);
                     GlobalVar.fwVerStr = tempost;
-                    GlobalVar.fwVerInt = magnum;
+                    GlobalVar.fwVerInt = fwVersionNumber;
                     // The feature gates read the first three digits, e.g. 241 for "2.4.10".
-                    GlobalVar.m_fwVersNum = magnum / 10;
+                    GlobalVar.m_fwVersNum = fwVersionNumber / 10;
                 }
             }
             else
