@@ -646,8 +646,8 @@ namespace TorbeRel
                 // Any non-zero value maps to 1 and zero maps to 0, so the radio buttons below only
                 // ever see 0 or 1 for enable. Convert.ToInt16 throws if the value does not fit in
                 // a short.
-                int Bra15float = Convert.ToInt16(SerialLib.ser_FlagOptCl_b1);        // Generation of Bool variables (15 bit as one)
-                if (Bra15float != 0)
+                int brakeOptionFlag = Convert.ToInt16(SerialLib.ser_FlagOptCl_b1);        // Generation of Bool variables (15 bit as one)
+                if (brakeOptionFlag != 0)
                     CanOpenVar.can_Brake_OptEnable = 1;
                 else
                     CanOpenVar.can_Brake_OptEnable = 0;
@@ -655,8 +655,8 @@ namespace TorbeRel
                 string tempAutoMan = Smartris.Convert_BrakeAutoMan(SerialLib.ser_FlagOptCl_b2);
 
                 // The mode flag is collapsed to 0 or 1 in the same way as the enable flag.
-                Bra15float = Convert.ToInt16(SerialLib.ser_FlagOptCl_b2);          // Generation of Bool variables (15 bit as one)
-                if (Bra15float != 0)
+                brakeOptionFlag = Convert.ToInt16(SerialLib.ser_FlagOptCl_b2);          // Generation of Bool variables (15 bit as one)
+                if (brakeOptionFlag != 0)
                     CanOpenVar.can_Brake_OptAutoMan = 1;
                 else
                     CanOpenVar.can_Brake_OptAutoMan = 0;
@@ -717,16 +717,16 @@ namespace TorbeRel
                 string tempBraEn = Smartris.Convert_EnBrake(SerialLib.ser_FlagOptCl_b1);
 
                 // This repeats the RS-232 collapse to 0 or 1, using the same serial fields.
-                int Bra15float = Convert.ToInt16(SerialLib.ser_FlagOptCl_b1);
-                if (Bra15float != 0)
+                int brakeOptionFlag = Convert.ToInt16(SerialLib.ser_FlagOptCl_b1);
+                if (brakeOptionFlag != 0)
                     CanOpenVar.can_Brake_OptEnable = 1;
                 else
                     CanOpenVar.can_Brake_OptEnable = 0;
 
                 string tempAutoMan = Smartris.Convert_BrakeAutoMan(SerialLib.ser_FlagOptCl_b2);
 
-                Bra15float = Convert.ToInt16(SerialLib.ser_FlagOptCl_b2);
-                if (Bra15float != 0)
+                brakeOptionFlag = Convert.ToInt16(SerialLib.ser_FlagOptCl_b2);
+                if (brakeOptionFlag != 0)
                     CanOpenVar.can_Brake_OptAutoMan = 1;
                 else
                     CanOpenVar.can_Brake_OptAutoMan = 0;
