@@ -87,23 +87,23 @@ namespace TorbeRel
 
             if (auReadParWords[1] == 0x86)
             {
-                if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_01)
+                if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_01)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_FUNCT);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_02)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_02)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_ADDRESS);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_03)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_03)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_DATA);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_04)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_04)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_WRITE);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_06)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_06)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_BUSY);
                 }
@@ -112,7 +112,7 @@ namespace TorbeRel
             {
                 int iReadParWord;
 
-                iReadParWord = (int)Modbus.SplitParamsModbus(auReadParWords, 1)[0];
+                iReadParWord = Modbus.SplitParamsModbus(auReadParWords, 1)[0];
 
                 // The register holds the configuration code; GlobalVar keeps the parity name of
                 // the link in use.
@@ -278,30 +278,30 @@ namespace TorbeRel
             // then holds the exception code.
             if (auReadParWords[1] == 0x86)
             {
-                if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_01)
+                if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_01)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_FUNCT);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_02)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_02)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_ADDRESS);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_03)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_03)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_DATA);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_04)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_04)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_WRITE);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_06)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_06)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_BUSY);
                 }
             }
             else if (auReadParWords[1] == 0x06)
             {
-                readPar = (int)Modbus.SplitParamsModbus(auReadParWords, 1)[0];
+                readPar = Modbus.SplitParamsModbus(auReadParWords, 1)[0];
                 // Converts the code back to a baud rate: 1152 * 100 = 115200.
                 nBaudRate = ((short)cWriteWord * 100);
             }
@@ -352,30 +352,30 @@ namespace TorbeRel
 
             if (auReadParWords[1] == 0x86)
             {
-                if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_01)
+                if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_01)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_FUNCT);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_02)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_02)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_ADDRESS);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_03)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_03)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_DATA);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_04)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_04)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_WRITE);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_06)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_06)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_BUSY);
                 }
             }
             else if (auReadParWords[1] == 0x06)
             {
-                readPar = (int)Modbus.SplitParamsModbus(auReadParWords, 1)[0];
+                readPar = Modbus.SplitParamsModbus(auReadParWords, 1)[0];
                 nComSetting = cWriteWord;
             }
             else
@@ -406,30 +406,30 @@ namespace TorbeRel
 
                 if (auReadParWords[1] == 0x86)
                 {
-                    if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_01)
+                    if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_01)
                     {
                         MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_FUNCT);
                     }
-                    else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_02)
+                    else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_02)
                     {
                         MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_ADDRESS);
                     }
-                    else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_03)
+                    else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_03)
                     {
                         MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_DATA);
                     }
-                    else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_04)
+                    else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_04)
                     {
                         MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_WRITE);
                     }
-                    else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_06)
+                    else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_06)
                     {
                         MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_BUSY);
                     }
                 }
                 else if (auReadParWords[1] == 0x06)
                 {
-                    readPar = (int)Modbus.SplitParamsModbus(auReadParWords, 1)[0];
+                    readPar = Modbus.SplitParamsModbus(auReadParWords, 1)[0];
                     nAddress = cWriteWord;
                 }
                 else
@@ -457,30 +457,30 @@ namespace TorbeRel
 
             if (auReadParWords[1] == 0x86)
             {
-                if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_01)
+                if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_01)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_FUNCT);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_02)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_02)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_ADDRESS);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_03)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_03)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_DATA);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_04)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_04)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_WRITE);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_06)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_06)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_BUSY);
                 }
             }
             else if (auReadParWords[1] == 0x06)
             {
-                readPar = (int)Modbus.SplitParamsModbus(auReadParWords, 1)[0];
+                readPar = Modbus.SplitParamsModbus(auReadParWords, 1)[0];
             }
             else
             {
@@ -645,30 +645,30 @@ namespace TorbeRel
 
             if (auReadParWords[1] == 0x86)
             {
-                if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_01)
+                if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_01)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_FUNCT);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_02)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_02)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_ADDRESS);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_03)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_03)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_DATA);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_04)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_04)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_WRITE);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_06)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_06)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_BUSY);
                 }
             }
             else if (auReadParWords[1] == 0x03)
             {
-                readPar = (int)Modbus.SplitParamsModbus(auReadParWords, 1)[0];
+                readPar = Modbus.SplitParamsModbus(auReadParWords, 1)[0];
 
                 SerialLib.ser_Par132_Modbus_Address = (Int16)readPar;
             }
@@ -691,30 +691,30 @@ namespace TorbeRel
 
             if (auReadParWords[1] == 0x86)
             {
-                if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_01)
+                if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_01)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_FUNCT);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_02)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_02)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_ADDRESS);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_03)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_03)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_DATA);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_04)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_04)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_WRITE);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_06)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_06)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_BUSY);
                 }
             }
             else if (auReadParWords[1] == 0x03)
             {
-                readPar = (int)Modbus.SplitParamsModbus(auReadParWords, 1)[0];
+                readPar = Modbus.SplitParamsModbus(auReadParWords, 1)[0];
 
                 SerialLib.ser_Par129_Modbus_Baudrate = (Int16)readPar;
             }
@@ -737,30 +737,30 @@ namespace TorbeRel
 
             if (auReadParWords[1] == 0x86)
             {
-                if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_01)
+                if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_01)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_FUNCT);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_02)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_02)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_ADDRESS);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_03)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_03)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_DATA);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_04)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_04)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_WRITE);
                 }
-                else if (auReadParWords[2] == (Byte)Modbus.MODBUS_EXCEPTION_06)
+                else if (auReadParWords[2] == Modbus.MODBUS_EXCEPTION_06)
                 {
                     MessageList.MsgBoxError(MessageList.MODBUS_ERR_ILLEGAL_BUSY);
                 }
             }
             else if (auReadParWords[1] == 0x03)
             {
-                readPar = (int)Modbus.SplitParamsModbus(auReadParWords, 1)[0];
+                readPar = Modbus.SplitParamsModbus(auReadParWords, 1)[0];
 
                 SerialLib.ser_Par130_Modbus_CommSett = (Int16)readPar;
             }
