@@ -963,7 +963,7 @@ namespace TorbeRel
             ParamVectPosGP = Communication.SplitParams(dataFromRS232); // save Vector
             // PosGp is two 16-bit words, low word first. They are combined into a 32-bit value.
             // For example, words 0x1234 and 0x0001 give 0x00011234 = 70196.
-            tmpOp = (int)ParamVectPosGP[0] + ((int)ParamVectPosGP[1] << 16);
+            tmpOp = ParamVectPosGP[0] + (ParamVectPosGP[1] << 16);
             CentralAngle = tmpOp;
             st_PosGP = tmpOp.ToString();
             f1.Invoke(new MethodInvoker(() =>
@@ -1003,7 +1003,7 @@ namespace TorbeRel
                 }
                 dataFromRS232 = Communication.ExtractDataString(dataFromRS232);
                 ParamVectPosGP = Communication.SplitParams(dataFromRS232); // save Vector
-                tmpOp = (int)ParamVectPosGP[0] + ((int)ParamVectPosGP[1] << 16);
+                tmpOp = ParamVectPosGP[0] + (ParamVectPosGP[1] << 16);
                 st_PosGP = tmpOp.ToString();
                 f1.Invoke(new MethodInvoker(() =>
                 {
@@ -1032,7 +1032,7 @@ namespace TorbeRel
                 }
                 dataFromRS232 = Communication.ExtractDataString(dataFromRS232);
                 ParamVectPosGP = Communication.SplitParams(dataFromRS232); // save Vector
-                tmpOp = (int)ParamVectPosGP[0] + ((int)ParamVectPosGP[1] << 16);
+                tmpOp = ParamVectPosGP[0] + (ParamVectPosGP[1] << 16);
                 st_PosGP = tmpOp.ToString();
                 f1.Invoke(new MethodInvoker(() =>
                 {
@@ -1061,7 +1061,7 @@ namespace TorbeRel
                 }
                 dataFromRS232 = Communication.ExtractDataString(dataFromRS232);
                 ParamVectPosGP = Communication.SplitParams(dataFromRS232); // save Vector
-                tmpOp = (int)ParamVectPosGP[0] + ((int)ParamVectPosGP[1] << 16);
+                tmpOp = ParamVectPosGP[0] + (ParamVectPosGP[1] << 16);
                 st_PosGP = tmpOp.ToString();
                 f1.Invoke(new MethodInvoker(() =>
                 {
@@ -1090,7 +1090,7 @@ namespace TorbeRel
                 }
                 dataFromRS232 = Communication.ExtractDataString(dataFromRS232);
                 ParamVectPosGP = Communication.SplitParams(dataFromRS232); // save Vector
-                tmpOp = (int)ParamVectPosGP[0] + ((int)ParamVectPosGP[1] << 16);
+                tmpOp = ParamVectPosGP[0] + (ParamVectPosGP[1] << 16);
                 st_PosGP = tmpOp.ToString();
                 f1.Invoke(new MethodInvoker(() =>
                 {
@@ -1119,7 +1119,7 @@ namespace TorbeRel
                 }
                 dataFromRS232 = Communication.ExtractDataString(dataFromRS232);
                 ParamVectPosGP = Communication.SplitParams(dataFromRS232); // save Vector
-                tmpOp = (int)ParamVectPosGP[0] + ((int)ParamVectPosGP[1] << 16);
+                tmpOp = ParamVectPosGP[0] + (ParamVectPosGP[1] << 16);
                 st_PosGP = tmpOp.ToString();
                 f1.Invoke(new MethodInvoker(() =>
                 {
@@ -1148,7 +1148,7 @@ namespace TorbeRel
                 }
                 dataFromRS232 = Communication.ExtractDataString(dataFromRS232);
                 ParamVectPosGP = Communication.SplitParams(dataFromRS232); // save Vector
-                tmpOp = (int)ParamVectPosGP[0] + ((int)ParamVectPosGP[1] << 16);
+                tmpOp = ParamVectPosGP[0] + (ParamVectPosGP[1] << 16);
                 st_PosGP = tmpOp.ToString();
                 f1.Invoke(new MethodInvoker(() =>
                 {
@@ -1172,7 +1172,7 @@ namespace TorbeRel
             switch (Par49)
             {
                 case (short)SM3_feedBack.RESOLVER:
-                    Resolution = (short)Par50;
+                    Resolution = Par50;
                     break;
                 case (short)SM3_feedBack.ENCODER:
                     // For an incremental encoder the resolution shown and checked is the
@@ -1181,7 +1181,7 @@ namespace TorbeRel
                     Resolution = (short)(Par51 * 4);
                     break;
                 case (short)SM3_feedBack.ENCODER_STEGMANN:
-                    Resolution = (short)Par51;
+                    Resolution = Par51;
                     break;
                 default:
                     // An unknown feedback type aborts with the communication error code 2, because
@@ -1233,7 +1233,7 @@ namespace TorbeRel
 
             dataFromRS232 = Communication.ExtractDataString(dataFromRS232);
             tmpHex = (short)Communication.SplitParams(dataFromRS232)[0];
-            ElectricPos = (short)tmpHex;
+            ElectricPos = tmpHex;
             st_ElectricPos = tmpHex.ToString();
 
             // Phase offset for this pole pair is Resolution minus the electrical position read,
@@ -1248,7 +1248,7 @@ namespace TorbeRel
             {
                 NewPhase = (short)(NewPhase - Resolution);
             }
-            phase_tmp[0] = (short)NewPhase;
+            phase_tmp[0] = NewPhase;
             st_NewPhase = NewPhase.ToString();
             f1.Invoke(new MethodInvoker(() =>
             {
@@ -1284,7 +1284,7 @@ namespace TorbeRel
                 }
                 dataFromRS232 = Communication.ExtractDataString(dataFromRS232);
                 ParamVectPosGP = Communication.SplitParams(dataFromRS232); // save Vector
-                tmpOp = (int)ParamVectPosGP[0] + ((int)ParamVectPosGP[1] << 16);
+                tmpOp = ParamVectPosGP[0] + (ParamVectPosGP[1] << 16);
                 st_PosGP = tmpOp.ToString();
                 f1.Invoke(new MethodInvoker(() =>
                 {
@@ -1313,7 +1313,7 @@ namespace TorbeRel
                 }
                 dataFromRS232 = Communication.ExtractDataString(dataFromRS232);
                 ParamVectPosGP = Communication.SplitParams(dataFromRS232); // save Vector
-                tmpOp = (int)ParamVectPosGP[0] + ((int)ParamVectPosGP[1] << 16);
+                tmpOp = ParamVectPosGP[0] + (ParamVectPosGP[1] << 16);
                 st_PosGP = tmpOp.ToString();
                 f1.Invoke(new MethodInvoker(() =>
                 {
@@ -1342,7 +1342,7 @@ namespace TorbeRel
                 }
                 dataFromRS232 = Communication.ExtractDataString(dataFromRS232);
                 ParamVectPosGP = Communication.SplitParams(dataFromRS232); // save Vector
-                tmpOp = (int)ParamVectPosGP[0] + ((int)ParamVectPosGP[1] << 16);
+                tmpOp = ParamVectPosGP[0] + (ParamVectPosGP[1] << 16);
                 st_PosGP = tmpOp.ToString();
                 f1.Invoke(new MethodInvoker(() =>
                 {
@@ -1371,7 +1371,7 @@ namespace TorbeRel
                 }
                 dataFromRS232 = Communication.ExtractDataString(dataFromRS232);
                 ParamVectPosGP = Communication.SplitParams(dataFromRS232); // save Vector
-                tmpOp = (int)ParamVectPosGP[0] + ((int)ParamVectPosGP[1] << 16);
+                tmpOp = ParamVectPosGP[0] + (ParamVectPosGP[1] << 16);
                 st_PosGP = tmpOp.ToString();
                 f1.Invoke(new MethodInvoker(() =>
                 {
@@ -1400,7 +1400,7 @@ namespace TorbeRel
                 }
                 dataFromRS232 = Communication.ExtractDataString(dataFromRS232);
                 ParamVectPosGP = Communication.SplitParams(dataFromRS232); // save Vector
-                tmpOp = (int)ParamVectPosGP[0] + ((int)ParamVectPosGP[1] << 16);
+                tmpOp = ParamVectPosGP[0] + (ParamVectPosGP[1] << 16);
                 st_PosGP = tmpOp.ToString();
                 f1.Invoke(new MethodInvoker(() =>
                 {
@@ -1429,7 +1429,7 @@ namespace TorbeRel
                 }
                 dataFromRS232 = Communication.ExtractDataString(dataFromRS232);
                 ParamVectPosGP = Communication.SplitParams(dataFromRS232); // save Vector
-                tmpOp = (int)ParamVectPosGP[0] + ((int)ParamVectPosGP[1] << 16);
+                tmpOp = ParamVectPosGP[0] + (ParamVectPosGP[1] << 16);
                 st_PosGP = tmpOp.ToString();
                 f1.Invoke(new MethodInvoker(() =>
                 {
@@ -1449,7 +1449,7 @@ namespace TorbeRel
 
                 dataFromRS232 = Communication.ExtractDataString(dataFromRS232);
                 tmpHex = (short)Communication.SplitParams(dataFromRS232)[0];
-                ElectricPos = (short)tmpHex;
+                ElectricPos = tmpHex;
                 st_ElectricPos = tmpHex.ToString();
 
                 NewPhase = (short)(Resolution - tmpHex + Par54);
@@ -1457,7 +1457,7 @@ namespace TorbeRel
                 {
                     NewPhase = (short)(NewPhase - Resolution);
                 }
-                phase_tmp[i] = (short)NewPhase;
+                phase_tmp[i] = NewPhase;
                 st_NewPhase = NewPhase.ToString();
                 f1.Invoke(new MethodInvoker(() =>
                 {
@@ -1489,7 +1489,7 @@ namespace TorbeRel
 
             // The cast to short truncates toward zero. For example, a sum of 10 over 3 pole pairs
             // gives 3.
-            PhaseMean = (short)NewPhase; // WE DON'T CONSIDER THE DECIMALS
+            PhaseMean = NewPhase; // WE DON'T CONSIDER THE DECIMALS
             st_PhaseMean = PhaseMean.ToString();
             f1.Invoke(new MethodInvoker(() =>
             {
