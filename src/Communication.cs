@@ -169,7 +169,7 @@ namespace TorbeRel
 
             // Flag_Option
             UInt16 uns = (UInt16)Utils.GetValueFromBinaryString(SolsanoVar.strFlagOptionTemp);
-            blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)uns));
+            blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString(uns));
 
             int leng = blocco.Length;
             return blocco;
@@ -247,7 +247,7 @@ namespace TorbeRel
 
             Int16 currU;
             // PID PPOS 
-            currU = (Int16)(Convert.ToInt16(SolsanoVar.strPid_PPos));
+            currU = Convert.ToInt16(SolsanoVar.strPid_PPos);
             blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)currU));
             // PID IPOS 
             currU = Convert.ToInt16(SolsanoVar.strPid_IPos);
@@ -356,7 +356,7 @@ namespace TorbeRel
             blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)currU));
             // strOpzCliente
             UInt16 uns = (UInt16)Utils.GetValueFromBinaryString(SolsanoVar.strFlagOpzClienteTemp);
-            blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)uns));
+            blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString(uns));
             //TimerRele
             currU = Convert.ToInt16(SolsanoVar.strTimerReleTemp);
             blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)currU));
@@ -386,10 +386,10 @@ namespace TorbeRel
             UInt16 uns;
             // strFlag1
             uns = (UInt16)Utils.GetValueFromBinaryString(SolsanoVar.strFlagParam1Temp);
-            blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)uns));
+            blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString(uns));
             // strFlag2
             uns = (UInt16)Utils.GetValueFromBinaryString(SolsanoVar.strFlagParam2Temp);
-            blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)uns));
+            blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString(uns));
 
             int leng = blocco.Length;
             return blocco;
@@ -402,10 +402,10 @@ namespace TorbeRel
             UInt16 uns;
             // strFlag1
             uns = (UInt16)Utils.GetValueFromBinaryString(SolsanoVar.strDisableAlarm1Temp);
-            blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)uns));
+            blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString(uns));
             // strFlag2
             uns = (UInt16)Utils.GetValueFromBinaryString(SolsanoVar.strDisableAlarm2Temp);
-            blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)uns));
+            blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString(uns));
 
             int leng = blocco.Length;
             return blocco;
@@ -2995,9 +2995,9 @@ namespace TorbeRel
             string temp = "";
             UInt16 uns;
             uns = (UInt16)Utils.GetValueFromBinaryString(SolsanoVar.strDisableAlarm3Temp);
-            blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)uns));
+            blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString(uns));
             uns = (UInt16)Utils.GetValueFromBinaryString(SolsanoVar.strDisableAlarm4Temp);
-            blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)uns));
+            blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString(uns));
 
             int leng = blocco.Length;
             return blocco;
