@@ -185,7 +185,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, AnswerMsg + Environment.NewLine);
 
                             // Pause of 100 ms between the write and any following store command.
-                            Thread.Sleep((int)100);
+                            Thread.Sleep(100);
                             Index_Param_ANDConfigOk++;
 
                             if (bool_Store == true)
@@ -204,7 +204,7 @@ namespace TorbeRel
                                     return;
                                 }
 
-                                Thread.Sleep((int)100);
+                                Thread.Sleep(100);
                                 Index_Param_ANDConfigOk++;
 
                                 AnswerMsg = Index_Param_ANDConfigOk.ToString() + ") Reset Drive ";
@@ -222,7 +222,7 @@ namespace TorbeRel
                                 // repaint the countdown, because the message loop cannot do it.
                                 while (CountDelay < 8)
                                 {
-                                    Thread.Sleep((int)1000); CountDelay++;
+                                    Thread.Sleep(1000); CountDelay++;
                                     SetTextAdd(Display_DriveSettings, "... " + CountDelay.ToString());
                                     this.Refresh();
                                 }
@@ -260,15 +260,15 @@ namespace TorbeRel
 
                         Set_ProfileModbus = 0;
                         sValue = 0;
-                        New_FlagParam = (ushort)Flag_Param;
+                        New_FlagParam = Flag_Param;
 
                         if (radioBtn_RampEnable.Checked == true)
                         {
                             Set_Profile = 1;
-                            New_FlagParam = (ushort)Flag_Param;
+                            New_FlagParam = Flag_Param;
                             // Ramp enable sets BIT10 in FlagParam2, and ramp disable clears it.
                             // All other bits are copied unchanged.
-                            New_FlagParam |= (ushort)(SolsanoVar.BIT10);
+                            New_FlagParam |= SolsanoVar.BIT10;
 
                             // Only firmware above 240 gets the separate profile code that is
                             // written later. The two S-ramp choices are accepted only under this
@@ -282,7 +282,7 @@ namespace TorbeRel
                         else if (radioBtn_RampDisable.Checked == true)
                         {
                             Set_Profile = 0;
-                            New_FlagParam = (ushort)Flag_Param;
+                            New_FlagParam = Flag_Param;
                             New_FlagParam &= (ushort)(~SolsanoVar.BIT10);
 
                             if (GlobalVar.m_fwVersNum > 240)
@@ -390,7 +390,7 @@ namespace TorbeRel
                             else
                             {
                                 SolsanoVar.strFlagParam2Temp = New_FlagParam.ToString("X4");
-                                Thread.Sleep((int)100);
+                                Thread.Sleep(100);
                                 Index_Param_ANDConfigOk++;
 
                                 if (bool_Store == true)
@@ -408,7 +408,7 @@ namespace TorbeRel
                                         return;
                                     }
 
-                                    Thread.Sleep((int)100);
+                                    Thread.Sleep(100);
                                     Index_Param_ANDConfigOk++;
 
                                     AnswerMsg = Index_Param_ANDConfigOk.ToString() + ") Reset Drive ";
@@ -423,7 +423,7 @@ namespace TorbeRel
                                     this.Refresh();
                                     while (CountDelay < 8)
                                     {
-                                        Thread.Sleep((int)1000);
+                                        Thread.Sleep(1000);
                                         CountDelay++;
                                         SetTextAdd(Display_DriveSettings, "... " + CountDelay.ToString());
                                         this.Refresh();
@@ -462,13 +462,13 @@ namespace TorbeRel
                         if (radioBtn_RampEnable.Checked == true)
                         {
                             Set_Profile = 1;
-                            New_FlagParam = (ushort)Flag_Param;
-                            New_FlagParam |= (ushort)(SolsanoVar.BIT10);
+                            New_FlagParam = Flag_Param;
+                            New_FlagParam |= SolsanoVar.BIT10;
                         }
                         else
                         {
                             Set_Profile = 0;
-                            New_FlagParam = (ushort)Flag_Param;
+                            New_FlagParam = Flag_Param;
                             New_FlagParam &= (ushort)(~SolsanoVar.BIT10);
                         }
 
@@ -517,7 +517,7 @@ namespace TorbeRel
                             AnswerMsg = "... SUCCESS! ";
                             SetTextAdd(Display_DriveSettings, AnswerMsg + Environment.NewLine);
 
-                            Thread.Sleep((int)100);
+                            Thread.Sleep(100);
                             Index_Param_ANDConfigOk++;
 
                             if (bool_Store == true)
@@ -535,7 +535,7 @@ namespace TorbeRel
                                     return;
                                 }
 
-                                Thread.Sleep((int)100);
+                                Thread.Sleep(100);
                                 Index_Param_ANDConfigOk++;
 
 
@@ -551,7 +551,7 @@ namespace TorbeRel
                                 this.Refresh();
                                 while (CountDelay < 8)
                                 {
-                                    Thread.Sleep((int)1000);
+                                    Thread.Sleep(1000);
                                     CountDelay++;
                                     SetTextAdd(Display_DriveSettings, "... " + CountDelay.ToString());
                                     this.Refresh();
@@ -590,8 +590,8 @@ namespace TorbeRel
                     if (radioBtn_RampEnable.Checked == true)
                     {
                         Set_Profile = 1;
-                        New_FlagParam = (ushort)Flag_Param;
-                        New_FlagParam |= (ushort)(SolsanoVar.BIT10);
+                        New_FlagParam = Flag_Param;
+                        New_FlagParam |= SolsanoVar.BIT10;
 
                         if (GlobalVar.m_fwVersNum > 240)
                         {
@@ -602,7 +602,7 @@ namespace TorbeRel
                     else if (radioBtn_RampDisable.Checked == true)
                     {
                         Set_Profile = 0;
-                        New_FlagParam = (ushort)Flag_Param;
+                        New_FlagParam = Flag_Param;
                         New_FlagParam &= (ushort)(~SolsanoVar.BIT10);
 
                         if (GlobalVar.m_fwVersNum > 240)
@@ -735,7 +735,7 @@ namespace TorbeRel
                     }
 
 
-                    Thread.Sleep((int)100);
+                    Thread.Sleep(100);
                     Index_Param_ANDConfigOk++;
 
                     if (bool_Store == true)
@@ -767,7 +767,7 @@ namespace TorbeRel
                             return;
                         }
 
-                        Thread.Sleep((int)100);
+                        Thread.Sleep(100);
                         Index_Param_ANDConfigOk++;
 
 
@@ -788,7 +788,7 @@ namespace TorbeRel
                         this.Refresh();
                         while (CountDelay < 8)
                         {
-                            Thread.Sleep((int)1000);
+                            Thread.Sleep(1000);
                             CountDelay++;
                             SetTextAdd(Display_DriveSettings, "... " + CountDelay.ToString());
                             this.Refresh();
@@ -815,8 +815,8 @@ namespace TorbeRel
                     if (radioBtn_RampEnable.Checked == true)
                     {
                         Set_Profile = 1;
-                        New_FlagParam = (ushort)Flag_Param;
-                        New_FlagParam |= (ushort)(SolsanoVar.BIT10);
+                        New_FlagParam = Flag_Param;
+                        New_FlagParam |= SolsanoVar.BIT10;
 
                         if (GlobalVar.m_fwVersNum > 240)
                         {
@@ -827,7 +827,7 @@ namespace TorbeRel
                     else if (radioBtn_RampDisable.Checked == true)
                     {
                         Set_Profile = 0;
-                        New_FlagParam = (ushort)Flag_Param;
+                        New_FlagParam = Flag_Param;
                         New_FlagParam &= (ushort)(~SolsanoVar.BIT10);
 
                         if (GlobalVar.m_fwVersNum > 240)
@@ -958,7 +958,7 @@ namespace TorbeRel
                         return;
                     }
 
-                    Thread.Sleep((int)100);
+                    Thread.Sleep(100);
                     Index_Param_ANDConfigOk++;
 
                     if (bool_Store == true)
@@ -992,7 +992,7 @@ namespace TorbeRel
                             return;
                         }
 
-                        Thread.Sleep((int)100);
+                        Thread.Sleep(100);
                         Index_Param_ANDConfigOk++;
 
                         AnswerMsg = Index_Param_ANDConfigOk.ToString() + ") Reset Node " + CanOpenVar.m_IdnodeApplication;
@@ -1023,7 +1023,7 @@ namespace TorbeRel
                             return;
                         }
 
-                        Thread.Sleep((int)100);
+                        Thread.Sleep(100);
                         Index_Param_ANDConfigOk++;
 
                         CountDelay = 0;
@@ -1032,7 +1032,7 @@ namespace TorbeRel
                         this.Refresh();
                         while (CountDelay < 8)
                         {
-                            Thread.Sleep((int)1000);
+                            Thread.Sleep(1000);
                             CountDelay++;
                             SetTextAdd(Display_DriveSettings, "... " + CountDelay.ToString());
                             this.Refresh();
