@@ -1083,7 +1083,7 @@ namespace TorbeRel
 						// The unit labels are derived from the factors read back and the
 						// resolution. The acceleration and jerk labels are derived below in the
 						// same way.
-						GlobalVar.st_UserUnit_Vel = Smartris.Convert_UserUnitVel((uint)CanOpenVar.can_FactoryGroupVelocityNum, (uint)CanOpenVar.can_FactoryGroupVelocityDiv, CanOpenVar.can_Resolution);
+						GlobalVar.st_UserUnit_Vel = Smartris.Convert_UserUnitVel(CanOpenVar.can_FactoryGroupVelocityNum, CanOpenVar.can_FactoryGroupVelocityDiv, CanOpenVar.can_Resolution);
 						iret = CanOpenLib.Read_SDO_6097_1();
 						if(iret == 0){}
 						else
@@ -1098,7 +1098,7 @@ namespace TorbeRel
 							MessageList.MsgBoxError(MessageList.CAN_ERROR_READ_SDO_GEN);
 							return;
 						}
-						GlobalVar.st_UserUnit_Acc = Smartris.Convert_UserUnitAcc((uint)CanOpenVar.can_FactoryGroupAccelerationNum, (uint)CanOpenVar.can_FactoryGroupAccelerationDiv, CanOpenVar.can_Resolution);
+						GlobalVar.st_UserUnit_Acc = Smartris.Convert_UserUnitAcc(CanOpenVar.can_FactoryGroupAccelerationNum, CanOpenVar.can_FactoryGroupAccelerationDiv, CanOpenVar.can_Resolution);
 						if (GlobalVar.m_fwVersNum < 240)
 						{
 						}
@@ -1121,7 +1121,7 @@ namespace TorbeRel
 						}
 						// For firmware below 240 this uses jerk factors that were not re-read in
 						// this call.
-						GlobalVar.st_UserUnit_Jerk = Smartris.Convert_UserUnitJerk((uint)CanOpenVar.can_FactoryGroupJerkNum, (uint)CanOpenVar.can_FactoryGroupJerkDiv, CanOpenVar.can_Resolution);
+						GlobalVar.st_UserUnit_Jerk = Smartris.Convert_UserUnitJerk(CanOpenVar.can_FactoryGroupJerkNum, CanOpenVar.can_FactoryGroupJerkDiv, CanOpenVar.can_Resolution);
 						// The radio buttons are set again from the can_UserUnit flags, so the
 						// selection can change to what the drive reports and no longer match what
 						// was chosen on entry.
@@ -1294,7 +1294,7 @@ namespace TorbeRel
 							}
 							else
 							{
-								textBox_606D_0_Dec.Text = Smartris.Convert_FactoryGroup_Vel((uint)CanOpenVar.can_FactoryGroupVelocityNum, (uint)CanOpenVar.can_FactoryGroupVelocityDiv, ftResult);
+								textBox_606D_0_Dec.Text = Smartris.Convert_FactoryGroup_Vel(CanOpenVar.can_FactoryGroupVelocityNum, CanOpenVar.can_FactoryGroupVelocityDiv, ftResult);
 
 								ftVelocity = CanOpenVar.can_VelocityThreshold;
 								ftResult = ftVelocity * ftFactVelNum;
@@ -1307,7 +1307,7 @@ namespace TorbeRel
 								}
 								else
 								{
-									textBox_606F_0_Dec.Text = Smartris.Convert_FactoryGroup_Vel((uint)CanOpenVar.can_FactoryGroupVelocityNum, (uint)CanOpenVar.can_FactoryGroupVelocityDiv, ftResult);
+									textBox_606F_0_Dec.Text = Smartris.Convert_FactoryGroup_Vel(CanOpenVar.can_FactoryGroupVelocityNum, CanOpenVar.can_FactoryGroupVelocityDiv, ftResult);
 
 									// evaluate if the input field values for VELOCITY are ok, in decimal (10), on 16 bits
 									if (ushort.TryParse(textBox_606D_0_Dec.Text, out usVel) == false ||
@@ -1471,7 +1471,7 @@ namespace TorbeRel
 											}
 											else
 											{
-												textBox_60C5_0_Dec.Text = Smartris.Convert_FactoryGroup_Acc((uint)CanOpenVar.can_FactoryGroupAccelerationNum, (uint)CanOpenVar.can_FactoryGroupAccelerationDiv, ftResult);
+												textBox_60C5_0_Dec.Text = Smartris.Convert_FactoryGroup_Acc(CanOpenVar.can_FactoryGroupAccelerationNum, CanOpenVar.can_FactoryGroupAccelerationDiv, ftResult);
 
 												// Max Deceleration Conversion
 												ftResult = CanOpenVar.can_MaxDeceleration * ftFactAccNum;
@@ -1484,7 +1484,7 @@ namespace TorbeRel
 												}
 												else
 												{
-													textBox_60C6_0_Dec.Text = Smartris.Convert_FactoryGroup_Acc((uint)CanOpenVar.can_FactoryGroupAccelerationNum, (uint)CanOpenVar.can_FactoryGroupAccelerationDiv, ftResult);
+													textBox_60C6_0_Dec.Text = Smartris.Convert_FactoryGroup_Acc(CanOpenVar.can_FactoryGroupAccelerationNum, CanOpenVar.can_FactoryGroupAccelerationDiv, ftResult);
 
 													// Profile Acceleration Conversion
 													ftResult = CanOpenVar.can_ProfileAcceleration * ftFactAccNum;
@@ -1497,7 +1497,7 @@ namespace TorbeRel
 													}
 													else
 													{
-														textBox_6083_0_Dec.Text = Smartris.Convert_FactoryGroup_Acc((uint)CanOpenVar.can_FactoryGroupAccelerationNum, (uint)CanOpenVar.can_FactoryGroupAccelerationDiv, ftResult);
+														textBox_6083_0_Dec.Text = Smartris.Convert_FactoryGroup_Acc(CanOpenVar.can_FactoryGroupAccelerationNum, CanOpenVar.can_FactoryGroupAccelerationDiv, ftResult);
 
 														// Profile Deceleration Conversion
 														ftResult = CanOpenVar.can_ProfileDeceleration * ftFactAccNum;
@@ -1510,7 +1510,7 @@ namespace TorbeRel
 														}
 														else
 														{
-															textBox_6084_0_Dec.Text = Smartris.Convert_FactoryGroup_Acc((uint)CanOpenVar.can_FactoryGroupAccelerationNum, (uint)CanOpenVar.can_FactoryGroupAccelerationDiv, ftResult);
+															textBox_6084_0_Dec.Text = Smartris.Convert_FactoryGroup_Acc(CanOpenVar.can_FactoryGroupAccelerationNum, CanOpenVar.can_FactoryGroupAccelerationDiv, ftResult);
 
 															// evaluate if the input field values for ACCELERATION/DECELERATION are ok, in decimal (10), on 32 bits
 															if (int.TryParse(textBox_60C5_0_Dec.Text, out i) == false ||
