@@ -51,9 +51,9 @@ namespace TorbeRel
                     // Convert.ToInt16 throws FormatException on empty or non-numeric text and
                     // OverflowException outside -32768..32767. The click handlers catch both as a
                     // generic settings error.
-                    Set_PIDpv = (Int16)Convert.ToInt16(txtboxKpv.Text);
-                    Set_PIDiv = (Int16)Convert.ToInt16(txtboxKiv.Text);
-                    Set_PIDkv = (Int16)Convert.ToInt16(txtboxKvv.Text);
+                    Set_PIDpv = Convert.ToInt16(txtboxKpv.Text);
+                    Set_PIDiv = Convert.ToInt16(txtboxKiv.Text);
+                    Set_PIDkv = Convert.ToInt16(txtboxKvv.Text);
                     #endregion
                     OpenSerialPort();
                     stringDisplay = DISPLAY_MSG_LOG_SPACE + DISPLAY_MSG_LOG_NEWCFG + DISPLAY_MSG_LOG_PID;
@@ -66,7 +66,7 @@ namespace TorbeRel
                     // resp is an int, so a negative gain is sign-extended: -1 formats as
                     // "FFFFFFFF" (8 digits), not 4. Positive values are padded to four digits,
                     // e.g. 300 -> "012C".
-                    resp = (Int16)Convert.ToInt16(Set_PIDpv);
+                    resp = Convert.ToInt16(Set_PIDpv);
 
                     str = Communication.WriteBlocktoRam(SerialLib.PAR_PID_VEL_KP, "0001", resp.ToString("X4"));
                     // An empty reply counts as failure. The port is closed and the flag is set,
@@ -96,7 +96,7 @@ namespace TorbeRel
                         SetTextAdd(Display_DriveSettings, stringDisplay);
                         Refresh();
                         #region CHANGE_PIDV_KI
-                        resp = (Int16)Convert.ToInt16(Set_PIDiv);
+                        resp = Convert.ToInt16(Set_PIDiv);
 
                         str = Communication.WriteBlocktoRam(SerialLib.PAR_PID_VEL_KI, "0001", resp.ToString("X4"));
                         if (str == "")
@@ -120,7 +120,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stringDisplay);
                             Refresh();
                             #region CHANGE_KV
-                            resp = (Int16)Convert.ToInt16(Set_PIDkv);
+                            resp = Convert.ToInt16(Set_PIDkv);
 
                             str = Communication.WriteBlocktoRam(SerialLib.PAR_PID_VEL_KV, "0001", resp.ToString("X4"));
                             if (str == "")
@@ -234,9 +234,9 @@ namespace TorbeRel
                     // Same parsing rules as the RS-232 path. A value that parses but is negative
                     // makes Convert.ToUInt16 below throw OverflowException, so only 0..32767
                     // reaches the drive.
-                    Set_PIDpv = (Int16)Convert.ToInt16(txtboxKpv.Text);
-                    Set_PIDiv = (Int16)Convert.ToInt16(txtboxKiv.Text);
-                    Set_PIDkv = (Int16)Convert.ToInt16(txtboxKvv.Text);
+                    Set_PIDpv = Convert.ToInt16(txtboxKpv.Text);
+                    Set_PIDiv = Convert.ToInt16(txtboxKiv.Text);
+                    Set_PIDkv = Convert.ToInt16(txtboxKvv.Text);
                     #endregion
                     stringDisplay = DISPLAY_MSG_LOG_SPACE + DISPLAY_MSG_LOG_NEWCFG + DISPLAY_MSG_LOG_PID;
                     SetTextAdd(Display_DriveSettings, stringDisplay + Environment.NewLine);
@@ -439,9 +439,9 @@ namespace TorbeRel
                     ReadCurrentConfiguration();
                     #endregion
                     #region NEW_CONFIG
-                    Set_PIDpv = (Int16)Convert.ToInt16(txtboxKpv.Text);
-                    Set_PIDiv = (Int16)Convert.ToInt16(txtboxKiv.Text);
-                    Set_PIDkv = (Int16)Convert.ToInt16(txtboxKvv.Text);
+                    Set_PIDpv = Convert.ToInt16(txtboxKpv.Text);
+                    Set_PIDiv = Convert.ToInt16(txtboxKiv.Text);
+                    Set_PIDkv = Convert.ToInt16(txtboxKvv.Text);
                     #endregion
                     stringDisplay = DISPLAY_MSG_LOG_SPACE + DISPLAY_MSG_LOG_NEWCFG + DISPLAY_MSG_LOG_PID;
                     SetTextAdd(Display_DriveSettings, stringDisplay + Environment.NewLine);
@@ -450,7 +450,7 @@ namespace TorbeRel
                     SetTextAdd(Display_DriveSettings, stringDisplay);
                     Refresh();
                     #region CHANGE_KP
-                    response = CanOpenLib.Write_SDO_3201_1((Int16)(Set_PIDpv));
+                    response = CanOpenLib.Write_SDO_3201_1(Set_PIDpv);
                     AppendText(Message_DriveSettings, step + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(Message_DriveSettings, step + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                     if (response == 0)
@@ -480,7 +480,7 @@ namespace TorbeRel
                     stringDisplay = step + DISPLAY_MSG_LOG_NEW + DISPLAY_MSG_LOG_PIDV_NAME_1;
                     SetTextAdd(Display_DriveSettings, stringDisplay);
                     Refresh();
-                    response = CanOpenLib.Write_SDO_3201_2((Int16)(Set_PIDiv));
+                    response = CanOpenLib.Write_SDO_3201_2(Set_PIDiv);
                     AppendText(Message_DriveSettings, step + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(Message_DriveSettings, step + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                     if (response == 0)
@@ -508,7 +508,7 @@ namespace TorbeRel
                     stringDisplay = step + DISPLAY_MSG_LOG_NEW + DISPLAY_MSG_LOG_PIDV_NAME_2;
                     SetTextAdd(Display_DriveSettings, stringDisplay);
                     Refresh();
-                    response = CanOpenLib.Write_SDO_3201_3((Int16)(Set_PIDkv));
+                    response = CanOpenLib.Write_SDO_3201_3(Set_PIDkv);
                     AppendText(Message_DriveSettings, step + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
                     AppendText(Message_DriveSettings, step + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                     if (response == 0)
