@@ -68,7 +68,7 @@ namespace TorbeRel
                         Set_BrakeEnable = (short)1;
 
                         Flag_BitFlag = Set_FlagBitFlag;
-                        Flag_BitFlag |= (ushort)SolsanoVar.BIT1;
+                        Flag_BitFlag |= SolsanoVar.BIT1;
                     }
 
                     DescriptionBrakeEnabled();
@@ -88,7 +88,7 @@ namespace TorbeRel
                         Set_BrakeAuto = (short)1;
 
                         Flag_BitFlag = Flag_BitFlag;
-                        Flag_BitFlag |= (ushort)SolsanoVar.BIT2;
+                        Flag_BitFlag |= SolsanoVar.BIT2;
                     }
 
                     DescriptionBrakeAutoMan();
@@ -528,7 +528,7 @@ namespace TorbeRel
 
                     // A result of 0 means the SDO write was accepted; any other value counts as
                     // failure.
-                    result = CanOpenLib.Write_SDO_3002_1((short)Set_BrakeEnable);
+                    result = CanOpenLib.Write_SDO_3002_1(Set_BrakeEnable);
 
                     // These log lines are added whatever the result, so the message log shows a
                     // transmit and a receive line even when the write failed.
@@ -575,7 +575,7 @@ namespace TorbeRel
                         SetTextAdd(Display_DriveSettings, Display);
                         this.Refresh();
 
-                        result = CanOpenLib.Write_SDO_3002_5((short)Set_BrakeAuto);
+                        result = CanOpenLib.Write_SDO_3002_5(Set_BrakeAuto);
 
                         AppendText(Message_DriveSettings, n_Procedure.ToString() + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
                         AppendText(Message_DriveSettings, n_Procedure.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
