@@ -290,7 +290,7 @@ namespace TorbeRel
                     Refresh();
                     #region CHANGE_Param84
                     // Values 0..3 format as "0000".."0003".
-                    resp = (Int16)Set_AnIn;
+                    resp = Set_AnIn;
                     str = Communication.WriteBlocktoRam(SerialLib.PAR84_REF_ADC_CFG, "0001", resp.ToString("X4"));
                     // An empty reply counts as failure. The port is closed, the flag is set, and
                     // storing, the reset and the success box are skipped.
