@@ -676,8 +676,8 @@ namespace TorbeRel.Forms
             {
                 for (ii = 0; ii < 0xC; ii++)
                 {
-                    GlobalVar.strArrayIndexRam[ii] = (string)GlobalVar.matrixTell[GlobalVar.array[ii], 1];
-                    GlobalVar.strArrayLongIndexRam[ii] = (string)GlobalVar.matrixTell[GlobalVar.array[ii], 2];
+                    GlobalVar.strArrayIndexRam[ii] = GlobalVar.matrixTell[GlobalVar.array[ii], 1];
+                    GlobalVar.strArrayLongIndexRam[ii] = GlobalVar.matrixTell[GlobalVar.array[ii], 2];
                 }
             }
             catch (NullReferenceException)
