@@ -921,21 +921,18 @@ namespace TorbeRel.Forms
         }
 
         /// <summary>
-        /// Always reports no error, because ret_result is never changed.
+        /// Always reports no error.
         /// </summary>
         private bool IsCANinterfaceError()
         {
-            bool ret_result = false;
-            return ret_result;
+            return false;
         }
         /// <summary>
-        /// Always returns false, because ret_result is never changed and no reconnect is attempted.
+        /// Always returns false, because no reconnect is attempted.
         /// </summary>
         public bool ReConnectCanInterface()
         {
-            bool ret_result = false;
-
-            return ret_result;
+            return false;
         }
         #endregion
 
