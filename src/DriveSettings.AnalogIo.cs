@@ -539,7 +539,7 @@ namespace TorbeRel
 
                         // This value written to the store object asks the node to save its
                         // parameters to EEPROM.
-                        Cmd = CanOpenLib.Write_SDO_1010_1(1702257011u);                                                                                  // Store the Object in EEPROM                                                                                                                                      
+                        Cmd = CanOpenLib.Write_SDO_1010_1(CanOpenLib.SDO_1010_SAVE);                                                                                  // Store the Object in EEPROM                                                                                                                                      
                         AppendText(Message_DriveSettings, n.ToString() + ") " + GlobalVar.MsgTxWriteSDO + System.Environment.NewLine, ColorMsgMasterTx);
                         AppendText(Message_DriveSettings, n.ToString() + ") " + GlobalVar.MsgRxSDO + System.Environment.NewLine, ColorMsgDriveTx);
 

@@ -615,7 +615,7 @@ namespace TorbeRel
                         // The drive stores its parameters only when sub-index 1 of object 1010h
                         // receives this exact 32-bit signature; any other value leaves the memory
                         // as it was, so keep the constant as it is.
-                        uint saveSignature = 0x65766173;//"save"
+                        uint saveSignature = CanOpenLib.SDO_1010_SAVE;//"save"
                         result = CanOpenLib.Write_SDO_1010_1(saveSignature);
 
                         AppendText(Message_DriveSettings, n_Procedure.ToString() + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);

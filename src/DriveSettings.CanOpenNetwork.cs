@@ -409,7 +409,7 @@ namespace TorbeRel
 
                         // Writing object 1010h sub 1 with this signature asks the drive to save
                         // its parameters to non-volatile memory.
-                        i = CanOpenLib.Write_SDO_1010_1(0x65766173); // "save"
+                        i = CanOpenLib.Write_SDO_1010_1(CanOpenLib.SDO_1010_SAVE); // "save"
                         AppendText(Message_DriveSettings, step.ToString() + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
                         AppendText(Message_DriveSettings, step.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 

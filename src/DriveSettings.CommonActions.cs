@@ -632,7 +632,7 @@ namespace TorbeRel
                     // Writes the constant to object 1010 sub 5, a store-parameters entry. The
                     // drive accepts the request only with the exact value, so this number must not
                     // be changed.
-                    iCanStatus = CanOpenLib.Write_SDO_1010_5(1702257011u);
+                    iCanStatus = CanOpenLib.Write_SDO_1010_5(CanOpenLib.SDO_1010_SAVE);
                     AppendText(Message_DriveSettings, iCmdNum + ") " + GlobalVar.MsgTxWriteSDO + System.Environment.NewLine, ColorMsgMasterTx);
                     AppendText(Message_DriveSettings, iCmdNum + ") " + GlobalVar.MsgRxSDO + System.Environment.NewLine, ColorMsgDriveTx);
                     if (iCanStatus == 0)

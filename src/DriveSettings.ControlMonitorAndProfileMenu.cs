@@ -285,7 +285,7 @@ namespace TorbeRel
                         // Object 1010 sub 1 is the CANopen store-parameters entry. This value is
                         // the fixed signature for a store request, so it must stay exactly as it
                         // is.
-                        uval = 0x65766173;
+                        uval = CanOpenLib.SDO_1010_SAVE;
                         c = CanOpenLib.Write_SDO_1010_1(uval);
                         AppendText(Message_DriveSettings, i.ToString() + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
                         AppendText(Message_DriveSettings, i.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);

@@ -1078,7 +1078,7 @@ namespace TorbeRel
 
                         // The store command writes object 1010 sub 1 with the fixed signature
                         // value the drive expects for a parameter store.
-                        Read_SDO_3103_0 = CanOpenLib.Write_SDO_1010_1(0x65766173);
+                        Read_SDO_3103_0 = CanOpenLib.Write_SDO_1010_1(CanOpenLib.SDO_1010_SAVE);
 
 
                         AppendText(Message_DriveSettings, cnt.ToString() + ") " + GlobalVar.MsgTxWriteSDO + "\r\n", ColorMsgMasterTx);

@@ -1513,9 +1513,8 @@ namespace TorbeRel
                             stemp = iStep.ToString() + ") Store NEW Values in EEprom ";
                             SetTextAdd(Display_DriveSettings, stemp);
                             this.Refresh();
-                            // Convert.ToUInt32 with base 16 accepts the "0x" prefix. The resulting
-                            // 32-bit value is written to 1010 sub 1 to request the store.
-                            iSave = CanOpenLib.Write_SDO_1010_1(Convert.ToUInt32("0x65766173", 16));
+                            // The 32-bit store signature is written to 1010 sub 1 to request the store.
+                            iSave = CanOpenLib.Write_SDO_1010_1(CanOpenLib.SDO_1010_SAVE);
                             AppendText(Message_DriveSettings, iStep.ToString() + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
                             AppendText(Message_DriveSettings, iStep.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                             // Any nonzero result counts as failure here. Unlike the I/O writes,

@@ -366,7 +366,7 @@ namespace TorbeRel
                     // The save is requested by writing the constant marked "save" to object 1010
                     // sub 1. It only takes effect in EEPROM, and the reset below makes the drive
                     // come up with the stored values.
-                    i = CanOpenLib.Write_SDO_1010_1(1702257011);  // "save"
+                    i = CanOpenLib.Write_SDO_1010_1(CanOpenLib.SDO_1010_SAVE);  // "save"
 
                     AppendText(Message_DriveSettings, j.ToString() + ") " + GlobalVar.MsgTxWriteSDO + System.Environment.NewLine, ColorMsgMasterTx);
                     AppendText(Message_DriveSettings, j.ToString() + ") " + GlobalVar.MsgRxSDO + System.Environment.NewLine, ColorMsgDriveTx);

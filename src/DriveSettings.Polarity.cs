@@ -477,7 +477,7 @@ namespace TorbeRel
                         // Object 1010h sub 1 is the standard store-all-parameters entry. The drive
                         // saves only when this exact signature value is written, so the constant
                         // must not change.
-                        ResWriteCan = CanOpenLib.Write_SDO_1010_1(unchecked(0x65766173));
+                        ResWriteCan = CanOpenLib.Write_SDO_1010_1(CanOpenLib.SDO_1010_SAVE);
 
                         AppendText(Message_DriveSettings, sleep.ToString() + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
                         AppendText(Message_DriveSettings, sleep.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);

@@ -970,7 +970,7 @@ namespace TorbeRel
                         // Writes the fixed signature value to object 0x1010 sub 1, which stores
                         // the parameters to non-volatile memory. This must come before the NMT
                         // reset, or the reset would drop the new value.
-                        codice = CanOpenLib.Write_SDO_1010_1(0x65766173u);
+                        codice = CanOpenLib.Write_SDO_1010_1(CanOpenLib.SDO_1010_SAVE);
 
                         AppendText(Message_DriveSettings, Index_Param_ANDConfigOk.ToString() + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
                         AppendText(Message_DriveSettings, Index_Param_ANDConfigOk.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);

@@ -437,7 +437,7 @@ namespace TorbeRel
                         this.Refresh();
 
                         // Send "SAVE" command
-                        messageResult = CanOpenLib.Write_SDO_1010_1(0x65766173u);
+                        messageResult = CanOpenLib.Write_SDO_1010_1(CanOpenLib.SDO_1010_SAVE);
                         AppendText(Message_DriveSettings, Step_Counter.ToString() + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
                         AppendText(Message_DriveSettings, Step_Counter.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 

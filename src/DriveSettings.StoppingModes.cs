@@ -1744,7 +1744,7 @@ namespace TorbeRel
                         this.Refresh();
                         // Writing to object 0x1010 sub 1 is the standard CANopen "store
                         // parameters" request. This constant is the value the request requires.
-                        newVal = CanOpenLib.Write_SDO_1010_1(0x65766173u);
+                        newVal = CanOpenLib.Write_SDO_1010_1(CanOpenLib.SDO_1010_SAVE);
 
                         AppendText(Message_DriveSettings, command.ToString() + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
                         AppendText(Message_DriveSettings, command.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);

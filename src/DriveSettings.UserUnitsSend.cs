@@ -1004,7 +1004,7 @@ namespace TorbeRel
 							this.Refresh();
 							// Object 1010 sub 1 is written with this constant to request a store.
 							// A failure aborts and sets the CAN error flag like any other step.
-							iret = CanOpenLib.Write_SDO_1010_1(0x65766173);	// e v a s
+							iret = CanOpenLib.Write_SDO_1010_1(CanOpenLib.SDO_1010_SAVE);	// e v a s
 							AppendText(Message_DriveSettings, iSerCount.ToString() + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
 							AppendText(Message_DriveSettings, iSerCount.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 							if(iret == 0)
@@ -1208,7 +1208,7 @@ namespace TorbeRel
 								statusDisplayString = iSerCount.ToString() + ") Store NEW Values in EEprom ";
 								SetTextAdd(Display_DriveSettings, statusDisplayString);
 								this.Refresh();
-								iret = CanOpenLib.Write_SDO_1010_1(0x65766173);	// e v a s
+								iret = CanOpenLib.Write_SDO_1010_1(CanOpenLib.SDO_1010_SAVE);	// e v a s
 								AppendText(Message_DriveSettings, iSerCount.ToString() + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
 								AppendText(Message_DriveSettings, iSerCount.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 								if (iret == 0)
@@ -1378,7 +1378,7 @@ namespace TorbeRel
 											statusDisplayString = iSerCount.ToString() + ") Store NEW Values in EEprom ";
 											SetTextAdd(Display_DriveSettings, statusDisplayString);
 											this.Refresh();
-											iret = CanOpenLib.Write_SDO_1010_1(0x65766173);	// e v a s
+											iret = CanOpenLib.Write_SDO_1010_1(CanOpenLib.SDO_1010_SAVE);	// e v a s
 											AppendText(Message_DriveSettings, iSerCount.ToString() + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
 											AppendText(Message_DriveSettings, iSerCount.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 											if (iret == 0)
@@ -1587,7 +1587,7 @@ namespace TorbeRel
 																	statusDisplayString = iSerCount.ToString() + ") Store NEW Values in EEprom ";
 																	SetTextAdd(Display_DriveSettings, statusDisplayString);
 																	this.Refresh();
-																	iret = CanOpenLib.Write_SDO_1010_1(0x65766173);	// e v a s
+																	iret = CanOpenLib.Write_SDO_1010_1(CanOpenLib.SDO_1010_SAVE);	// e v a s
 																	AppendText(Message_DriveSettings, iSerCount.ToString() + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
 																	AppendText(Message_DriveSettings, iSerCount.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 																	if (iret == 0)
@@ -1705,7 +1705,7 @@ namespace TorbeRel
 																	statusDisplayString = iSerCount.ToString() + ") Store NEW Values in EEprom ";
 																	SetTextAdd(Display_DriveSettings, statusDisplayString);
 																	this.Refresh();
-																	iret = CanOpenLib.Write_SDO_1010_1(0x65766173);	// e v a s
+																	iret = CanOpenLib.Write_SDO_1010_1(CanOpenLib.SDO_1010_SAVE);	// e v a s
 																	AppendText(Message_DriveSettings, iSerCount.ToString() + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
 																	AppendText(Message_DriveSettings, iSerCount.ToString() + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
 																	if (iret == 0)

@@ -540,7 +540,7 @@ namespace TorbeRel
                         Refresh();
                         // Fixed 32-bit argument passed to the store SDO. It must be passed
                         // unchanged for the save to be requested.
-                        response = CanOpenLib.Write_SDO_1010_1(0x65766173u);
+                        response = CanOpenLib.Write_SDO_1010_1(CanOpenLib.SDO_1010_SAVE);
                         AppendText(Message_DriveSettings, step + ") " + GlobalVar.MsgTxWriteSDO + Environment.NewLine, ColorMsgMasterTx);
                         AppendText(Message_DriveSettings, step + ") " + GlobalVar.MsgRxSDO + Environment.NewLine, ColorMsgDriveTx);
                         if (response == 0)
