@@ -252,7 +252,7 @@ namespace TorbeRel
                     // Writes the constant to object 1011 sub 1, the CANopen
                     // restore-default-parameters entry. The drive acts only on the exact value, so
                     // this number must not be changed.
-                    iCanStatus = CanOpenLib.Write_SDO_1011_1(1684107116u);
+                    iCanStatus = CanOpenLib.Write_SDO_1011_1(CanOpenLib.SDO_1011_RESTORE);
                     AppendText(Message_DriveSettings, iCmdNum + ") " + GlobalVar.MsgTxWriteSDO + System.Environment.NewLine, ColorMsgMasterTx);
                     AppendText(Message_DriveSettings, iCmdNum + ") " + GlobalVar.MsgRxSDO + System.Environment.NewLine, ColorMsgDriveTx);
                     
