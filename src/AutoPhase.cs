@@ -1207,7 +1207,7 @@ namespace TorbeRel
             {
                 System.Windows.Forms.MessageBox.Show("Resolution Calculation Error.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 Communication.serialPort1.Close();
-                Communication.SendCommand(9999, "00");
+                Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
                 return 4;
             }
             else
@@ -1526,7 +1526,7 @@ namespace TorbeRel
             {
                 System.Windows.Forms.MessageBox.Show("Parameter Restore Failed.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 Communication.serialPort1.Close();
-                Communication.SendCommand(9999, "00");
+                Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
                 return 5; // AP_RESTORE_PARAMETER_FAILED
             }
             else

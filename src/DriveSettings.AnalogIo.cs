@@ -182,7 +182,7 @@ namespace TorbeRel
 
                             // The reset command gets no reply check, since the drive is restarting
                             // and the wait below covers its start-up.
-                            MessageLog = Communication.SendCommand(9999, "00");
+                            MessageLog = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
                                                                                                                                                          // No need to wait for response because the drive is in reset, so no response will be sent back with this command  
 
                             n++;

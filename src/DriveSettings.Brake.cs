@@ -200,7 +200,7 @@ namespace TorbeRel
                             // The reply of this reset command is not checked, because the drive
                             // restarts and may not answer; the following wait gives it time to
                             // come back.
-                            Display = Communication.SendCommand(9999, "00");
+                            Display = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
                             n_Procedure++;
 
                             //wait

@@ -149,7 +149,7 @@ namespace TorbeRel
                                 SetTextAdd(Display_DriveSettings, sSdoRicevuto + Environment.NewLine);
                                 Refresh();
                                 // The reset reply is kept in sSdoRicevuto but never checked.
-                                sSdoRicevuto = Communication.SendCommand(9999, "00");
+                                sSdoRicevuto = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
                                 step++;
 
                                 second = 0;

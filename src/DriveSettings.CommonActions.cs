@@ -115,7 +115,7 @@ namespace TorbeRel
                     SetTextAdd(Display_DriveSettings, strTemp + System.Environment.NewLine);
                     Refresh();
                     // The reset reply is ignored, because the drive restarts and may not answer.
-                    strTemp = Communication.SendCommand(9999, "00");
+                    strTemp = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
 
                     // Wait ///////
                     iCmdNum++;

@@ -766,7 +766,7 @@ namespace TorbeRel
 
                             // The reply to the reset command is not checked, and the wait starts
                             // regardless.
-                            SerMsg = Communication.SendCommand(9999, "00");
+                            SerMsg = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
 
                             cnt++;
 

@@ -134,7 +134,7 @@ namespace TorbeRel
                                 displayString = i + ") Reset Drive ";
                                 SetTextAdd(Display_DriveSettings, displayString + Environment.NewLine);
                                 Refresh();
-                                returnString = Communication.SendCommand(9999, "00"); //reset
+                                returnString = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00"); //reset
                                 i++;
                                 count = 0;
 

@@ -200,7 +200,7 @@ namespace TorbeRel
                         // After the reset the drive is given 8 seconds before the port is closed.
                         // The loop below blocks the UI thread one second at a time, and Refresh
                         // keeps the countdown painted.
-                        Read0 = Communication.SendCommand(9999, "00");  ///  SMARTRIS
+                        Read0 = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");  ///  SMARTRIS
 
                         j++;
                         delay = 0;
@@ -632,7 +632,7 @@ namespace TorbeRel
                     SetTextAdd(Display_DriveSettings, Display + Environment.NewLine);
                     this.Refresh();
 
-                    Display = Communication.SendCommand(9999, "00");  ///  SMARTRIS
+                    Display = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");  ///  SMARTRIS
 
                     j++;
                     delay = 0;

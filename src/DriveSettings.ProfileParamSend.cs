@@ -210,7 +210,7 @@ namespace TorbeRel
                                 AnswerMsg = Index_Param_ANDConfigOk.ToString() + ") Reset Drive ";
                                 SetTextAdd(Display_DriveSettings, AnswerMsg + Environment.NewLine);
                                 this.Refresh();
-                                AnswerMsg = Communication.SendCommand(9999, "00");
+                                AnswerMsg = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
                                 Index_Param_ANDConfigOk++;
 
                                 CountDelay = 0;
@@ -414,7 +414,7 @@ namespace TorbeRel
                                     AnswerMsg = Index_Param_ANDConfigOk.ToString() + ") Reset Drive ";
                                     SetTextAdd(Display_DriveSettings, AnswerMsg + Environment.NewLine);
                                     this.Refresh();
-                                    AnswerMsg = Communication.SendCommand(9999, "00");
+                                    AnswerMsg = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
                                     Index_Param_ANDConfigOk++;
 
                                     CountDelay = 0;
@@ -542,7 +542,7 @@ namespace TorbeRel
                                 AnswerMsg = Index_Param_ANDConfigOk.ToString() + ") Reset Drive ";
                                 SetTextAdd(Display_DriveSettings, AnswerMsg + Environment.NewLine);
                                 this.Refresh();
-                                AnswerMsg = Communication.SendCommand(9999, "00");
+                                AnswerMsg = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
                                 Index_Param_ANDConfigOk++;
 
                                 CountDelay = 0;

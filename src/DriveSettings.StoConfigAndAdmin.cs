@@ -142,7 +142,7 @@ namespace TorbeRel
 
                        // The reply to the reset command is not checked. The sequence goes on to
                        // the wait either way.
-                       result = Communication.SendCommand(9999, "00");
+                       result = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
 
                        Step_Counter++;
 

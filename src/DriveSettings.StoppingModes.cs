@@ -643,7 +643,7 @@ namespace TorbeRel
                                                 this.Refresh();
                                                 // Command 9999 resets the drive so that the stored
                                                 // values take effect. Its reply is not checked.
-                                                strLog = Communication.SendCommand(9999, "00");
+                                                strLog = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
                                                 command++;
                                                 // Wait about 8 seconds
                                                 listnr = 0;

@@ -692,7 +692,7 @@ namespace TorbeRel
 																										statusDisplayString = iSerCount.ToString() + ") Reset Drive ";
 																										SetTextAdd(Display_DriveSettings, statusDisplayString + Environment.NewLine);
 																										this.Refresh();
-																										statusDisplayString = Communication.SendCommand(9999, "00");
+																										statusDisplayString = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
 																										iSerCount++;
 																										// i = seconds to wait
 																										i = 0;

@@ -339,7 +339,7 @@ namespace TorbeRel
                             SetTextAdd(Display_DriveSettings, stringDisplay + Environment.NewLine);
                             Refresh();
                             #region SEND_CMD
-                            str = Communication.SendCommand(9999, "00");
+                            str = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
                             #endregion
                             #endregion
                             step++;

@@ -174,7 +174,7 @@ namespace TorbeRel
                                     // Restart command. The 8-second wait that follows gives the
                                     // drive time to come back before the port is closed and used
                                     // again.
-                                    str = Communication.SendCommand(9999, "00");
+                                    str = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
                                     #endregion
                                     #endregion
                                     step++;

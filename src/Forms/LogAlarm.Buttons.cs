@@ -176,7 +176,7 @@ namespace TorbeRel.Forms
                     CloseSerialPort();
                     return;
                 }
-                strResponse = Communication.SendCommand(9999, "00");
+                strResponse = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
                 int i = 0;
                 while (i < 8)
                 {
@@ -223,7 +223,7 @@ namespace TorbeRel.Forms
                     CloseSerialPort();
                     return;
                 }
-                strResponse = Communication.SendCommand(9999, "00");
+                strResponse = Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
                 int i = 0;
                 while (i < 8)
                 {

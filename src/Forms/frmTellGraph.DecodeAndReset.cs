@@ -1614,7 +1614,7 @@ namespace TorbeRel.Forms
                         // An empty reply from command 9999 means no answer, so the reset is
                         // reported as a timeout; under Modbus no command is sent here but the
                         // reset message is still shown.
-                        if (Communication.SendCommand(9999, "00") == "")
+                        if (Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00") == "")
 
                         {
 
