@@ -225,10 +225,10 @@ namespace TorbeRel {
         {
             int i32_ReadSDO_Res;
             UInt32 APIRetBuffer = 0x00000;
-            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3003, SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
+            i32_ReadSDO_Res = ReadSDO(0u, INDEX_3003, SUBINDEX_4, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out APIRetBuffer);
             if (i32_ReadSDO_Res == 0)
             {
-                CanOpenVar.can_SOLSANO_CurrFullScale = (Int16)APIRetBuffer;
+                CanOpenVar.can_SOLSANO_timeI2t = (Int16)APIRetBuffer;
             }
             return i32_ReadSDO_Res;
         }

@@ -391,8 +391,7 @@ namespace TorbeRel
    
 
         /// <summary>
-        /// Writes the same variable as Read_SDO_4102_1. Whichever of the two runs last decides its
-        /// value.
+        /// Reads the second CAN setting of 0x4102, the error-passive timeout.
         /// </summary>
         public static int Read_SDO_4102_2()
         {
@@ -402,7 +401,7 @@ namespace TorbeRel
             ret = ReadSDO(0, CanOpenLib.INDEX_4102, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
-                CanOpenVar.can_CommCanSett_Sensibility = (short)Value;
+                CanOpenVar.can_CommCanSett_TimeoutErrPassive = (short)Value;
             }
             return ret;
         }
@@ -411,8 +410,7 @@ namespace TorbeRel
    
 
         /// <summary>
-        /// Stores into the same counter variable as Read_SDO_4101_1, so whichever read runs last
-        /// wins.
+        /// Reads the CAN error fault of 0x4103.
         /// </summary>
         public static int Read_SDO_4103_1()
         {
@@ -422,7 +420,7 @@ namespace TorbeRel
             ret = ReadSDO(0, CanOpenLib.INDEX_4103, CanOpenLib.SUBINDEX_1, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
-                CanOpenVar.can_CommCanCounter_BusOff = (short)Value;
+                CanOpenVar.can_CommCanErr_ErrFault = (short)Value;
             }
             return ret;
         }
@@ -431,7 +429,7 @@ namespace TorbeRel
    
 
         /// <summary>
-        /// Stores into the same variable as Read_SDO_4101_2, so whichever read runs last wins.
+        /// Reads the CAN error flags of 0x4103.
         /// </summary>
         public static int Read_SDO_4103_2()
         {
@@ -441,7 +439,7 @@ namespace TorbeRel
             ret = ReadSDO(0, CanOpenLib.INDEX_4103, CanOpenLib.SUBINDEX_2, SDO_CMD_READ_REQUEST, SDO_CMD_READ_RESP_2BYTES, out Value);
             if (ret == 0)
             {
-                CanOpenVar.can_CommCanCounter_Recovery_BusOff = (short)Value;
+                CanOpenVar.can_CommCanErr_ErrAllFlags = (short)Value;
             }
             return ret;
         }

@@ -48,6 +48,11 @@ namespace TorbeRel.Tests
             Assert.Equal((ushort)0x2310, CanOpenVar.can_HistoryAlarmList[1]);
             Assert.Equal("Servo drive 400V", CanOpenVar.can_Info_Device);
             Assert.Equal((ushort)0x0237, CanOpenVar.can_StatusWord);
+            Assert.Equal((short)0x0BB8, CanOpenVar.can_SOLSANO_timeI2t);
+            Assert.Equal((short)0x0001, CanOpenVar.can_CommCanSett_Sensibility);
+            Assert.Equal((short)0x0064, CanOpenVar.can_CommCanSett_TimeoutErrPassive);
+            Assert.Equal((short)0x0001, CanOpenVar.can_CommCanCounter_BusOff);
+            Assert.Equal((short)0x0006, CanOpenVar.can_CommCanErr_ErrAllFlags);
         }
 
         [Fact]
