@@ -429,12 +429,12 @@ namespace TorbeRel
         }
         /// <summary>
         /// CheckedChanged fires both when the button is checked and when it is unchecked, so this
-        /// runs in both cases. An empty or non-numeric heartbeat field throws here, and there is no
-        /// catch around it.
+        /// runs in both cases. A heartbeat field that is not a number from 0 to 65535 keeps the
+        /// cached time.
         /// </summary>
         private void rbHeartbeat_CheckedChanged(object sender, EventArgs e)
         {
-            CanOpenVar.can_HeartbeatTimeProd = Convert.ToUInt16(txtHBTime.Text);
+            if (UInt16.TryParse(txtHBTime.Text, out UInt16 hbTime)) CanOpenVar.can_HeartbeatTimeProd = hbTime;
             txtNGTime.Enabled = false;
             txtLifeTimeF.Enabled = false;
             txtHBTime.Enabled = true;

@@ -773,14 +773,14 @@ namespace TorbeRel
             decimal value = 0;
 
             checkvalue = txtHBTime.Text;
-            // A lone "-" is read as 1 so the conversion below does not throw. An empty field still
-            // makes Convert.ToDecimal throw.
+            // A lone "-" is read as 1. An empty or non-numeric field passes the range check and is
+            // left as it is.
             if (checkvalue == "-")
             {
                 checkvalue = "1";
             }
             /// CAN-OPEN LIMIT
-            if (Convert.ToDecimal(checkvalue) > 32768 || Convert.ToDecimal(checkvalue) < 0)
+            if (decimal.TryParse(checkvalue, out value) && (value > 32768 || value < 0))
             {
                 // Out of range here only warns. The entered text stays, unlike the Enter/Tab path,
                 // which restores the cached value.
@@ -816,7 +816,7 @@ namespace TorbeRel
                     checkvalue = txtHBTime.Text;
 
                     /// CAN-OPEN LIMIT
-                    if (Convert.ToDecimal(checkvalue) > 32768 || Convert.ToDecimal(checkvalue) < 0)
+                    if (decimal.TryParse(checkvalue, out value) && (value > 32768 || value < 0))
                     {
                         // An out-of-range value is replaced by the cached heartbeat time before
                         // the warning is shown.
@@ -858,7 +858,7 @@ namespace TorbeRel
                     checkvalue = txtNGTime.Text;
 
                     /// CAN-OPEN LIMIT
-                    if (Convert.ToDecimal(checkvalue) > 32768 || Convert.ToDecimal(checkvalue) < 0)
+                    if (decimal.TryParse(checkvalue, out value) && (value > 32768 || value < 0))
                     {
                         MessageBox.Show("OUT OF RANGE", GlobalVar.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
@@ -895,7 +895,7 @@ namespace TorbeRel
             }
 
             /// CAN-OPEN LIMIT
-            if (Convert.ToDecimal(checkvalue) > 32768 || Convert.ToDecimal(checkvalue) < 0)
+            if (decimal.TryParse(checkvalue, out value) && (value > 32768 || value < 0))
             {
                 txtNGTime.Text = CanOpenVar.can_NodeGuardingTime.ToString();
                 MessageBox.Show("OUT OF RANGE", GlobalVar.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -930,7 +930,7 @@ namespace TorbeRel
                     checkvalue = txtLifeTimeF.Text;
 
                     /// CAN-OPEN LIMIT
-                    if (Convert.ToDecimal(checkvalue) > 32768 || Convert.ToDecimal(checkvalue) < 0)
+                    if (decimal.TryParse(checkvalue, out value) && (value > 32768 || value < 0))
                     {
                         txtLifeTimeF.Text = CanOpenVar.can_LifeTimeFactor.ToString();
                         MessageBox.Show("OUT OF RANGE", GlobalVar.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -969,7 +969,7 @@ namespace TorbeRel
 
 
             /// CAN-OPEN LIMIT
-            if (Convert.ToDecimal(checkvalue) > 32768 || Convert.ToDecimal(checkvalue) < 0)
+            if (decimal.TryParse(checkvalue, out value) && (value > 32768 || value < 0))
             {
                 txtLifeTimeF.Text = CanOpenVar.can_LifeTimeFactor.ToString();
                 MessageBox.Show("OUT OF RANGE", GlobalVar.WARNING, MessageBoxButtons.OK, MessageBoxIcon.Warning);

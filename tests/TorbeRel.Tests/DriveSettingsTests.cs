@@ -226,6 +226,15 @@ namespace TorbeRel.Tests
             Click("btn_ControlMonRam");
             Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
             Assert.Equal(500u, Sdo(0x1017, 0, 0x4B));
+            // The fields cleared, left and entered, and Node guarding picked instead: the heartbeat time read back stays.
+            foreach (string field in new[] { "txtHBTime", "txtNGTime", "txtLifeTimeF" })
+            {
+                Type(field, "");
+                Ui(() => typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ds.Field<Control>(field), new object[] { EventArgs.Empty }));
+                Ui(() => typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ds.Field<Control>(field), new object[] { new KeyPressEventArgs('\r') }));
+            }
+            Check("rbNodeGuarding");
+            Assert.Equal(500, CanOpenVar.can_HeartbeatTimeProd);
         }
 
         [Fact]
