@@ -102,8 +102,7 @@ namespace TorbeRel
                 curr = Convert.ToInt16(dTemp);
             }
             else
-                curr = Convert.ToInt16(SolsanoVar.strMotI2tMax);
-            curr = Convert.ToInt16(SolsanoVar.strMotI2tMax); // Intero
+                curr = Convert.ToInt16(SolsanoVar.strMotI2tMax); // Intero
 
             blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)curr));
 
@@ -114,8 +113,8 @@ namespace TorbeRel
                 dTemp = dTemp * 10;
                 curr = Convert.ToInt16(dTemp);
             }
-            else curr = Convert.ToInt16(SolsanoVar.strMotFSC);
-            curr = Convert.ToInt16(SolsanoVar.strMotFSC); // Intero
+            else
+                curr = Convert.ToInt16(SolsanoVar.strMotFSC); // Intero
 
             blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)curr));
 
@@ -496,10 +495,9 @@ namespace TorbeRel
             blocco += Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)currU));
             currU = Convert.ToInt16(ParGen.ParGen29);
             blocco += Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)currU));
-            // ParGen30 is not converted. Its characters 2 to 5 are copied into the frame as text,
-            // so the string must be at least 6 characters long and those four characters must be
-            // hex digits.
-            blocco += ParGen.ParGen30.Substring(2, 4);
+            // ParGen30 loaded from a .par is "0x" and four hex digits, copied into the frame as text;
+            // read from the drive it is a signed decimal, converted like the others.
+            blocco += ParGen.ParGen30.StartsWith("0x") ? ParGen.ParGen30.Substring(2, 4) : Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)Convert.ToInt16(ParGen.ParGen30)));
             currU = Convert.ToInt16(ParGen.ParGen31);
             blocco += Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)currU));
             currU = Convert.ToInt16(ParGen.ParGen32);
@@ -687,8 +685,8 @@ namespace TorbeRel
             blocco += Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)currU));
             currU = Convert.ToInt16(ParGen.ParGen109);
             blocco += Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)currU));
-            // ParGen110 goes in the same way as ParGen30: characters 2 to 5 are copied as text.
-            blocco += ParGen.ParGen110.Substring(2, 4);
+            // ParGen110 goes in the same way as ParGen30; read from the drive it is an unsigned decimal.
+            blocco += ParGen.ParGen110.StartsWith("0x") ? ParGen.ParGen110.Substring(2, 4) : Utils.AllineaStringaWORD(Utils.WordToHexString(Convert.ToUInt16(ParGen.ParGen110)));
             int leng = blocco.Length;
             return blocco;
         }

@@ -51,9 +51,9 @@ namespace TorbeRel
             // A difference of up to 1 is accepted. Example: read 100 and file 101 pass, but read
             // 100 and file 102 count as an error.
             if (Math.Abs(vc - vi) > 1) { cntErr++; str = "strMotFSCVel error: read=" + SolsanoVarCMP.strMotFSCVel + " file=" + SolsanoVar.strMotFSCVel; sw.WriteLine(str); };
-            vc = (short)(Utils.GetValueDecimal(SolsanoVar.strMotFSCVelLTemp));
+            vc = (short)(Utils.GetValueDecimal(SolsanoVarCMP.strMotFSCVelLTemp));
             vi = (short)(Utils.GetValueDecimal(SolsanoVar.strMotFSCVelLTemp));
-            if (Math.Abs(vc - vi) > 1) { cntErr++; str = "strMotFSCVelLTemp error: read=" + SolsanoVar.strMotFSCVelLTemp + " file=" + SolsanoVar.strMotFSCVelLTemp; sw.WriteLine(str); };
+            if (Math.Abs(vc - vi) > 1) { cntErr++; str = "strMotFSCVelLTemp error: read=" + SolsanoVarCMP.strMotFSCVelLTemp + " file=" + SolsanoVar.strMotFSCVelLTemp; sw.WriteLine(str); };
             // Same rule as above: an empty read value becomes "0" and is not counted.
             if (SolsanoVarCMP.strMotPolo1PidVTemp == "") SolsanoVarCMP.strMotPolo1PidVTemp = "0"; else if (SolsanoVarCMP.strMotPolo1PidVTemp != SolsanoVar.strMotPolo1VTemp) { cntErr++; str = "strMotPolo1VTemp error: read=" + SolsanoVarCMP.strMotPolo1PidVTemp + " file=" + SolsanoVar.strMotPolo1VTemp; sw.WriteLine(str); };
             if (SolsanoVarCMP.strMotPolo2PidVTemp == "") SolsanoVarCMP.strMotPolo2PidVTemp = "0"; else if (SolsanoVarCMP.strMotPolo2PidVTemp != SolsanoVar.strMotPolo2VTemp) { cntErr++; str = "strMotPolo2VTemp error: read=" + SolsanoVarCMP.strMotPolo2PidVTemp + " file=" + SolsanoVar.strMotPolo2VTemp; sw.WriteLine(str); };

@@ -128,8 +128,11 @@ namespace TorbeRel.Tests
 
             if (!Communication.serialPort1.IsOpen) Communication.serialPort1.Open();
             Communication.WriteBlocktoRam(ConstClass.START_ADDRESS_RAM_PAR_1, "0001", "007B");
-            Assert.Equal(1, WithDialogs(report + "2", () => FileManagement.CompareFile(true), out boxes));
+            // The low speed of the velocity full scale, 100 on the drive (0x0064 scaled back to 98), 0 in the file.
+            Communication.WriteBlocktoRam("3E8C", "0001", "0064");
+            Assert.Equal(2, WithDialogs(report + "2", () => FileManagement.CompareFile(true), out boxes));
             Assert.Contains("read=123", File.ReadAllText(report + "2"));
+            Assert.Contains("strMotFSCVelLTemp error: read=98 file=0", File.ReadAllText(report + "2"));
         }
 
         [Fact]
@@ -179,6 +182,9 @@ namespace TorbeRel.Tests
             Assert.True(WithDialogs(file, () => FileManagement.LoadSOLSANOParameterFromFile(new ManagementINI(file)), out boxes), boxes);
             WithDialogs(par, () => { FileManagement.LoadPARGENParameterFromFile(new ManagementINI(par)); return 0; }, out boxes);
             SolsanoVar.Par1_64[0] = "123";
+            // I2t and current full scale given with a decimal point go in tenths: 12.5 as 007D, 2.0 as the drive's 0014.
+            SolsanoVar.strMotI2tMax = "12.5";
+            SolsanoVar.strMotFSC = "2.0";
 
             Assert.True(Communication.WriteDataRamAll());
             Communication.serialPort1.Open();
@@ -186,7 +192,11 @@ namespace TorbeRel.Tests
             Assert.Equal("@00RD00007B", Communication.ReadBlockFromRAM(ConstClass.START_ADDRESS_RAM_PAR_1, "0001").Substring(0, 11));
             // The words of the removed functions, which a loaded set carries as 0: 3E80-3E86, 3EE2/3EE3, 3EED-3EEF, 3EFA/3EFB, 3FB3.
             foreach (int w in new[] { 0, 1, 2, 3, 4, 5, 6, 20, 21, 31, 32, 33, 44, 45, 57 }) drive = drive.Remove(w * 4, 4).Insert(w * 4, "0000");
+            drive = drive.Remove(9 * 4, 4).Insert(9 * 4, "007D");
             Assert.Equal(drive, blocks());
+            // A set read from the drive, with no .par loaded, holds the general settings 30 and 110 in decimal.
+            SolsanoVar.ReadParam_Rs232_Implement();
+            Assert.True(Communication.WriteDataRamAll());
         }
 
         [Fact]
