@@ -461,9 +461,9 @@ namespace TorbeRel
             {
                 TorbeRel.SerialLib.ser_Param9_VerHW = Convert.ToInt16(SolsanoVar.Param1_10[8]);
 
-                _tmpInt = TorbeRel.SerialLib.ser_Param9_VerHW.ToString();
-                // A hardware code below 10 has a single digit, so Substring(1, 1) at line 435
-                // would throw.
+                _tmpInt = TorbeRel.SerialLib.ser_Param9_VerHW.ToString("00");
+                // A hardware code below 10 gets a leading 0, for example 5 gives "05", so
+                // Substring(1, 1) below has a second digit.
                 _tmpInt = _tmpInt.Substring(0, 1);
                 NumberFw = Convert.ToInt16(_tmpInt);
                
@@ -476,7 +476,7 @@ namespace TorbeRel
                     else if (NumberFw == 1)
                         myStr = "STO";
 
-                    Par18 = TorbeRel.SerialLib.ser_Param9_VerHW.ToString();
+                    Par18 = TorbeRel.SerialLib.ser_Param9_VerHW.ToString("00");
                     Par18 = Par18.Substring(1, 1);
 
                     NumberFw = Convert.ToInt16(_tmpInt);
@@ -518,8 +518,7 @@ namespace TorbeRel
                 SerialReceived = TorbeRel.Modbus.ReadSingleHoldingRegister((byte)GlobalVar.Modbus_addressValue,
                                             TorbeRel.SerialLib.MB_03_READ_HW_RELASE_0x0201);
               
-                // A failed read sets the code to 0, so the "< 100" branch below runs on "0", and
-                // Substring(1, 1) needs a second digit.
+                // A failed read sets the code to 0, so the "< 100" branch below runs on "00".
                 if ((SerialReceived[0] == 0) && (SerialReceived[1] == 0) && (SerialReceived[2] == 0))
                 {
                     myStr = " - ";
@@ -540,7 +539,7 @@ namespace TorbeRel
                     else if (NumberFw == 1)
                         myStr = "STO";
 
-                    Par18 = TorbeRel.SerialLib.ser_Param9_VerHW.ToString();
+                    Par18 = TorbeRel.SerialLib.ser_Param9_VerHW.ToString("00");
                     _tmpInt = Par18.Substring(0, 1);
                     Par18 = Par18.Substring(1, 1);
 

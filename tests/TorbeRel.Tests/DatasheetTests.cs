@@ -83,6 +83,13 @@ namespace TorbeRel.Tests
             Assert.Equal("SERIAL RS232", Shown(ds, "lbl_Datasheet_Communication"));
             Assert.Equal("9600", Shown(ds, "lbl_Datasheet_ComBaud"));
             Assert.Equal(241, GlobalVar.m_fwVersNum);
+
+            // A one-digit hardware code (parameter 9) reads as "05".
+            Communication.serialPort1.Open();
+            try { Communication.WriteBlocktoRam("3E9E", "0001", "0005"); }
+            finally { Communication.serialPort1.Close(); }
+            Click(ds, "ReadButton");
+            Assert.Equal("0.5   Standard", Shown(ds, "label_Info_04"));
         }
 
         [Fact]
@@ -95,6 +102,13 @@ namespace TorbeRel.Tests
             Assert.Equal("1.2   Standard", Shown(ds, "label_Info_04"));
             Assert.Equal("SERIAL MODBUS", Shown(ds, "lbl_Datasheet_Communication"));
             Assert.Equal(241, GlobalVar.m_fwVersNum);
+
+            // A hardware code of 0, as an unanswered read leaves it, reads as "00".
+            Communication.serialPort1.Open();
+            try { Modbus.WriteSingleRegister(1, 0x0201, 0); }
+            finally { Communication.serialPort1.Close(); }
+            Click(ds, "ReadButton");
+            Assert.Equal("0.0   Standard", Shown(ds, "label_Info_04"));
         }
     }
 
