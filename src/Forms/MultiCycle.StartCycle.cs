@@ -418,7 +418,7 @@ namespace TorbeRel.Forms
                                     }
                                     Thread.Sleep(20);
                                 }
-                                while ((DateTime.Now - startmc).TotalMilliseconds < Convert.ToDouble(GlobalVar.mcycleTimeSP1Val - 800));
+                                while ((DateTime.Now - startmc).TotalMilliseconds < Convert.ToDouble(GlobalVar.mcycleTimeSP1Val) - 800);
 
 
                                 //+++SP2++

@@ -135,12 +135,13 @@ namespace TorbeRel.Tests
         [Fact]
         public void TheCycleWritesTheStepToBothDrivesShowsTheirValuesAndHoldsTheStopTime()
         {
-            WriteTable(Row(1, 1500, 80, -1200, 60, 1, 2, 0));
+            WriteTable(Row(1, 1500, 80, -1200, 60, 1, 2, 0) + Row(2, 1500, 80, -1200, 60, 0, 0, 0));
             OpenBench();
             Stopwatch sw = Stopwatch.StartNew();
             Click(bench, "mcycleStartBtn");
             WaitMessage("Averange Current rms", 30);
-            // Run phase (Time1 - 0.8 s), then the 2 s stop phase, then 0.2 s before the table wraps and Repeat = 0 stops.
+            // Run phase (Time1 - 0.8 s), then the 2 s stop phase, then 0.2 s; a step of Time1 0 ends at once, then the
+            // table wraps and Repeat = 0 stops.
             Assert.True(sw.Elapsed.TotalSeconds >= 2.4, sw.Elapsed.ToString());
             Assert.Equal("1490", Text(bench, "speed1Lbl").Trim());
             Assert.Equal("-1000", Text(bench, "speed2Lbl").Trim());
