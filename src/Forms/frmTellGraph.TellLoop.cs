@@ -26,8 +26,8 @@ namespace TorbeRel.Forms
             int retryAfterReset = 0;
 
             // Flipping TELL_IS_OPEN comes before the RUN check, so a call rejected because RUN is
-            // active still inverts the flag. Each call alternates between opening and closing the
-            // tell session.
+            // active, or whose link check fails, flips it back. Each call alternates between
+            // opening and closing the tell session.
             if (GlobalVar.TELL_IS_OPEN)
             {
                 GlobalVar.TELL_IS_OPEN = false;
@@ -39,6 +39,7 @@ namespace TorbeRel.Forms
             if (isRunBtn)
             {
                 MessageList.MsgBoxWarning(MessageList.WARNING_GEN_RUN_ACTIVE);
+                GlobalVar.TELL_IS_OPEN = !GlobalVar.TELL_IS_OPEN;
                 return;
             }
             // The thread is created on every call but started only in the branch below where
@@ -248,6 +249,7 @@ namespace TorbeRel.Forms
                         if (!CheckOkCommunicationSerial(7))      // JUST FOR GENERAL TELL
                         {
                             GlobalVar.DriveIsConnectedRS232Protocol = false;
+                            GlobalVar.TELL_IS_OPEN = !GlobalVar.TELL_IS_OPEN;
                             return;
                         }
                         break;
@@ -256,6 +258,7 @@ namespace TorbeRel.Forms
                         if (!CheckOkCommunicationSerial(7))      // JUST FOR GENERAL TELL
                         {
                             GlobalVar.DriveIsConnectedModbusProtocol = false;
+                            GlobalVar.TELL_IS_OPEN = !GlobalVar.TELL_IS_OPEN;
                             return;
                         }
                         break;
@@ -265,6 +268,7 @@ namespace TorbeRel.Forms
                         if (!CheckOkCommunicationCanopen(7))      // JUST FOR GENERAL TELL
                         {
                             GlobalVar.DriveIsConnectCanProt = false;
+                            GlobalVar.TELL_IS_OPEN = !GlobalVar.TELL_IS_OPEN;
                             return;
                         }
                         break;
