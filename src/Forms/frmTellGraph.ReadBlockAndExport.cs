@@ -647,7 +647,7 @@ namespace TorbeRel.Forms
                         exportCsv.Flush();
                     }
                 }
-                catch (Exception) { }
+                catch (Exception ex) { MessageList.MsgBoxError(ex.Message); }
             }
         }
 

@@ -192,6 +192,13 @@ namespace TorbeRel.Tests
             Assert.Equal("Time,Torque Current,Motor Speed,I2t Motor,Voltage Power", lines[0]);
             Assert.Equal(1 + 20 * 23, lines.Length);
             Assert.Equal(new[] { "12", "1000", "50", "48" }, lines[1].Split(',').Skip(1));
+
+            // A file that can't be written: the error is shown.
+            using (DialogCloser dialogs = new DialogCloser { FileName = "/proc/torberel-graph.csv" })
+            {
+                Click(f, "btnCSV");
+                Assert.Single(dialogs.Texts);
+            }
             f.Invoke(new MethodInvoker(f.Close));
         }
 
