@@ -1195,19 +1195,18 @@ namespace TorbeRel
             // a gap above 32767 wraps.
             DeltaResolution = (short)Math.Abs((ResolutionCalculated - Resolution));
 
-            // This is a plain ratio, not scaled by 100, yet it is compared against
-            // DELTA_RESOLUTION_PERCENT_MAX (3). For example, a gap of 41 on a resolution of 4096
-            // gives 0.01. If Resolution is 0, the double division yields Infinity or NaN instead
-            // of throwing an exception.
-            double deltaResolutionPercent = (double)DeltaResolution / (double)Resolution;
+            // The gap in percent of the resolution, compared against DELTA_RESOLUTION_PERCENT_MAX
+            // (3). For example, a gap of 41 on a resolution of 4096 gives 1.0. If Resolution is 0,
+            // the double division yields Infinity or NaN instead of throwing an exception.
+            double deltaResolutionPercent = (double)DeltaResolution * 100 / (double)Resolution;
 
             // Above the limit the sequence stops with return code 4. This happens before step 8,
             // so the run bit and the modified RAM values are not restored on this path.
             if (deltaResolutionPercent > DELTA_RESOLUTION_PERCENT_MAX)
             {
                 System.Windows.Forms.MessageBox.Show("Resolution Calculation Error.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                Communication.serialPort1.Close();
                 Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
+                Communication.serialPort1.Close();
                 return 4;
             }
             else

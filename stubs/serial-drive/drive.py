@@ -14,6 +14,7 @@
 #   log:ADDR=VALUE      alarm log word; record R (RL address R) is ADDR R*20 .. R*20+1F, words 1E,1F are its seconds
 #   hr:SLAVE:ADDR=VALUE Modbus holding register of that slave
 #   ir:SLAVE:ADDR=VALUE Modbus input register of that slave
+#   move:CMD:POS=STEP   the motor turns on each command: a write to RAM word CMD adds STEP to RAM word POS
 #
 # RS-232 (request "@00" + command + data + FCS + "*\r", FCS = XOR of all characters before it, two hex digits;
 # reply "@00" + command + end code "00" + data + FCS + "*\r"):
@@ -34,6 +35,7 @@ import tty
 version = ""
 slaves = []
 ram, log, regs = {}, {}, {}     # regs: (kind, slave, address) -> word
+moves = {}                      # (command word, position word) -> step
 eeprom, golden = {}, {}
 
 
@@ -55,6 +57,8 @@ def load(path):
                 ram[int(f[1], 16)] = word
             elif f[0] == "log":
                 log[int(f[1], 16)] = word
+            elif f[0] == "move":
+                moves[(int(f[1], 16), int(f[2], 16))] = word
             else:
                 regs[(f[0], int(f[1], 16), int(f[2], 16))] = word
     eeprom, golden = dict(ram), dict(ram)
@@ -82,6 +86,9 @@ def ascii_reply(frame):
         start = int(data[0:4], 16)
         for i in range(0, (len(data) - 4) // 4):
             ram[start + i] = int(data[4 + 4 * i:8 + 4 * i], 16)
+            for (command, position), step in moves.items():
+                if command == start + i:
+                    ram[position] = (ram.get(position, 0) + step) & 0xFFFF
         out = "00"
     elif cmd == "RP":
         out = "00" + version

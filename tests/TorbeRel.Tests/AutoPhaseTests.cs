@@ -50,10 +50,21 @@ namespace TorbeRel.Tests
         {
             Assert.Equal(0, AutoPhase.InitAutophase());
             Assert.Equal(0, AutoPhase.StartAutoPhase());
-            Assert.Equal("1000", Text(f1.mechPosDescLbl));
+            // From 1000, seven vector commands of 683 counts each.
+            Assert.Equal("5781", Text(f1.mechPosDescLbl));
             Assert.Equal("256", Text(f1.zeroElecPosDescLbl));
             Assert.Equal("3840", Text(f1.PhsValDescLbl));
             Assert.Equal(f1.aPhaseProgressBar.Maximum, (int)f1.Invoke(new Func<int>(() => f1.aPhaseProgressBar.Value)));
+
+            // Par51 512: a configured resolution of 2048 against a travel of 4098 stops the run.
+            if (!Communication.serialPort1.IsOpen) Communication.serialPort1.Open();
+            Communication.WriteBlocktoRam("3ED4", "0001", "0200");
+            using (DialogCloser dialogs = new DialogCloser())
+            {
+                Assert.Equal(0, AutoPhase.InitAutophase());
+                Assert.Equal(4, AutoPhase.StartAutoPhase());
+                Assert.Equal(new[] { "Resolution Calculation Error." }, dialogs.Texts);
+            }
         }
 
         [Fact]
