@@ -625,6 +625,7 @@ namespace TorbeRel.Forms
                             comboBox_RPDO_Map5.Items.Add((object)ArrayRPDOmap[index2]);
                             comboBox_RPDO_Map6.Items.Add((object)ArrayRPDOmap[index2]);
                             comboBox_RPDO_Map7.Items.Add((object)ArrayRPDOmap[index2]);
+                            comboBox_RPDO_Map8.Items.Add((object)ArrayRPDOmap[index2]);
                         }
                         break;
                     case ("TPDO"):

@@ -107,6 +107,8 @@ namespace TorbeRel.Tests
             Assert.Equal(0x60000301u, DriveValue(0x1401, 1));
             Assert.Equal(10u, DriveValue(0x1401, 2));
             Assert.Equal("0x60000301", f.Field<Label>("label_value_PDO_1").Text);
+            // Every mapping box lists the objects of the RPDO section of PDO.ini.
+            Assert.Equal(7, f.Field<ComboBox>("comboBox_RPDO_Map8").Items.Count);
             f.Close();
         }
 
