@@ -562,8 +562,10 @@ namespace TorbeRel.Forms
                     // the same COB-ID are skipped until the 500 ms run out.
                     if (recvMsg.ID == rxId && recvMsg.DATA[1] == req[1] && recvMsg.DATA[2] == req[2] && recvMsg.DATA[3] == req[3])
                     {
-                            // 0x80 is an SDO abort: the node has no such object or sub, a failed read.
-                            if (recvMsg.DATA[0] == 0x80)
+                            // Only an expedited upload response (0x4x with the e bit 0x02) holds the value
+                            // in bytes 4..7. An SDO abort (0x80) or a segmented upload (0x41, its size in
+                            // bytes 4..7) is a failed read.
+                            if ((recvMsg.DATA[0] & 0xE2) != 0x42)
                                 return false;
                             // Bits 2-3 of the command byte give the count of unused data bytes,
                             // e.g. 0x43 gives 4 bytes, 0x4B gives 2 and 0x4F gives 1. When that

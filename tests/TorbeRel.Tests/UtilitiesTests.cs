@@ -260,7 +260,7 @@ namespace TorbeRel.Tests
         public void DriveObjectsListedInTheEdsAreReadAndWrittenAsDcfAndCsv()
         {
             string seed = Path.Combine(dir, "seed.txt");
-            File.WriteAllText(seed, "1018:00=1:01\n1018:01=4:0000ABCD\n");
+            File.WriteAllText(seed, "1008:00=\"Servo drive 400V\"\n1018:00=1:01\n1018:01=4:0000ABCD\n");
             Environment.SetEnvironmentVariable("PCAN_STANDIN_NODE", "3");
             Environment.SetEnvironmentVariable("PCAN_STANDIN_SEED", seed);
             CanOpenVar.m_PcanHandle = 0x51;
@@ -282,9 +282,12 @@ namespace TorbeRel.Tests
             // 1000 is not in the node's table: its SDO abort is a failed read.
             Assert.Contains("; Errore lettura 0x1000sub0" + Environment.NewLine, text);
             Assert.DoesNotContain("[1000sub0]", text);
+            // 1008 is a text longer than four bytes: its segmented upload is a failed read, not its size as the value.
+            Assert.Contains("; Errore lettura 0x1008sub0" + Environment.NewLine, text);
+            Assert.DoesNotContain("[1008sub0]", text);
             Assert.Contains("[1018sub0]" + Environment.NewLine + "ParameterName=Identity object (sub0)" + Environment.NewLine + "Value=01" + Environment.NewLine, text);
             Assert.Contains("[1018sub1]" + Environment.NewLine + "ParameterName=Vendor-ID" + Environment.NewLine + "Value=CDAB0000" + Environment.NewLine, text);
-            Assert.Equal(new[] { "Index,SubCount,Name", "0x1000,1,Device type", "0x1018,1,Identity object" }, File.ReadAllLines(csv));
+            Assert.Equal(new[] { "Index,SubCount,Name", "0x1000,1,Device type", "0x1008,1,Manufacturer device name", "0x1018,1,Identity object" }, File.ReadAllLines(csv));
         }
 
         [Fact]
