@@ -162,7 +162,7 @@ namespace TorbeRel
 
                     // The local parameter copy is updated only after the drive has accepted the
                     // write.
-                    SolsanoVar.Par65_128[SolsanoVar.PAR106] = s.ToString("X4"); ;                      /// NEW 29 OCT 2020  -  1 NOV 2020
+                    SolsanoVar.Par65_128[SolsanoVar.PAR105] = s.ToString("X4"); ;                      /// NEW 29 OCT 2020  -  1 NOV 2020
 
                     Display = "... " + "SUCCESS! ";
                     SetTextAdd(Display_DriveSettings, Display + Environment.NewLine);

@@ -446,6 +446,23 @@ namespace TorbeRel.Tests
         }
 
         [Fact]
+        public void StatuswordModeGoesToRamAndStaysInTheParameterSet()
+        {
+            Click("btn_Menu5");
+            Ui(() => ds.Field<ComboBox>("comboBox_StatuswordMode").SelectedIndex = 1);
+            Click("btn_StatuswordRam");
+            Assert.Equal(new[] { MessageList.SUCCESS_PAR_CHANGED }, boxes.Texts);
+            // The parameter set written back whole (File - Write loaded parameters) keeps the new mode and the i2t setting.
+            Assert.True(Ui(() => Communication.WriteDataRamAll()));
+            Assert.Equal(new short[] { 1, 0 }, Ui(() =>
+            {
+                SolsanoVar.ReadParam_Rs232_Implement();
+                Communication.serialPort1.Close();
+                return new[] { SerialLib.ser_Par105_Cfg_Statusword, SerialLib.ser_Par106_Cfg_i2t_Management };
+            }));
+        }
+
+        [Fact]
         public void OverspeedOutOfRangeIsRejected()
         {
             Click("btn_Menu5");
