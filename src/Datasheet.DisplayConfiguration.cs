@@ -534,9 +534,9 @@ namespace TorbeRel
                 {
                     Par17 = "0";
 
-                    if (NumberFw == 2)
+                    if (NumberFw / 10 == 2)
                         myStr = "NO STO";
-                    else if (NumberFw == 1)
+                    else if (NumberFw / 10 == 1)
                         myStr = "STO";
 
                     Par18 = TorbeRel.SerialLib.ser_Param9_VerHW.ToString("00");

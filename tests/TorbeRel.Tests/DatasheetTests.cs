@@ -100,6 +100,8 @@ namespace TorbeRel.Tests
 
             Assert.Equal("2.4.1", Shown(ds, "label_Info_03"));
             Assert.Equal("1.2   Standard", Shown(ds, "label_Info_04"));
+            // The first digit of hardware code 12 is 1: STO.
+            Assert.Equal("STO", Shown(ds, "label_Info_07"));
             Assert.Equal("SERIAL MODBUS", Shown(ds, "lbl_Datasheet_Communication"));
             Assert.Equal(241, GlobalVar.m_fwVersNum);
 
