@@ -456,7 +456,9 @@ namespace TorbeRel
             // Decodes the hardware code. With fewer than three digits, for example 12: the first
             // digit 1 means "STO" and 2 means "NO STO", the label becomes "1.2" and the variant is
             // "0" (Standard). With three digits, for example 213: the second digit gives STO/NO
-            // STO (1 means STO) and the third digit picks the variant (3 means XL).
+            // STO (1 means STO) and the third digit picks the variant (3 means XL). A STO
+            // digit other than 1 or 2 shows " - " in the safety field.
+            myStr = " - ";
             if (GlobalVar.protocolValue == "RS-232")
             {
                 TorbeRel.SerialLib.ser_Param9_VerHW = Convert.ToInt16(SolsanoVar.Param1_10[8]);

@@ -90,6 +90,7 @@ namespace TorbeRel.Tests
             finally { Communication.serialPort1.Close(); }
             Click(ds, "ReadButton");
             Assert.Equal("0.5   Standard", Shown(ds, "label_Info_04"));
+            Assert.Equal(" - ", Shown(ds, "label_Info_07"));
         }
 
         [Fact]
@@ -111,6 +112,7 @@ namespace TorbeRel.Tests
             finally { Communication.serialPort1.Close(); }
             Click(ds, "ReadButton");
             Assert.Equal("0.0   Standard", Shown(ds, "label_Info_04"));
+            Assert.Equal(" - ", Shown(ds, "label_Info_07"));
         }
     }
 
