@@ -42,14 +42,17 @@ namespace TorbeRel
             {
                 SolsanoVar.ReadParam_Modbus_Implement();
                 // The Modbus branch opens the port here because the sections below send further
-                // single-register reads. The port is closed once, at the end of the method, so an
-                // exception in between leaves it open.
+                // single-register reads. The finally at the end of the method closes it, also when
+                // a section in between throws.
                 Communication.serialPort1.Open();
             }
             else if (GlobalVar.protocolValue == "CANopen")
             {
                 TorbeRel.CanOpenLib.Init_ReadAllObject();
             }
+
+            try
+            {
 
             // m_fwVersNum is set first because every later "< 225", "< 236", "< 240" or "< 241"
             // check depends on it. Those checks pick "N/A" or "N/E" for fields the firmware does
@@ -3363,9 +3366,13 @@ namespace TorbeRel
             st_lbl_Datasheet_Warning = lbl_Datasheet_Warning.Text;
             #endregion
 
-            // Closes the port opened for Modbus at the start. For the other protocols it runs
-            // unconditionally as well.
-            Communication.serialPort1.Close();
+            }
+            finally
+            {
+                // Closes the port opened for Modbus at the start, also after an exception. For the
+                // other protocols it runs unconditionally as well.
+                Communication.serialPort1.Close();
+            }
         }
     } //End of: public partial class Datasheet : Form
 } //End of: namespace SmartrisApp

@@ -113,6 +113,13 @@ namespace TorbeRel.Tests
             Click(ds, "ReadButton");
             Assert.Equal("0.0   Standard", Shown(ds, "label_Info_04"));
             Assert.Equal(" - ", Shown(ds, "label_Info_07"));
+
+            // A hardware code that does not fit the display (0xFFFF) stops the read; the port is closed again.
+            Communication.serialPort1.Open();
+            try { Modbus.WriteSingleRegister(1, 0x0201, 0xFFFF); }
+            finally { Communication.serialPort1.Close(); }
+            Assert.ThrowsAny<Exception>(() => Click(ds, "ReadButton"));
+            Assert.False(Communication.serialPort1.IsOpen);
         }
     }
 
