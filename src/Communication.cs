@@ -142,12 +142,12 @@ namespace TorbeRel
             curr = (short)(x);
             blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)curr));
 
-            // Polo1_Pid_V
-            curr = Convert.ToInt16(SolsanoVar.strMotPolo1PidVTemp);
+            // Polo1_V
+            curr = Convert.ToInt16(SolsanoVar.strMotPolo1VTemp);
             blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)curr));
 
-            // Polo2_Pid_V
-            curr = Convert.ToInt16(SolsanoVar.strMotPolo2PidVTemp);
+            // Polo2_V
+            curr = Convert.ToInt16(SolsanoVar.strMotPolo2VTemp);
             blocco = blocco + Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)curr));
 
             // Polo3_V
@@ -817,13 +817,13 @@ namespace TorbeRel
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
-            SolsanoVar.strMotPolo1PidVTemp = curr;
+            SolsanoVar.strMotPolo1VTemp = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
-            SolsanoVar.strMotPolo2PidVTemp = curr;
+            SolsanoVar.strMotPolo2VTemp = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
@@ -838,7 +838,7 @@ namespace TorbeRel
             SolsanoVar.strMotPolo1RTemp = curr;
             loc += 4;
 
-            // Second copy of Polo1/Polo2 in the block. It overwrites the values read a few words
+            // Polo1/Polo2 of the Pid, words of their own after the V poles read a few words
             // earlier.
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
@@ -2296,13 +2296,13 @@ namespace TorbeRel
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
-            SolsanoVarCMP.strMotPolo1PidVTemp = curr;
+            SolsanoVarCMP.strMotPolo1VTemp = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);
             s1 = (Int16)Utils.HexToWord(curr);
             curr = s1.ToString();
-            SolsanoVarCMP.strMotPolo2PidVTemp = curr;
+            SolsanoVarCMP.strMotPolo2VTemp = curr;
             loc += 4;
 
             curr = data.Substring(loc, 4);

@@ -331,14 +331,14 @@ namespace TorbeRel
                     errorCount++;
                 InsertEncryptSOLSANODataEiI2tM(iniManagement.Path, valByte);
 
-                valStr = SolsanoVar.strMotPolo1PidVTemp;
+                valStr = SolsanoVar.strMotPolo1VTemp;
                 nameGroup = "Filtro";
                 valueFix = "Polo1v";
                 result = iniManagement.WriteFile(nameGroup, valueFix, valStr);
                 if (!result)
                     errorCount++;
 
-                valStr = SolsanoVar.strMotPolo2PidVTemp;
+                valStr = SolsanoVar.strMotPolo2VTemp;
                 nameGroup = "Filtro";
                 valueFix = "Polo2v";
                 result = iniManagement.WriteFile(nameGroup, valueFix, valStr);

@@ -98,6 +98,8 @@ namespace TorbeRel.Tests
             // The drive's own values, as the read leaves them for the writer.
             Assert.Equal("Kp=100", lines[lines.ToList().IndexOf("[Pid di Posizione]") + 1]);
             Assert.Contains("Polo1Pidv=5", lines);
+            Assert.Contains("Polo1v=3", lines);
+            Assert.Contains("Polo2v=4", lines);
             Assert.Contains("RPM=101.5", lines);
 
             string kp = SolsanoVar.strPid_PCurTemp;
@@ -130,9 +132,12 @@ namespace TorbeRel.Tests
             Communication.WriteBlocktoRam(ConstClass.START_ADDRESS_RAM_PAR_1, "0001", "007B");
             // The low speed of the velocity full scale, 100 on the drive (0x0064 scaled back to 98), 0 in the file.
             Communication.WriteBlocktoRam("3E8C", "0001", "0064");
-            Assert.Equal(2, WithDialogs(report + "2", () => FileManagement.CompareFile(true), out boxes));
+            // Velocity filter pole 1V, 3 in the file.
+            Communication.WriteBlocktoRam("3E8D", "0001", "0009");
+            Assert.Equal(3, WithDialogs(report + "2", () => FileManagement.CompareFile(true), out boxes));
             Assert.Contains("read=123", File.ReadAllText(report + "2"));
             Assert.Contains("strMotFSCVelLTemp error: read=98 file=0", File.ReadAllText(report + "2"));
+            Assert.Contains("strMotPolo1VTemp error: read=9 file=3", File.ReadAllText(report + "2"));
         }
 
         [Fact]
