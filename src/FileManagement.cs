@@ -282,7 +282,9 @@ namespace TorbeRel
                 x = 0;
                 j = 0;
 
-                if (i == 32)
+                // The writer puts the 10 lines of [Pid di Posizione] before this key only for
+                // SMARTRIS_CORTEX.
+                if (i == 32 - (ProductType.product_type == ProductType.SMARTRIS_CORTEX ? 0 : 10))
                 {
                   for (n = 0; n < 6; n++)
                     fs.ReadByte();
@@ -380,7 +382,7 @@ namespace TorbeRel
                 x = 0;
                 j = 0;
 
-                if (i == 34)
+                if (i == 34 - (ProductType.product_type == ProductType.SMARTRIS_CORTEX ? 0 : 10))
                 {
                   for (n = 0; n < 6; n++)
                     fs.ReadByte();
@@ -478,7 +480,7 @@ namespace TorbeRel
                 x = 0;
                 j = 0;
 
-                if (i == 33)
+                if (i == 33 - (ProductType.product_type == ProductType.SMARTRIS_CORTEX ? 0 : 10))
                 {
                   for (n = 0; n < 6; n++)
                     fs.ReadByte();
@@ -575,7 +577,7 @@ namespace TorbeRel
                 x = 0;
                 j = 0;
 
-                if (i == 35)
+                if (i == 35 - (ProductType.product_type == ProductType.SMARTRIS_CORTEX ? 0 : 10))
                 {
                   for (n = 0; n < 7; n++)
                     fs.ReadByte();

@@ -109,6 +109,12 @@ namespace TorbeRel.Tests
             Assert.True(WithDialogs(file, () => FileManagement.LoadSOLSANOParameterFromFile(new ManagementINI(file)), out boxes), boxes);
             Assert.Equal(kp, SolsanoVar.strPid_PCurTemp);
             Assert.Equal(inMax, SolsanoVar.strMotInMax);
+
+            // A drive of another family: no [Pid di Posizione] section comes before the encrypted keys.
+            ProductType.product_type = ProductType.EASY_CORTEX;
+            Assert.Equal(0, WithDialogs(file, FileManagement.CreateFileSOLSANO, out boxes));
+            Assert.DoesNotContain("EiFsc=0", File.ReadAllLines(file, System.Text.Encoding.GetEncoding(28591)));
+            ProductType.product_type = ProductType.SMARTRIS_CORTEX;
         }
 
         [Fact]
