@@ -238,13 +238,19 @@ namespace TorbeRel
 
                 valStr = SolsanoVar.strMot_In_SEND;
                 // The drive value is an integer count of tenths, for example 57 becomes 5.7 and is
-                // written as "5.7". Convert.ToInt16 throws on empty, non-numeric or out-of-range
-                // text (beyond -32768..32767), and no handler here catches it. The en-EN culture
-                // forces a '.' decimal separator whatever the PC's regional settings are.
-                valueConverted = Convert.ToInt16(valStr);
-                valOut = valueConverted;
-                valOut = valOut / 10;
-                valStr = valOut.ToString("F1", System.Globalization.CultureInfo.CreateSpecificCulture("en-EN"));
+                // written as "5.7". Empty text (nothing read from the drive yet), non-numeric or
+                // out-of-range text (beyond -32768..32767) is counted as a failed write and written
+                // as it stands; the keys after it are still written, each on its line. The en-EN
+                // culture forces a '.' decimal separator whatever the PC's regional settings are.
+                if (Int16.TryParse(valStr, out short tenths))
+                {
+                    valueConverted = tenths;
+                    valOut = valueConverted;
+                    valOut = valOut / 10;
+                    valStr = valOut.ToString("F1", System.Globalization.CultureInfo.CreateSpecificCulture("en-EN"));
+                }
+                else
+                    errorCount++;
                 nameGroup = "Motore";
                 valueFix = "In";
                 result = iniManagement.WriteFile(nameGroup, valueFix, valStr);
@@ -252,10 +258,15 @@ namespace TorbeRel
                     errorCount++;
 
                 valStr = SolsanoVar.strMot_Ip_SEND;
-                valueConverted = Convert.ToInt16(valStr);
-                valOut = valueConverted;
-                valOut = valOut / 10;
-                valStr = valOut.ToString("F1", System.Globalization.CultureInfo.CreateSpecificCulture("en-EN"));
+                if (Int16.TryParse(valStr, out tenths))
+                {
+                    valueConverted = tenths;
+                    valOut = valueConverted;
+                    valOut = valOut / 10;
+                    valStr = valOut.ToString("F1", System.Globalization.CultureInfo.CreateSpecificCulture("en-EN"));
+                }
+                else
+                    errorCount++;
                 nameGroup = "Motore";
                 valueFix = "Ip";
                 result = iniManagement.WriteFile(nameGroup, valueFix, valStr);
@@ -291,7 +302,12 @@ namespace TorbeRel
                 InsertEncryptSOLSANODataEiFsc(iniManagement.Path, valByte);
 
                 valStr = SolsanoVar.strMotInMax;
-                valueConverted = Convert.ToInt16(valStr);
+                // Text that is not a 16-bit integer is counted as a failed write, as for In and Ip:
+                // the key keeps its placeholder "0" and nothing is encrypted into it.
+                bool converted = Int16.TryParse(valStr, out tenths);
+                if (!converted)
+                    errorCount++;
+                valueConverted = tenths;
                 valOut = valueConverted;
                 valOut = valOut / 10;
                 valStr = valOut.ToString("F1", System.Globalization.CultureInfo.CreateSpecificCulture("en-EN"));
@@ -305,10 +321,14 @@ namespace TorbeRel
                 result = iniManagement.WriteFile(nameGroup, valueFix, "0");
                 if (!result)
                     errorCount++;
-                InsertEncryptSOLSANODataEiInM(iniManagement.Path, valByte);
+                if (converted)
+                    InsertEncryptSOLSANODataEiInM(iniManagement.Path, valByte);
 
                 valStr = SolsanoVar.strMotIpMax;
-                valueConverted = Convert.ToInt16(valStr);
+                converted = Int16.TryParse(valStr, out tenths);
+                if (!converted)
+                    errorCount++;
+                valueConverted = tenths;
                 valOut = valueConverted;
                 valOut = valOut / 10;
                 valStr = valOut.ToString("F1", System.Globalization.CultureInfo.CreateSpecificCulture("en-EN"));
@@ -319,7 +339,8 @@ namespace TorbeRel
                 result = iniManagement.WriteFile(nameGroup, valueFix, "0");
                 if (!result)
                     errorCount++;
-                InsertEncryptSOLSANODataEiIpM(iniManagement.Path, valByte);
+                if (converted)
+                    InsertEncryptSOLSANODataEiIpM(iniManagement.Path, valByte);
 
                 valStr = SolsanoVar.strMotI2tMax;
                 valByte = Encoding.ASCII.GetBytes(valStr);

@@ -115,6 +115,12 @@ namespace TorbeRel.Tests
             Assert.Equal(0, WithDialogs(file, FileManagement.CreateFileSOLSANO, out boxes));
             Assert.DoesNotContain("EiFsc=0", File.ReadAllLines(file, System.Text.Encoding.GetEncoding(28591)));
             ProductType.product_type = ProductType.SMARTRIS_CORTEX;
+
+            // Saved before any drive read: the four currents it cannot convert are reported.
+            NewSession();
+            Assert.Equal(-1, WithDialogs(file, FileManagement.CreateFileSOLSANO, out boxes));
+            Assert.Contains("Error n. 4", boxes);
+            Assert.Contains("In=", File.ReadAllLines(file));
         }
 
         [Fact]
