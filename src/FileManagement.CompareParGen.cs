@@ -62,12 +62,13 @@ namespace TorbeRel
             if (ParGen.ParGen28 != ParGen.ParGen28) { Errors++; Line = "ParGen28 error: read=" + ParGen.ParGen28 + " file=" + ParGen.ParGen28; sw.WriteLine(Line); }
             if (ParGen.ParGen29 != ParGen.ParGen29) { Errors++; Line = "ParGen29 error: read=" + ParGen.ParGen29 + " file=" + ParGen.ParGen29; sw.WriteLine(Line); }
 
-            // ParGen30 is parsed as a plain decimal integer, with optional surrounding white space
-            // and a leading sign allowed by NumberStyles.Integer. A null value throws
-            // ArgumentNullException, and non-numeric text throws FormatException. A value beyond
-            // int range throws OverflowException. Any of these leaves the method without returning
-            // a count, and lines already written stay in sw.
-            NumParGen30 = int.Parse(ParGen.ParGen30, System.Globalization.NumberStyles.Integer);
+            // ParGen30 loaded from a .par is "0x" and four hex digits, parsed as hex; read from the
+            // drive it is a signed decimal, parsed as a plain decimal integer, with optional
+            // surrounding white space and a leading sign allowed by NumberStyles.Integer. A null
+            // value throws NullReferenceException, and non-numeric text throws FormatException. A
+            // value beyond int range throws OverflowException. Any of these leaves the method
+            // without returning a count, and lines already written stay in sw.
+            NumParGen30 = ParGen.ParGen30.StartsWith("0x") ? System.Convert.ToInt32(ParGen.ParGen30, 16) : int.Parse(ParGen.ParGen30, System.Globalization.NumberStyles.Integer);
             // The cast to ushort keeps only the low 16 bits without any range check. For example,
             // 70000 becomes 4464 (70000 - 65536), and -1 becomes 65535. Values outside 0..65535
             // are therefore formatted as a different word.
@@ -77,10 +78,10 @@ namespace TorbeRel
             // letter case and digit count produced by WordToHexString must match the stored text
             // exactly.
             HexParGen30 = "0x" + HexParGen30;
-            // This check compares the hex text with the stored string, not the two numbers. Two
-            // strings that stand for the same number but are spelled differently count as one
-            // error.
-            if (HexParGen30 != ParGen.ParGen30) { Errors++; Line = "ParGen30 error: read=" + ParGen.ParGen30 + " file=" + ParGen.ParGen30; sw.WriteLine(Line); }
+            // This check compares like with like: the hex text with a stored "0x" value, the
+            // decimal text with a stored decimal value. Two strings of the same form that stand
+            // for the same number but are spelled differently count as one error.
+            if ((ParGen.ParGen30.StartsWith("0x") ? HexParGen30 : NumParGen30.ToString()) != ParGen.ParGen30) { Errors++; Line = "ParGen30 error: read=" + ParGen.ParGen30 + " file=" + ParGen.ParGen30; sw.WriteLine(Line); }
             if (ParGen.ParGen31 != ParGen.ParGen31) { Errors++; Line = "ParGen31 error: read=" + ParGen.ParGen31 + " file=" + ParGen.ParGen31; sw.WriteLine(Line); }
             if (ParGen.ParGen32 != ParGen.ParGen32) { Errors++; Line = "ParGen32 error: read=" + ParGen.ParGen32 + " file=" + ParGen.ParGen32; sw.WriteLine(Line); }
             if (ParGen.ParGen33 != ParGen.ParGen33) { Errors++; Line = "ParGen33 error: read=" + ParGen.ParGen33 + " file=" + ParGen.ParGen33; sw.WriteLine(Line); }
@@ -164,12 +165,12 @@ namespace TorbeRel
             // Same decimal-to-hex conversion as for ParGen30, with the same exceptions and the
             // same 16-bit truncation, applied to ParGen110. The ParGen30 variables are reused here
             // to hold the ParGen110 result.
-            NumParGen30 = int.Parse(ParGen.ParGen110, System.Globalization.NumberStyles.Integer);
+            NumParGen30 = ParGen.ParGen110.StartsWith("0x") ? System.Convert.ToInt32(ParGen.ParGen110, 16) : int.Parse(ParGen.ParGen110, System.Globalization.NumberStyles.Integer);
             HexParGen30 = Utils.WordToHexString((ushort)NumParGen30);
             HexParGen30 = "0x" + HexParGen30;
-            // As with ParGen30, the match is on exact text, including the "0x" prefix and letter
-            // case.
-            if (HexParGen30 != ParGen.ParGen110) { Errors++; Line = "ParGen110 error: read=" + ParGen.ParGen110 + " file=" + ParGen.ParGen110; sw.WriteLine(Line); }
+            // As with ParGen30, like is compared with like, on exact text including the "0x" prefix
+            // and letter case.
+            if ((ParGen.ParGen110.StartsWith("0x") ? HexParGen30 : NumParGen30.ToString()) != ParGen.ParGen110) { Errors++; Line = "ParGen110 error: read=" + ParGen.ParGen110 + " file=" + ParGen.ParGen110; sw.WriteLine(Line); }
 
             // The count equals the number of lines written above. Each setting adds at most one,
             // so the result is never more than the number of checks in this method.

@@ -159,6 +159,9 @@ namespace TorbeRel.Tests
             string file = Path.Combine(dir, "set.par");
             string boxes;
             string parGen1 = ParGen.ParGen1;
+            string report = Path.Combine(dir, "compare.txt");
+            // The general settings 30 and 110 in decimal, as the read leaves them.
+            Assert.Equal(0, WithDialogs(report, () => FileManagement.CompareFile(false), out boxes));
 
             Assert.Equal(0, WithDialogs(file, FileManagement.CreateFilePARGEN, out boxes));
             ParGen.ParGen1 = "0";
@@ -166,6 +169,8 @@ namespace TorbeRel.Tests
 
             Assert.Equal("", boxes);
             Assert.Equal(parGen1, ParGen.ParGen1);
+            // ... and in the .par's "0x" form.
+            Assert.Equal(0, WithDialogs(report, () => FileManagement.CompareFile(false), out boxes));
         }
 
         [Fact]
