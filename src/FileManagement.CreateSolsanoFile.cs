@@ -302,10 +302,8 @@ namespace TorbeRel
                 InsertEncryptSOLSANODataEiFsc(iniManagement.Path, valByte);
 
                 valStr = SolsanoVar.strMotInMax;
-                // Text that is not a 16-bit integer is counted as a failed write, as for In and Ip:
-                // the key keeps its placeholder "0" and nothing is encrypted into it.
-                bool converted = Int16.TryParse(valStr, out tenths);
-                if (!converted)
+                // Text that is not a 16-bit integer is counted as a failed write, as for In and Ip.
+                if (!Int16.TryParse(valStr, out tenths))
                     errorCount++;
                 valueConverted = tenths;
                 valOut = valueConverted;
@@ -321,12 +319,10 @@ namespace TorbeRel
                 result = iniManagement.WriteFile(nameGroup, valueFix, "0");
                 if (!result)
                     errorCount++;
-                if (converted)
-                    InsertEncryptSOLSANODataEiInM(iniManagement.Path, valByte);
+                InsertEncryptSOLSANODataEiInM(iniManagement.Path, valByte);
 
                 valStr = SolsanoVar.strMotIpMax;
-                converted = Int16.TryParse(valStr, out tenths);
-                if (!converted)
+                if (!Int16.TryParse(valStr, out tenths))
                     errorCount++;
                 valueConverted = tenths;
                 valOut = valueConverted;
@@ -339,8 +335,7 @@ namespace TorbeRel
                 result = iniManagement.WriteFile(nameGroup, valueFix, "0");
                 if (!result)
                     errorCount++;
-                if (converted)
-                    InsertEncryptSOLSANODataEiIpM(iniManagement.Path, valByte);
+                InsertEncryptSOLSANODataEiIpM(iniManagement.Path, valByte);
 
                 valStr = SolsanoVar.strMotI2tMax;
                 valByte = Encoding.ASCII.GetBytes(valStr);
