@@ -139,7 +139,11 @@ namespace TorbeRel
 
         private void writeLoadedParametersToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Communication.WriteDataRamAll())
+            bool written;
+            // A set neither read from the drive nor loaded from a file holds empty values, which do not convert.
+            try { written = Communication.WriteDataRamAll(); }
+            catch (FormatException) { MessageList.MsgBoxError(MessageList.FILE_NOT_LOADED); return; }
+            if (written)
             {
                 MessageList.MsgBoxSuccess(MessageList.SUCCESS_PAR_CHANGED);
             }

@@ -188,6 +188,13 @@ namespace TorbeRel.Tests
         [Fact]
         public void WriteAllSendsTheLoadedSetAndStoresIt()
         {
+            // Nothing read or loaded yet: the menu entry says so and the program goes on.
+            NewSession();
+            string boxes;
+            WithDialogs(dir, () => typeof(Form1).GetMethod("writeLoadedParametersToolStripMenuItem_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(new Form1(), new object[] { null, EventArgs.Empty }), out boxes);
+            Assert.Contains(MessageList.FILE_NOT_LOADED, boxes);
+
             Communication.Connect();
             Func<string, string, string> words = (a, n) => Communication.ReadBlockFromRAM(a, n).Substring(7, Convert.ToInt32(n, 16) * 4);
             Func<string> blocks = () => words(ConstClass.START_ADDRESS_RAM_BLOCCO_1, "0014") +
@@ -196,7 +203,6 @@ namespace TorbeRel.Tests
             string drive = blocks();
             SolsanoVar.ReadParam_Rs232_Implement();
             string file = Path.Combine(dir, "set.solsano");
-            string boxes;
             WithDialogs(file, FileManagement.CreateFileSOLSANO, out boxes);
             string par = Path.Combine(dir, "set.par");
             WithDialogs(par, FileManagement.CreateFilePARGEN, out boxes);
