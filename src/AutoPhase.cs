@@ -1475,16 +1475,15 @@ namespace TorbeRel
 
 
 
-            NewPhase = 0;
+            int phaseSum = 0;
             for (int i = 0; i < PolePairs; i++)
             {
-                NewPhase += phase_tmp[i];
+                phaseSum += phase_tmp[i];
             }
             // The mean is taken over PolePairs entries of phase_tmp. phase_tmp holds
-            // ALIGN_CURRENT_PERCENT (30) slots, so PolePairs must stay at or below 30. NewPhase is
-            // a short, so the running sum can wrap if PolePairs times the per-pair phase goes past
-            // 32767. For example, 10 pairs at 4000 each already exceed it.
-            NewPhase = (short)((double)NewPhase / (double)PolePairs);
+            // ALIGN_CURRENT_PERCENT (30) slots, so PolePairs must stay at or below 30. The sum is
+            // taken in an int, so 10 pairs at 4000 each (40000) do not wrap.
+            NewPhase = (short)((double)phaseSum / (double)PolePairs);
 
             // The cast to short truncates toward zero. For example, a sum of 10 over 3 pole pairs
             // gives 3.

@@ -65,6 +65,14 @@ namespace TorbeRel.Tests
                 Assert.Equal(4, AutoPhase.StartAutoPhase());
                 Assert.Equal(new[] { "Resolution Calculation Error." }, dialogs.Texts);
             }
+
+            // After that run's reset: 4 pole pairs on a resolution of 16384, a phase of 16128 each.
+            if (!Communication.serialPort1.IsOpen) Communication.serialPort1.Open();
+            Communication.WriteBlocktoRam("3ED4", "0001", "1000");
+            Communication.WriteBlocktoRam("3EF0", "0001", "0004");
+            Assert.Equal(0, AutoPhase.InitAutophase());
+            Assert.Equal(0, AutoPhase.StartAutoPhase());
+            Assert.Equal("16128", Text(f1.PhsValDescLbl));
         }
 
         [Fact]
