@@ -782,16 +782,16 @@ namespace TorbeRel
                 dataFromRS232 = Communication.ExtractDataString(dataFromRS232);
                 tmpOp = Communication.SplitParams(dataFromRS232)[0];
 
-                // Each masked value is compared with 1 or 4 exactly, so a match depends on the
-                // configured bit value itself being 1 or 4.
-                if (((tmpOp & GlobalVar.digIn1Bit) == 1 || (tmpOp & GlobalVar.digIn2Bit) == 1 || (tmpOp & GlobalVar.digIn3Bit) == 1 || (tmpOp & GlobalVar.digIn4Bit) == 1))
+                // Input n is bit n-1 of the live input image; it counts when it is active and its
+                // configured function is 1 (run) or 4 (brake).
+                if (((tmpOp & 0x0001) != 0 && GlobalVar.digIn1Bit == 1) || ((tmpOp & 0x0002) != 0 && GlobalVar.digIn2Bit == 1) || ((tmpOp & 0x0004) != 0 && GlobalVar.digIn3Bit == 1) || ((tmpOp & 0x0008) != 0 && GlobalVar.digIn4Bit == 1))
                 {
                     System.Windows.Forms.MessageBox.Show("Run Input ON. Drive on First RUN State. It is not possible go Ahead with autophasing.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     Communication.serialPort1.Close();
                     return 3;
                 }
 
-                if (((tmpOp & GlobalVar.digIn1Bit) == 4 || (tmpOp & GlobalVar.digIn2Bit) == 4 || (tmpOp & GlobalVar.digIn3Bit) == 4 || (tmpOp & GlobalVar.digIn4Bit) == 4))
+                if (((tmpOp & 0x0001) != 0 && GlobalVar.digIn1Bit == 4) || ((tmpOp & 0x0002) != 0 && GlobalVar.digIn2Bit == 4) || ((tmpOp & 0x0004) != 0 && GlobalVar.digIn3Bit == 4) || ((tmpOp & 0x0008) != 0 && GlobalVar.digIn4Bit == 4))
                 {
                     System.Windows.Forms.MessageBox.Show("Emergency Brake Active. It is not possible go Ahead with autophasing.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     Communication.serialPort1.Close();

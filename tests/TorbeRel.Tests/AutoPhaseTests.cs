@@ -73,6 +73,17 @@ namespace TorbeRel.Tests
             Assert.Equal(0, AutoPhase.InitAutophase());
             Assert.Equal(0, AutoPhase.StartAutoPhase());
             Assert.Equal("16128", Text(f1.PhsValDescLbl));
+
+            // Input 2 set as run and active.
+            if (!Communication.serialPort1.IsOpen) Communication.serialPort1.Open();
+            Communication.WriteBlocktoRam("43DE", "0001", "0100");
+            Communication.WriteBlocktoRam("3FBF", "0001", "0002");
+            using (DialogCloser dialogs = new DialogCloser())
+            {
+                Assert.Equal(0, AutoPhase.InitAutophase());
+                Assert.Equal(3, AutoPhase.StartAutoPhase());
+                Assert.Equal(new[] { "Run Input ON. Drive on First RUN State. It is not possible go Ahead with autophasing." }, dialogs.Texts);
+            }
         }
 
         [Fact]
