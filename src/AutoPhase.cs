@@ -257,7 +257,7 @@ namespace TorbeRel
 
         public static int ResolutionCalculated { get; set; }
         public static int Resolution { get; set; }
-        public static short DeltaResolution { get; set; }
+        public static int DeltaResolution { get; set; }
         public static short ElectricPos { get; set; }
         public static string p_st_ElectricPos;
         public static string st_ElectricPos
@@ -1191,9 +1191,8 @@ namespace TorbeRel
                     return 2;
             }
 
-            // Absolute gap between the measured and configured resolution. It is cast to short, so
-            // a gap above 32767 wraps.
-            DeltaResolution = (short)Math.Abs((ResolutionCalculated - Resolution));
+            // Absolute gap between the measured and configured resolution.
+            DeltaResolution = Math.Abs((ResolutionCalculated - Resolution));
 
             // The gap in percent of the resolution, compared against DELTA_RESOLUTION_PERCENT_MAX
             // (3). For example, a gap of 41 on a resolution of 4096 gives 1.0. If Resolution is 0,

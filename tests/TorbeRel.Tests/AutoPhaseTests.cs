@@ -66,6 +66,16 @@ namespace TorbeRel.Tests
                 Assert.Equal(new[] { "Resolution Calculation Error." }, dialogs.Texts);
             }
 
+            // After that run's reset: 10 pole pairs give a travel of 40980 against 4096, which stops the run.
+            if (!Communication.serialPort1.IsOpen) Communication.serialPort1.Open();
+            Communication.WriteBlocktoRam("3EF0", "0001", "000A");
+            using (DialogCloser dialogs = new DialogCloser())
+            {
+                Assert.Equal(0, AutoPhase.InitAutophase());
+                Assert.Equal(4, AutoPhase.StartAutoPhase());
+                Assert.Equal(new[] { "Resolution Calculation Error." }, dialogs.Texts);
+            }
+
             // After that run's reset: 4 pole pairs on a resolution of 16384, a phase of 16128 each.
             if (!Communication.serialPort1.IsOpen) Communication.serialPort1.Open();
             Communication.WriteBlocktoRam("3ED4", "0001", "1000");
