@@ -1241,8 +1241,9 @@ namespace TorbeRel
             NewPhase = (short)(Resolution - tmpHex + Par54);
             // The result is wrapped only when it is strictly greater than Resolution. A value
             // equal to Resolution stays as it is, and the code never adds a Resolution back for a
-            // negative result.
-            if (NewPhase > Resolution)
+            // negative result. The sum is tested as an int, because above a Resolution of 16384 it
+            // can pass 32767 in the short; taking one Resolution off brings it back in range.
+            if (Resolution - tmpHex + Par54 > Resolution)
             {
                 NewPhase = (short)(NewPhase - Resolution);
             }
@@ -1451,7 +1452,7 @@ namespace TorbeRel
                 st_ElectricPos = tmpHex.ToString();
 
                 NewPhase = (short)(Resolution - tmpHex + Par54);
-                if (NewPhase > Resolution)
+                if (Resolution - tmpHex + Par54 > Resolution)
                 {
                     NewPhase = (short)(NewPhase - Resolution);
                 }

@@ -94,6 +94,16 @@ namespace TorbeRel.Tests
                 Assert.Equal(3, AutoPhase.StartAutoPhase());
                 Assert.Equal(new[] { "Run Input ON. Drive on First RUN State. It is not possible go Ahead with autophasing." }, dialogs.Texts);
             }
+
+            // After a reset: resolution 20480 on 5 pole pairs with Par54 15000, so 20480 - 256 + 15000 passes 32767.
+            if (!Communication.serialPort1.IsOpen) Communication.serialPort1.Open();
+            Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00");
+            Communication.WriteBlocktoRam("3ED4", "0001", "1400");
+            Communication.WriteBlocktoRam("3EF0", "0001", "0005");
+            Communication.WriteBlocktoRam("3ED7", "0001", "3A98");
+            Assert.Equal(0, AutoPhase.InitAutophase());
+            Assert.Equal(0, AutoPhase.StartAutoPhase());
+            Assert.Equal("14744", Text(f1.PhsValDescLbl));
         }
 
         [Fact]
