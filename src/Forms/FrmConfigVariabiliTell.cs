@@ -229,11 +229,11 @@ namespace TorbeRel.Forms
             GlobalVar.TellOption_DesignLabel = new string[12];
             if (comboBoxTell_var1.SelectedIndex < 0)
             {
-                // With no list item selected, the box's SelectedText is stored as the label. It is
-                // also written over item n-1 of this box's list, which changes the entry shown at
-                // that position.
-                GlobalVar.TellOption_DesignLabel[0] = comboBoxTell_var1.SelectedText;
-                comboBoxTell_var1.Items[0] = comboBoxTell_var1.SelectedText;
+                // With no list item selected (text typed or cleared in the box), the label and the
+                // box go back to the last confirmed item, INDEX_n, which is also what the next
+                // opening restores. The list itself is left as it is.
+                GlobalVar.TellOption_DesignLabel[0] = IndexValueSearch(GlobalVar.INDEX_1, comboBoxTell_var1);
+                comboBoxTell_var1.SelectedIndex = GlobalVar.INDEX_1;
             }
             else
             {
@@ -247,8 +247,8 @@ namespace TorbeRel.Forms
 
             if (comboBoxTell_var2.SelectedIndex < 0)
             {
-                GlobalVar.TellOption_DesignLabel[1] = comboBoxTell_var2.SelectedText;
-                comboBoxTell_var2.Items[1] = comboBoxTell_var2.SelectedText;
+                GlobalVar.TellOption_DesignLabel[1] = IndexValueSearch(GlobalVar.INDEX_2, comboBoxTell_var2);
+                comboBoxTell_var2.SelectedIndex = GlobalVar.INDEX_2;
             }
             else
             {
@@ -257,8 +257,8 @@ namespace TorbeRel.Forms
             }
             if (comboBoxTell_var3.SelectedIndex < 0)
             {
-                GlobalVar.TellOption_DesignLabel[2] = comboBoxTell_var3.SelectedText;
-                comboBoxTell_var3.Items[2] = comboBoxTell_var3.SelectedText;
+                GlobalVar.TellOption_DesignLabel[2] = IndexValueSearch(GlobalVar.INDEX_3, comboBoxTell_var3);
+                comboBoxTell_var3.SelectedIndex = GlobalVar.INDEX_3;
             }
             else
             {
@@ -268,8 +268,8 @@ namespace TorbeRel.Forms
 
             if (comboBoxTell_var4.SelectedIndex < 0)
             {
-                GlobalVar.TellOption_DesignLabel[3] = comboBoxTell_var4.SelectedText;
-                comboBoxTell_var4.Items[3] = comboBoxTell_var4.SelectedText;
+                GlobalVar.TellOption_DesignLabel[3] = IndexValueSearch(GlobalVar.INDEX_4, comboBoxTell_var4);
+                comboBoxTell_var4.SelectedIndex = GlobalVar.INDEX_4;
             }
             else
             {
@@ -279,8 +279,8 @@ namespace TorbeRel.Forms
 
             if (comboBoxTell_var5.SelectedIndex < 0)
             {
-                GlobalVar.TellOption_DesignLabel[4] = comboBoxTell_var5.SelectedText;
-                comboBoxTell_var5.Items[4] = comboBoxTell_var5.SelectedText;
+                GlobalVar.TellOption_DesignLabel[4] = IndexValueSearch(GlobalVar.INDEX_5, comboBoxTell_var5);
+                comboBoxTell_var5.SelectedIndex = GlobalVar.INDEX_5;
             }
             else
             {
@@ -290,8 +290,8 @@ namespace TorbeRel.Forms
 
             if (comboBoxTell_var6.SelectedIndex < 0)
             {
-                GlobalVar.TellOption_DesignLabel[5] = comboBoxTell_var6.SelectedText;
-                comboBoxTell_var6.Items[5] = comboBoxTell_var6.SelectedText;
+                GlobalVar.TellOption_DesignLabel[5] = IndexValueSearch(GlobalVar.INDEX_6, comboBoxTell_var6);
+                comboBoxTell_var6.SelectedIndex = GlobalVar.INDEX_6;
             }
             else
             {
@@ -301,8 +301,8 @@ namespace TorbeRel.Forms
 
             if (comboBoxTell_var7.SelectedIndex < 0)
             {
-                GlobalVar.TellOption_DesignLabel[6] = comboBoxTell_var7.SelectedText;
-                comboBoxTell_var7.Items[6] = comboBoxTell_var7.SelectedText;
+                GlobalVar.TellOption_DesignLabel[6] = IndexValueSearch(GlobalVar.INDEX_7, comboBoxTell_var7);
+                comboBoxTell_var7.SelectedIndex = GlobalVar.INDEX_7;
             }
             else
             {
@@ -312,8 +312,8 @@ namespace TorbeRel.Forms
 
             if (comboBoxTell_var8.SelectedIndex < 0)
             {
-                GlobalVar.TellOption_DesignLabel[7] = comboBoxTell_var8.SelectedText;
-                comboBoxTell_var8.Items[7] = comboBoxTell_var8.SelectedText;
+                GlobalVar.TellOption_DesignLabel[7] = IndexValueSearch(GlobalVar.INDEX_8, comboBoxTell_var8);
+                comboBoxTell_var8.SelectedIndex = GlobalVar.INDEX_8;
             }
             else
             {
@@ -323,8 +323,8 @@ namespace TorbeRel.Forms
 
             if (comboBoxTell_var9.SelectedIndex < 0)
             {
-                GlobalVar.TellOption_DesignLabel[8] = comboBoxTell_var9.SelectedText;
-                comboBoxTell_var9.Items[8] = comboBoxTell_var9.SelectedText;
+                GlobalVar.TellOption_DesignLabel[8] = IndexValueSearch(GlobalVar.INDEX_9, comboBoxTell_var9);
+                comboBoxTell_var9.SelectedIndex = GlobalVar.INDEX_9;
             }
             else
             {
@@ -334,8 +334,8 @@ namespace TorbeRel.Forms
 
             if (comboBoxTell_var10.SelectedIndex < 0)
             {
-                GlobalVar.TellOption_DesignLabel[9] = comboBoxTell_var10.SelectedText;
-                comboBoxTell_var10.Items[9] = comboBoxTell_var10.SelectedText;
+                GlobalVar.TellOption_DesignLabel[9] = IndexValueSearch(GlobalVar.INDEX_10, comboBoxTell_var10);
+                comboBoxTell_var10.SelectedIndex = GlobalVar.INDEX_10;
             }
             else
             {
@@ -345,8 +345,8 @@ namespace TorbeRel.Forms
 
             if (comboBoxTell_var11.SelectedIndex < 0)
             {
-                GlobalVar.TellOption_DesignLabel[10] = comboBoxTell_var11.SelectedText;
-                comboBoxTell_var11.Items[10] = comboBoxTell_var11.SelectedText;
+                GlobalVar.TellOption_DesignLabel[10] = IndexValueSearch(GlobalVar.INDEX_11, comboBoxTell_var11);
+                comboBoxTell_var11.SelectedIndex = GlobalVar.INDEX_11;
             }
             else
             {
@@ -356,8 +356,8 @@ namespace TorbeRel.Forms
 
             if (comboBoxTell_var12.SelectedIndex < 0)
             {
-                GlobalVar.TellOption_DesignLabel[11] = comboBoxTell_var12.SelectedText;
-                comboBoxTell_var12.Items[11] = comboBoxTell_var12.SelectedText;
+                GlobalVar.TellOption_DesignLabel[11] = IndexValueSearch(GlobalVar.INDEX_12, comboBoxTell_var12);
+                comboBoxTell_var12.SelectedIndex = GlobalVar.INDEX_12;
             }
             else
             {

@@ -314,6 +314,18 @@ namespace TorbeRel.Tests
                 Assert.Equal("Motor Speed", Get(() => C<ComboBox>(chooser, "comboBoxTell_var4").Text));
                 Assert.Equal("Drive Status", Get(() => C<ComboBox>(chooser, "comboBoxTell_var12").Text));
                 Assert.Equal("Drive Status", GlobalVar.TELL_INDEX_11);
+
+                // Text typed over a box leaves no item selected: OK keeps the last confirmed item and the list.
+                ComboBox typed = Get(() => C<ComboBox>(chooser, "comboBoxTell_var4"));
+                Do(() =>
+                {
+                    typed.SelectedIndex = -1;
+                    typed.Text = "Motor";
+                    C<Button>(chooser, "Btn_OK").PerformClick();
+                });
+                Assert.Equal("Motor Speed", GlobalVar.TELL_INDEX_3);
+                Assert.Contains("TELL_INDEX_3=Motor Speed", File.ReadAllLines(ini));
+                Assert.Equal("Drive Temperature", Get(() => typed.Items[3]));
                 lock (messages) Assert.Empty(messages);
             }
             finally
