@@ -82,18 +82,12 @@ namespace TorbeRel.Forms
 
                 lblTimerTG1.Text = DeltaValueOperation;
                 
-                // The time slot is taken from ChartCounter on every call. The increment of
-                // ChartTimeCounter at the end is replaced by the next call's assignment.
-                ChartTimeCounter = ChartCounter;
-                // Once ChartCounter reaches valuePointSet, the slot becomes 0. With 100 points,
-                // refreshes 0..99 fill slots 0..99, and every later refresh writes slot 0.
-                if (ChartTimeCounter > (valuePointSet - 1))
-                {
-                    ChartTimeCounter = 0;
-                }
-                // valueTimer must have at least valuePointSet entries, or this write throws on the
-                // last slots.
-                GlobalVar.valueTimer[ChartTimeCounter] = Delta_;
+                // The times move like the samples, mirrored: the time of this refresh goes into
+                // slot 0 and the older times move up one slot, so slot (valuePointSet - 1) - i holds
+                // the time of sample i, as the CSV export pairs them.
+                GlobalVar.valueTimer[0] = Delta_;
+                // valueTimer must have at least valuePointSet entries, or this copy throws.
+                Array.Copy(GlobalVar.valueTimer, 0, GlobalVar.valueTimer, 1, valuePointSet - 1);
               
                 // Refresh forces the timer label to repaint now rather than waiting for the next
                 // paint message.
@@ -101,7 +95,6 @@ namespace TorbeRel.Forms
                 // ChartCounter is the divisor for the averages above, so it must only grow once
                 // per refresh.
                 ChartCounter++;
-                ChartTimeCounter++;
             })); 
         }
 

@@ -193,6 +193,15 @@ namespace TorbeRel.Tests
             Assert.Equal(1 + 20 * 23, lines.Length);
             Assert.Equal(new[] { "12", "1000", "50", "48" }, lines[1].Split(',').Skip(1));
 
+            // Past a whole sweep each row still has the time of its sample: newest first.
+            string swept = Path.Combine(Path.GetTempPath(), "torberel-graph-swept.csv");
+            File.Delete(swept);
+            Plot(f, () => f.Field<int>("ChartCounter") > 20 * 23 + 10);
+            SaveAs(f, "btnCSV", swept);
+            double[] times = File.ReadAllLines(swept).Skip(1).Select(l => double.Parse(l.Split(',')[0])).ToArray();
+            Assert.Equal(20 * 23, times.Length);
+            Assert.True(times.Zip(times.Skip(1), (newer, older) => newer >= older).All(x => x), string.Join(",", times.Take(5)));
+
             // A file that can't be written: the error is shown.
             using (DialogCloser dialogs = new DialogCloser { FileName = "/proc/torberel-graph.csv" })
             {
