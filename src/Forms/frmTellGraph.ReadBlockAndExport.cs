@@ -688,12 +688,13 @@ namespace TorbeRel.Forms
             double cpuScale_1 = Convert.ToDouble(comboBoxMaxY.Text);  // Le quadrettature sono 5 verticalmente, perciò 100/5=20
             cpuScale_1 = cpuScale_1 / 5;
 
-            // The scales come from the global copies of the scale combos. A scale of 0 gives
-            // infinite values, because this is double division.
-            double divY_1 = Convert.ToDouble(GlobalVar.ComboScale1);
-            double divY_2 = Convert.ToDouble(GlobalVar.ComboScale2);
-            double divY_3 = Convert.ToDouble(GlobalVar.ComboScale3);
-            double divY_4 = Convert.ToDouble(GlobalVar.ComboScale4);
+            // The scales are those the samples were taken with, shown in the legend since Start;
+            // the scale combos may have been changed for the next run while paused. A scale of 0
+            // gives infinite values, because this is double division.
+            double divY_1 = Convert.ToDouble(labelLegendScale_1.Text);
+            double divY_2 = Convert.ToDouble(labelLegendScale_2.Text);
+            double divY_3 = Convert.ToDouble(labelLegendScale_3.Text);
+            double divY_4 = Convert.ToDouble(labelLegendScale_4.Text);
             // Slot 8 of the selection list holds the number of samples, which is used as the row
             // count.
             int MaxTimer = Convert.ToInt16(GlobalVar.ArrayListGraphTellVarSelection[8]);

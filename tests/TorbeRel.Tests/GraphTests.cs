@@ -193,6 +193,14 @@ namespace TorbeRel.Tests
             Assert.Equal(1 + 20 * 23, lines.Length);
             Assert.Equal(new[] { "12", "1000", "50", "48" }, lines[1].Split(',').Skip(1));
 
+            // A scale changed while paused is for the next run: the samples taken are written as before.
+            string rescaled = Path.Combine(Path.GetTempPath(), "torberel-graph-rescaled.csv");
+            File.Delete(rescaled);
+            Select(f, "comboBoxScale1", "1/20");
+            Select(f, "comboBoxScale2", "1/1000");
+            SaveAs(f, "btnCSV", rescaled);
+            Assert.Equal(new[] { "12", "1000", "50", "48" }, File.ReadAllLines(rescaled)[1].Split(',').Skip(1));
+
             // Past a whole sweep each row still has the time of its sample: newest first.
             string swept = Path.Combine(Path.GetTempPath(), "torberel-graph-swept.csv");
             File.Delete(swept);
