@@ -695,9 +695,9 @@ namespace TorbeRel.Forms
             double divY_2 = Convert.ToDouble(labelLegendScale_2.Text);
             double divY_3 = Convert.ToDouble(labelLegendScale_3.Text);
             double divY_4 = Convert.ToDouble(labelLegendScale_4.Text);
-            // Slot 8 of the selection list holds the number of samples, which is used as the row
-            // count.
-            int MaxTimer = Convert.ToInt16(GlobalVar.ArrayListGraphTellVarSelection[8]);
+            // The row count is the number of samples the run kept; slot 8 of the selection list
+            // may have been changed for the next run while paused.
+            int MaxTimer = cpuArray_1.Length;
 
             double[] cpuArray_1_Unsc = new double[MaxTimer];
             double[] cpuArray_2_Unsc = new double[MaxTimer];

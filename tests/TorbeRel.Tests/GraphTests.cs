@@ -193,13 +193,21 @@ namespace TorbeRel.Tests
             Assert.Equal(1 + 20 * 23, lines.Length);
             Assert.Equal(new[] { "12", "1000", "50", "48" }, lines[1].Split(',').Skip(1));
 
-            // A scale changed while paused is for the next run: the samples taken are written as before.
+            // A scale or point count changed while paused is for the next run: the samples taken are written as before.
             string rescaled = Path.Combine(Path.GetTempPath(), "torberel-graph-rescaled.csv");
             File.Delete(rescaled);
             Select(f, "comboBoxScale1", "1/20");
             Select(f, "comboBoxScale2", "1/1000");
-            SaveAs(f, "btnCSV", rescaled);
-            Assert.Equal(new[] { "12", "1000", "50", "48" }, File.ReadAllLines(rescaled)[1].Split(',').Skip(1));
+            Select(f, "comboBoxGraphPoint", "50");
+            using (DialogCloser dialogs = new DialogCloser { FileName = rescaled })
+            {
+                Click(f, "btnCSV");
+                Assert.Empty(dialogs.Texts);
+            }
+            lines = File.ReadAllLines(rescaled);
+            Assert.Equal(1 + 20 * 23, lines.Length);
+            Assert.Equal(new[] { "12", "1000", "50", "48" }, lines[1].Split(',').Skip(1));
+            Select(f, "comboBoxGraphPoint", "20");
 
             // Past a whole sweep each row still has the time of its sample: newest first.
             string swept = Path.Combine(Path.GetTempPath(), "torberel-graph-swept.csv");
