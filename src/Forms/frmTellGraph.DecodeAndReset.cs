@@ -1530,8 +1530,9 @@ namespace TorbeRel.Forms
         }
 
         /// <summary>
-        /// Sends the reset command to the drive, opening the serial port first if needed; it is
-        /// refused while autophase runs, and the port is always closed at the end.
+        /// Sends the reset command to the drive over the selected link, opening the serial port
+        /// first if needed on RS-232 and Modbus; it is refused while autophase runs, and the serial
+        /// port is closed at the end.
         /// </summary>
         private void resetDrive()
 
@@ -1548,7 +1549,7 @@ namespace TorbeRel.Forms
             else
             {
 
-                if (!Communication.serialPort1.IsOpen)
+                if (!Communication.serialPort1.IsOpen && GlobalVar.protocolValue != "CANopen")
                 {
                     switch (GlobalVar.protocolValue)
                     {
@@ -1612,14 +1613,42 @@ namespace TorbeRel.Forms
                     case "RS-232":
 
                         // An empty reply from command 9999 means no answer, so the reset is
-                        // reported as a timeout; under Modbus no command is sent here but the
-                        // reset message is still shown.
+                        // reported as a timeout.
                         if (Communication.SendCommand(GlobalVar.CMD_RESET_DRIVE, "00") == "")
 
                         {
 
                             MessageBox.Show("Connection Timeout", MessageList.m_msgbox_title_err, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             Communication.serialPort1.Close();
+                            return;
+                        }
+
+                        break;
+
+                    case "Modbus":
+
+                        // Writing 1 to the reset register asks the drive to reset; a reply that is
+                        // not the echo of the write (no answer or an exception) is reported as a
+                        // timeout.
+                        if (Modbus.WriteSingleRegister((byte)GlobalVar.Modbus_addressValue, SerialLib.MB_06_RESET_DRIVE_0xA5A5, 1)[1] != 0x06)
+
+                        {
+
+                            MessageBox.Show("Connection Timeout", MessageList.m_msgbox_title_err, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            Communication.serialPort1.Close();
+                            return;
+                        }
+
+                        break;
+
+                    case "CANopen":
+
+                        // The node is reset with an NMT application reset.
+                        if (CanOpenLib.NMT_ApplicationReset_Node() != 0)
+
+                        {
+
+                            MessageBox.Show("Connection Timeout", MessageList.m_msgbox_title_err, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
 

@@ -308,5 +308,43 @@ namespace TorbeRel.Tests
                 Assert.DoesNotContain(MessageList.RS232_ERR_CONN_TIMEOUT, dialogs.Texts);
             }
         }
+
+        [Fact]
+        public void ResetOnModbusWritesTheResetRegisterOrSaysTheDriveDidNotAnswer()
+        {
+            GlobalVar.protocolValue = "Modbus";
+            frmTellGraph f = Open();
+            using (DialogCloser dialogs = new DialogCloser())
+            {
+                Click(f, "btnResetTell");
+                GlobalVar.Modbus_addressValue = 3;
+                Click(f, "btnResetTell");
+                Assert.Equal(new[] { "Reset Sent to Drive!", "Connection Timeout" }, dialogs.Texts);
+            }
+            Communication.serialPort1.Open();
+            Assert.Equal(1, Modbus.SplitParamsModbus(Modbus.ReadSingleHoldingRegister(1, SerialLib.MB_06_RESET_DRIVE_0xA5A5), 1)[0]);
+            f.Invoke(new MethodInvoker(f.Close));
+        }
+
+        [Fact]
+        public void ResetOnCanopenResetsTheNode()
+        {
+            GlobalVar.protocolValue = "CANopen";
+            Environment.SetEnvironmentVariable("PCAN_STANDIN_SEED", Path.Combine(SerialDrive.Root, "tests/TorbeRel.Tests/CanSeed.txt"));
+            CanOpenVar.m_PcanHandle = 0x51;
+            CanOpenVar.m_IdnodeApplication = "1";
+            Peak.Can.Basic.PCANBasic.Initialize(CanOpenVar.m_PcanHandle, Peak.Can.Basic.TPCANBaudrate.PCAN_BAUD_1M, CanOpenVar.m_HwType, CanOpenVar.m_PcanPort, CanOpenVar.m_PcanInterrupt);
+            CanDrive.Restart();
+            CanOpenLib.Write_SDO_6081_0(150000);
+            frmTellGraph f = Open();
+            using (DialogCloser dialogs = new DialogCloser())
+            {
+                Click(f, "btnResetTell");
+                Assert.Equal(new[] { "Reset Sent to Drive!" }, dialogs.Texts);
+            }
+            CanOpenLib.Read_SDO_6081_0();
+            Assert.Equal(1u, CanOpenVar.can_ProfileVelocity);
+            f.Invoke(new MethodInvoker(f.Close));
+        }
     }
 }
