@@ -4533,7 +4533,7 @@ namespace TorbeRel
                 currU = Convert.ToInt32(strvalueg);
                 blocco[0] = Utils.AllineaStringaWORD(Utils.WordToHexString((UInt16)(currU)));
                 ret = Communication.WriteBlocktoRam(start_address, length, blocco[0]);
-                if (ret.Substring(0, 9) == "")
+                if (ret == "")
                 {
                     MessageBox.Show(GlobalVar.m_wr_data_b1_failed, GlobalVar.m_msgbox_title_err, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Communication.serialPort1.Close();
