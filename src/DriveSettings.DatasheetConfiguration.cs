@@ -599,9 +599,9 @@ namespace TorbeRel
           st_Glob_ = " - ";
         }
       }
-      // Slots 9, 10, 11, 16 and 17 of listadtsMot are written more than once in this method. The
+      // Slots 10, 16 and 17 of listadtsMot are written more than once in this method. The
       // later sections' values are the ones that remain.
-      GlobalVar.listadtsMot[9] = st_Glob_;
+      GlobalVar.listadtsMot[28] = st_Glob_;
 
       //-------------------------
       //17) --Feedback resolution
@@ -658,7 +658,7 @@ namespace TorbeRel
           st_Glob_ = " - ";
         }
       }
-      GlobalVar.listadtsMot[11] = st_Glob_;
+      GlobalVar.listadtsMot[29] = st_Glob_;
 
       //-------------------------
       //18) --Feedback encoder

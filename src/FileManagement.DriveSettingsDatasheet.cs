@@ -332,7 +332,7 @@ namespace TorbeRel
                 section = "Feedback Size";
 
                 //--------- Fb Signal Type --------- Fb_Type
-                value = Smartris.Convert_SDO_3004_1(CanOpenVar.can_FeedbackType);
+                value = GlobalVar.listadtsMot[28];
                 key = "Fb_Type";
                 result = mIni.WriteFile(section, key, value);
 
@@ -367,7 +367,7 @@ namespace TorbeRel
                 }
 
                 //--------- Fb Resolver --------- Fb_Res
-                value = CanOpenVar.can_Resolution.ToString();
+                value = GlobalVar.listadtsMot[29];
                 key = "Fb_Res";
                 result = mIni.WriteFile(section, key, value);
 

@@ -512,6 +512,30 @@ namespace TorbeRel.Tests
             Assert.Equal(0x0401, Ui(() => { SolsanoVar.ReadParam_Rs232_Implement(); Communication.serialPort1.Close(); return SerialLib.ser_FlagParam2; }));
         }
 
+        [Fact]
+        public void DatasheetExportShowsTheFeedbackOfTheDrive()
+        {
+            // The drive has an incremental encoder (PAR49 = 1) of 2048 lines (PAR51); the node id is the connection window's.
+            CanOpenVar.m_IdnodeApplication = "1";
+            Ui(() =>
+            {
+                Communication.serialPort1.Open();
+                Communication.WriteBlocktoRam(SerialLib.PAR49, "0001", "0001");
+                Communication.WriteBlocktoRam(SerialLib.PAR51, "0001", "0800");
+                Communication.serialPort1.Close();
+                return 0;
+            });
+            Click("ReadButton");
+            // The version text that Utilities - Drive datasheet leaves, which the export reads.
+            Datasheet.st_label_Info_03 = GlobalVar.fwVersion.Substring(0, 8);
+            boxes.FileName = Path.Combine(Path.GetTempPath(), "drivesettings-" + Guid.NewGuid().ToString("N") + ".dts");
+            Click("Export_Datasheet");
+            string[] lines = File.ReadAllLines(boxes.FileName);
+            File.Delete(boxes.FileName);
+            Assert.Contains("Fb_Type=Encoder Inc", lines);
+            Assert.Contains("Fb_Res=2048", lines);
+        }
+
         void SetDig(string io, int function, int polarity)
         {
             Ui(() => ds.Field<ComboBox>("comboBox_SetFunc" + io).SelectedIndex = function);
