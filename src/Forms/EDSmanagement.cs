@@ -212,6 +212,7 @@ namespace TorbeRel.Forms
             string parameterName = "";
             string subNumber = "";
             string defaultValue = "";
+            bool exportFailed = false;
             //Per DCF esplicito solo oggetti
             List<oggetti> allSdoObjectsWithCount = new List<oggetti>();
             List<ObjectEntry> edsObjects = new List<ObjectEntry>();
@@ -311,14 +312,16 @@ namespace TorbeRel.Forms
 
                         GlobalVar.FilePath = ini_fn.Path;
 
-                        // The EDS file is parsed again from disk. Any exception in this block is
-                        // caught, so no DCF and no message result.
+                        // The EDS file is parsed again from disk. An exception in this block is
+                        // reported, and the read is then not shown as completed.
                         var oggettiEds = LeggiTuttiGliOggettiDaEds(ini.Path); // path del tuo .eds
                         EsportaDcfDaNodo(oggettiEds, nodeID, ini_fn.Path);
 
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBox.Show("Write DCF file failed: " + ex.Message, GlobalVar.m_msgbox_title_err, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        exportFailed = true;
                     }
                 }
 
@@ -332,12 +335,12 @@ namespace TorbeRel.Forms
                 {
                     try 
                     {
-                        // Exceptions are swallowed here too, so a write failure leaves no CSV and
-                        // shows no message.
+                        // A write failure is reported here too, and the read is then not shown as
+                        // completed.
                         EsportaCsv(allSdoObjectsWithCount, saveFile.FileName);
                     } 
-                    catch (Exception) 
-                    { }
+                    catch (Exception ex) 
+                    { MessageBox.Show("Write CSV file failed: " + ex.Message, GlobalVar.m_msgbox_title_err, MessageBoxButtons.OK, MessageBoxIcon.Error); exportFailed = true; }
                 }
                 foreach (var obj in allSdoObjectsWithCount)
                 {
@@ -345,8 +348,9 @@ namespace TorbeRel.Forms
                 }
 
                 Console.WriteLine($"\nTotale oggetti SDO trovati: {allSdoObjectsWithCount.Count}");
-                // This message is shown even when both save dialogs were cancelled.
-                MessageBox.Show("Read from drive completed ", GlobalVar.INFORMATION, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                // This message is shown unless writing the DCF or the CSV failed, also when both
+                // save dialogs were cancelled.
+                if (!exportFailed) MessageBox.Show("Read from drive completed ", GlobalVar.INFORMATION, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             }
         }

@@ -288,6 +288,16 @@ namespace TorbeRel.Tests
             Assert.Contains("[1018sub0]" + Environment.NewLine + "ParameterName=Identity object (sub0)" + Environment.NewLine + "Value=01" + Environment.NewLine, text);
             Assert.Contains("[1018sub1]" + Environment.NewLine + "ParameterName=Vendor-ID" + Environment.NewLine + "Value=CDAB0000" + Environment.NewLine, text);
             Assert.Equal(new[] { "Index,SubCount,Name", "0x1000,1,Device type", "0x1008,1,Manufacturer device name", "0x1018,1,Identity object" }, File.ReadAllLines(csv));
+
+            // A DCF or CSV that cannot be written (/sys takes no new files) is reported, and the read is not shown as completed.
+            lock (messages) messages.Clear();
+            files.Enqueue(Path.Combine(Here(), "Utilities.eds"));
+            files.Enqueue("/sys/drive.dcf");
+            files.Enqueue("/sys/drive.csv");
+            Do(() => C<Button>(win, "btnRead").PerformClick());
+            WaitMessage("Write DCF file failed");
+            WaitMessage("Write CSV file failed");
+            lock (messages) Assert.DoesNotContain("Read from drive completed ", messages);
         }
 
         [Fact]
