@@ -255,9 +255,9 @@ namespace TorbeRel.Forms
 
                             if (data[section.SectionName].TryGetValue("SubNumber", out subNumber))
                             {
-                                // SubNumber is parsed as decimal. A hex form like "0x4" fails,
-                                // leaves 0, and only subindex 0 is then read.
-                                byte.TryParse(subNumber, out subNumberData);
+                                // SubNumber is parsed as decimal, or as hex when it is written with
+                                // the 0x prefix, e.g. "0x4".
+                                byte.TryParse(subNumber.StartsWith("0x") ? subNumber.Substring(2) : subNumber, subNumber.StartsWith("0x") ? System.Globalization.NumberStyles.HexNumber : System.Globalization.NumberStyles.Integer, null, out subNumberData);
                             }
 
                             byte nodeid = Convert.ToByte(CanOpenVar.m_IdnodeApplication);
@@ -273,7 +273,7 @@ namespace TorbeRel.Forms
                         ucSubIndex = 1;
 
                         if (data[keyName].TryGetValue("SubNumber", out subNumber))
-                            byte.TryParse(subNumber, out ucSubIndex);
+                            byte.TryParse(subNumber.StartsWith("0x") ? subNumber.Substring(2) : subNumber, subNumber.StartsWith("0x") ? System.Globalization.NumberStyles.HexNumber : System.Globalization.NumberStyles.Integer, null, out ucSubIndex);
                         //OGGETTO
                         parameterName = data[keyName].ContainsKey("ParameterName")
                             ? data[keyName]["ParameterName"]
@@ -643,7 +643,7 @@ namespace TorbeRel.Forms
                     string param = keys.TryGetValue("ParameterName", out parameterName) ? parameterName : "";
                     byte subCount = 0;
                     if (keys.TryGetValue("SubNumber", out subNumberStr))
-                        byte.TryParse(subNumberStr, out subCount);
+                        byte.TryParse(subNumberStr.StartsWith("0x") ? subNumberStr.Substring(2) : subNumberStr, subNumberStr.StartsWith("0x") ? System.Globalization.NumberStyles.HexNumber : System.Globalization.NumberStyles.Integer, null, out subCount);
 
                     // Oggetto base = subindex 0
                     lista.Add(new OggettoSdoRead
