@@ -261,9 +261,9 @@ namespace TorbeRel.Forms
                             }
 
                             byte nodeid = Convert.ToByte(CanOpenVar.m_IdnodeApplication);
-                            // This reads subindices 0 through SubNumber inclusive, so SubNumber 3
-                            // gives four reads.
-                            for (byte lUsubindex = 0; lUsubindex <= subNumberData; lUsubindex++) 
+                            // SubNumber counts subindex 0 too, so this reads subindices 0 through
+                            // SubNumber - 1: SubNumber 3 gives three reads, and no SubNumber one.
+                            for (byte lUsubindex = 0; lUsubindex == 0 || lUsubindex < subNumberData; lUsubindex++) 
                             {
                                 ReadSDO(CANHandle1, nodeid, usIndex, lUsubindex);
                             }
@@ -654,7 +654,7 @@ namespace TorbeRel.Forms
                     });
 
                     // Considera anche eventuali sezioni con sub, es. "1000sub1"
-                    for (byte sub = 1; sub <= subCount; sub++)
+                    for (byte sub = 1; sub < subCount; sub++)
                     {
                         // The subindex is formatted in decimal, so a file naming its sections
                         // "1018sub0A" is not matched for sub 10 and the name falls back to
