@@ -603,9 +603,9 @@ namespace TorbeRel.Forms
                     // gives "9201".
                     string hexValore = BitConverter.ToString(valore).Replace("-", "");
 
-                    // The subindex is printed in decimal, so sub 10 becomes "1018sub10" and not
-                    // "1018subA".
-                    sb.AppendLine($"[{og.Index:X4}sub{og.SubIndex}]");
+                    // The subindex is printed in hex as the format names its sections, so sub 10
+                    // becomes "1018subA".
+                    sb.AppendLine($"[{og.Index:X4}sub{og.SubIndex:X}]");
                     sb.AppendLine($"ParameterName={og.ParameterName}");
                     sb.AppendLine($"Value={hexValore}");
                     sb.AppendLine();
@@ -614,7 +614,7 @@ namespace TorbeRel.Forms
                 {
                     // A failed read leaves only a comment line, so that object has no section in
                     // the DCF.
-                    sb.AppendLine($"; Errore lettura 0x{og.Index:X4}sub{og.SubIndex}");
+                    sb.AppendLine($"; Errore lettura 0x{og.Index:X4}sub{og.SubIndex:X}");
                 }
             }
 
@@ -656,10 +656,9 @@ namespace TorbeRel.Forms
                     // Considera anche eventuali sezioni con sub, es. "1000sub1"
                     for (byte sub = 1; sub < subCount; sub++)
                     {
-                        // The subindex is formatted in decimal, so a file naming its sections
-                        // "1018sub0A" is not matched for sub 10 and the name falls back to
-                        // "sub10".
-                        string subSecName = $"{sectionName}sub{sub}";
+                        // The subindex is formatted in hex as the EDS names its sections, so sub
+                        // 10 is looked up as "1018subA".
+                        string subSecName = $"{sectionName}sub{sub:X}";
                         string subName = "";
                         if (data.Sections.ContainsSection(subSecName))
                         {
