@@ -599,9 +599,10 @@ namespace TorbeRel.Forms
                 // null.
                 if (LeggiSDO(og.Index, og.SubIndex, nodeId, out valore))
                 {
-                    // Bytes are joined without separators in the order received, e.g. {0x92, 0x01}
-                    // gives "9201".
-                    string hexValore = BitConverter.ToString(valore).Replace("-", "");
+                    // The node sends the value little-endian: the bytes are joined most significant
+                    // first and written as hex with the 0x prefix, e.g. {0x92, 0x01} gives "0x0192".
+                    Array.Reverse(valore);
+                    string hexValore = "0x" + BitConverter.ToString(valore).Replace("-", "");
 
                     // The subindex is printed in hex as the format names its sections, so sub 10
                     // becomes "1018subA".

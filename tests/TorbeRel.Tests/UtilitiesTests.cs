@@ -260,7 +260,7 @@ namespace TorbeRel.Tests
         public void DriveObjectsListedInTheEdsAreReadAndWrittenAsDcfAndCsv()
         {
             string seed = Path.Combine(dir, "seed.txt");
-            File.WriteAllText(seed, "1008:00=\"Servo drive 400V\"\n1018:00=1:01\n1018:01=4:0000ABCD\n");
+            File.WriteAllText(seed, "1008:00=\"Servo drive 400V\"\n1018:00=1:01\n1018:01=4:0000ABCD\n1A00:0A=4:60410010\n");
             Environment.SetEnvironmentVariable("PCAN_STANDIN_NODE", "3");
             Environment.SetEnvironmentVariable("PCAN_STANDIN_SEED", seed);
             CanOpenVar.m_PcanHandle = 0x51;
@@ -285,9 +285,13 @@ namespace TorbeRel.Tests
             // 1008 is a text longer than four bytes: its segmented upload is a failed read, not its size as the value.
             Assert.Contains("; Errore lettura 0x1008sub0" + Environment.NewLine, text);
             Assert.DoesNotContain("[1008sub0]", text);
-            Assert.Contains("[1018sub0]" + Environment.NewLine + "ParameterName=Identity object (sub0)" + Environment.NewLine + "Value=01" + Environment.NewLine, text);
-            Assert.Contains("[1018sub1]" + Environment.NewLine + "ParameterName=Vendor-ID" + Environment.NewLine + "Value=CDAB0000" + Environment.NewLine, text);
-            Assert.Equal(new[] { "Index,SubCount,Name", "0x1000,1,Device type", "0x1008,1,Manufacturer device name", "0x1018,1,Identity object" }, File.ReadAllLines(csv));
+            Assert.Contains("[1018sub0]" + Environment.NewLine + "ParameterName=Identity object (sub0)" + Environment.NewLine + "Value=0x01" + Environment.NewLine, text);
+            Assert.Contains("[1018sub1]" + Environment.NewLine + "ParameterName=Vendor-ID" + Environment.NewLine + "Value=0x0000ABCD" + Environment.NewLine, text);
+            // SubNumber counts sub 0 too, may be written in hex, and sub-index 10 is named "subA".
+            Assert.DoesNotContain("0x1018sub2", text);
+            Assert.Contains("[1A00subA]" + Environment.NewLine + "ParameterName=Mapped object 10" + Environment.NewLine + "Value=0x60410010" + Environment.NewLine, text);
+            Assert.DoesNotContain("1A00subB", text);
+            Assert.Equal(new[] { "Index,SubCount,Name", "0x1000,1,Device type", "0x1008,1,Manufacturer device name", "0x1018,2,Identity object", "0x1A00,11,TPDO1 mapping" }, File.ReadAllLines(csv));
 
             // A DCF or CSV that cannot be written (/sys takes no new files) is reported, and the read is not shown as completed.
             lock (messages) messages.Clear();
