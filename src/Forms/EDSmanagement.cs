@@ -207,7 +207,7 @@ namespace TorbeRel.Forms
             ManagementINI ini = new ManagementINI(dirInfo.FullName + "\\myeds.eds");
 
             byte nodeId = 1;        // esempio: nodo CANopen
-            ushort CANHandle1 = 0x51;
+            ushort CANHandle1 = CanOpenVar.m_PcanHandle;
             ushort usIndex = 0; byte ucSubIndex = 0;
             string parameterName = "";
             string subNumber = "";
@@ -529,7 +529,7 @@ namespace TorbeRel.Forms
         {
             data = null;
 
-            ushort CANHandle1 = 0x51;
+            ushort CANHandle1 = CanOpenVar.m_PcanHandle;
             // For node 1 this gives request ID 0x601 and response ID 0x581.
             uint txId = Convert.ToUInt16((0x600 + nodeId));
             uint rxId = Convert.ToUInt16((0x580 + nodeId));
