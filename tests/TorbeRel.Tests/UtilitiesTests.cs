@@ -295,6 +295,7 @@ namespace TorbeRel.Tests
 
             // A DCF or CSV that cannot be written (/sys takes no new files) is reported, and the read is not shown as completed.
             lock (messages) messages.Clear();
+            win = Open("EDS tools...", "EDSmanagement");
             files.Enqueue(Path.Combine(Here(), "Utilities.eds"));
             files.Enqueue("/sys/drive.dcf");
             files.Enqueue("/sys/drive.csv");
