@@ -130,6 +130,12 @@ namespace TorbeRel.Forms
 
         private void btnExport_Click(object sender, EventArgs e)
         {
+            // Nothing can be exported before an EDS file has been read with the Read button.
+            if (Data == null)
+            {
+                MessageBox.Show(MessageList.FILE_NOT_LOADED, GlobalVar.m_msgbox_title_err, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             edsFileDialOpen.InitialDirectory = GlobalVar.path_eds_file;
             edsFileDialOpen.AddExtension = true;
             edsFileDialOpen.Filter = "eds File(*.eds)|*.eds";

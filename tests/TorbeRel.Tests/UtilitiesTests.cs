@@ -234,6 +234,13 @@ namespace TorbeRel.Tests
             string export = Path.Combine(dir, "again.eds");
             Form win = Open("EDS tools...", "EDSmanagement");
 
+            // Export before any EDS is read says so, and writes no file.
+            files.Enqueue(export);
+            Do(() => C<Button>(win, "btnExport").PerformClick());
+            Assert.Equal(MessageList.FILE_NOT_LOADED, WaitMessage(MessageList.FILE_NOT_LOADED));
+            Assert.False(File.Exists(export));
+            files.Clear();
+
             StringWriter console = new StringWriter();
             TextWriter stdout = Console.Out;
             Console.SetOut(console);
