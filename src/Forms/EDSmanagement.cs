@@ -83,6 +83,12 @@ namespace TorbeRel.Forms
             // while any name shorter than four characters fails.
             return section.Length >= 4 && int.TryParse(section.Substring(0, 4), System.Globalization.NumberStyles.HexNumber, null, out _);
         }
+        static bool TryParseSubNumber(string text, out byte count)
+        {
+            // SubNumber is written in decimal, or in hex with the 0x prefix, e.g. "0x4".
+            bool hex = text.StartsWith("0x");
+            return byte.TryParse(hex ? text.Substring(2) : text, hex ? System.Globalization.NumberStyles.HexNumber : System.Globalization.NumberStyles.Integer, null, out count);
+        }
         public void ImportEDS(string filePath)
         {
             // Each call replaces Data with a new dictionary. Sections repeated in the file are
@@ -261,9 +267,7 @@ namespace TorbeRel.Forms
 
                             if (data[section.SectionName].TryGetValue("SubNumber", out subNumber))
                             {
-                                // SubNumber is parsed as decimal, or as hex when it is written with
-                                // the 0x prefix, e.g. "0x4".
-                                byte.TryParse(subNumber.StartsWith("0x") ? subNumber.Substring(2) : subNumber, subNumber.StartsWith("0x") ? System.Globalization.NumberStyles.HexNumber : System.Globalization.NumberStyles.Integer, null, out subNumberData);
+                                TryParseSubNumber(subNumber, out subNumberData);
                             }
 
                             byte nodeid = Convert.ToByte(CanOpenVar.m_IdnodeApplication);
@@ -279,7 +283,7 @@ namespace TorbeRel.Forms
                         ucSubIndex = 1;
 
                         if (data[keyName].TryGetValue("SubNumber", out subNumber))
-                            byte.TryParse(subNumber.StartsWith("0x") ? subNumber.Substring(2) : subNumber, subNumber.StartsWith("0x") ? System.Globalization.NumberStyles.HexNumber : System.Globalization.NumberStyles.Integer, null, out ucSubIndex);
+                            TryParseSubNumber(subNumber, out ucSubIndex);
                         //OGGETTO
                         parameterName = data[keyName].ContainsKey("ParameterName")
                             ? data[keyName]["ParameterName"]
@@ -650,7 +654,7 @@ namespace TorbeRel.Forms
                     string param = keys.TryGetValue("ParameterName", out parameterName) ? parameterName : "";
                     byte subCount = 0;
                     if (keys.TryGetValue("SubNumber", out subNumberStr))
-                        byte.TryParse(subNumberStr.StartsWith("0x") ? subNumberStr.Substring(2) : subNumberStr, subNumberStr.StartsWith("0x") ? System.Globalization.NumberStyles.HexNumber : System.Globalization.NumberStyles.Integer, null, out subCount);
+                        TryParseSubNumber(subNumberStr, out subCount);
 
                     // Oggetto base = subindex 0
                     lista.Add(new OggettoSdoRead
